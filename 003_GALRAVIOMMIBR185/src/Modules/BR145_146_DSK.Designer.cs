@@ -1,0 +1,277 @@
+namespace GALRAVIO.MMIBR185.Modules
+{
+    partial class BR145_146_DSK
+    {
+        /// <summary> 
+        /// Erforderliche Designervariable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        private ValueBevel valueBevel1;
+        private ValueBevel vb_DSK4;
+        private ValueBevel vb_DSK3;
+        private ValueBevel vb_DSK2;
+        private ValueBevel vb_DSK1;
+        private WinFormsControls.Bevel bevel1;
+        private Heading_Br145_146 heading1;
+        private RightSoftKeyButtons_BR145_146 rightSoftKeyButtons1;
+        private ValueBevel valueBevel2;
+        private ValueBevel valueBevel3;
+        private ValueBevel valueBevel4;
+        private ValueBevel valueBevel5;
+      
+
+        /// <summary> 
+        /// Verwendete Ressourcen bereinigen.
+        /// </summary>
+        /// <param name="disposing">True, wenn verwaltete Ressourcen gelöscht werden sollen; andernfalls False.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Vom Komponenten-Designer generierter Code
+
+        /// <summary> 
+        /// Erforderliche Methode für die Designerunterstützung.
+        /// Der Inhalt der Methode darf nicht mit dem Code-Editor geändert werden.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.valueBevel1 = new ValueBevel();
+            this.vb_DSK4 = new ValueBevel();
+            this.vb_DSK3 = new ValueBevel();
+            this.vb_DSK2 = new ValueBevel();
+            this.vb_DSK1 = new ValueBevel();
+            this.bevel1 = new WinFormsControls.Bevel();
+            this.heading1 = new Heading_Br145_146();
+            this.rightSoftKeyButtons1 = new RightSoftKeyButtons_BR145_146();
+            this.valueBevel2 = new ValueBevel();
+            this.valueBevel3 = new ValueBevel();
+            this.valueBevel4 = new ValueBevel();
+            this.valueBevel5 = new ValueBevel();
+            this.SuspendLayout();
+            // 
+            // valueBevel1
+            // 
+            this.valueBevel1.Blinking = false;
+            this.valueBevel1.BlinkingInterval = 500;
+            this.valueBevel1.DimControl = true;
+            this.valueBevel1.Font = new System.Drawing.Font("Arial", 18F, System.Drawing.FontStyle.Bold);
+            this.valueBevel1.Location = new System.Drawing.Point(53, 68);
+            this.valueBevel1.Name = "valueBevel1";
+            this.valueBevel1.OverrideSelectedColor = System.Drawing.Color.Empty;
+            this.valueBevel1.OverrideTextColor = System.Drawing.Color.Empty;
+            this.valueBevel1.Selected = false;
+            this.valueBevel1.Shape = System.Windows.Forms.Border3DSide.All;
+            this.valueBevel1.Size = new System.Drawing.Size(415, 32);
+            this.valueBevel1.Style = WinFormsControls.BevelStyle.Flat;
+            this.valueBevel1.TabIndex = 42;
+            this.valueBevel1.Value = "Sperren und Sichern des";
+            this.valueBevel1.ValueAlignment = ValueBevelTextAlignment.Center;
+            // 
+            // vb_DSK4
+            // 
+            this.vb_DSK4.BackColor = System.Drawing.Color.White;
+            this.vb_DSK4.Blinking = true;
+            this.vb_DSK4.BlinkingInterval = 500;
+            this.vb_DSK4.DimControl = true;
+            this.vb_DSK4.Font = new System.Drawing.Font("Arial", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.vb_DSK4.Location = new System.Drawing.Point(329, 173);
+            this.vb_DSK4.Name = "vb_DSK4";
+            this.vb_DSK4.OverrideSelectedColor = System.Drawing.Color.Empty;
+            this.vb_DSK4.OverrideTextColor = System.Drawing.Color.Blue;
+            this.vb_DSK4.Selected = false;
+            this.vb_DSK4.Shape = System.Windows.Forms.Border3DSide.All;
+            this.vb_DSK4.Size = new System.Drawing.Size(38, 48);
+            this.vb_DSK4.Style = WinFormsControls.BevelStyle.Bump145_146;
+            this.vb_DSK4.TabIndex = 41;
+            this.vb_DSK4.Text = "valueBevel5";
+            this.vb_DSK4.Value = "0";
+            this.vb_DSK4.ValueAlignment = ValueBevelTextAlignment.Center;
+            // 
+            // vb_DSK3
+            // 
+            this.vb_DSK3.BackColor = System.Drawing.Color.White;
+            this.vb_DSK3.Blinking = true;
+            this.vb_DSK3.BlinkingInterval = 500;
+            this.vb_DSK3.DimControl = true;
+            this.vb_DSK3.Font = new System.Drawing.Font("Arial", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.vb_DSK3.Location = new System.Drawing.Point(280, 173);
+            this.vb_DSK3.Name = "vb_DSK3";
+            this.vb_DSK3.OverrideSelectedColor = System.Drawing.Color.Empty;
+            this.vb_DSK3.OverrideTextColor = System.Drawing.Color.Blue;
+            this.vb_DSK3.Selected = false;
+            this.vb_DSK3.Shape = System.Windows.Forms.Border3DSide.All;
+            this.vb_DSK3.Size = new System.Drawing.Size(38, 48);
+            this.vb_DSK3.Style = WinFormsControls.BevelStyle.Bump145_146;
+            this.vb_DSK3.TabIndex = 40;
+            this.vb_DSK3.Text = "valueBevel4";
+            this.vb_DSK3.Value = "0";
+            this.vb_DSK3.ValueAlignment = ValueBevelTextAlignment.Center;
+            // 
+            // vb_DSK2
+            // 
+            this.vb_DSK2.BackColor = System.Drawing.Color.White;
+            this.vb_DSK2.Blinking = true;
+            this.vb_DSK2.BlinkingInterval = 500;
+            this.vb_DSK2.DimControl = true;
+            this.vb_DSK2.Font = new System.Drawing.Font("Arial", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.vb_DSK2.Location = new System.Drawing.Point(231, 173);
+            this.vb_DSK2.Name = "vb_DSK2";
+            this.vb_DSK2.OverrideSelectedColor = System.Drawing.Color.Empty;
+            this.vb_DSK2.OverrideTextColor = System.Drawing.Color.Blue;
+            this.vb_DSK2.Selected = false;
+            this.vb_DSK2.Shape = System.Windows.Forms.Border3DSide.All;
+            this.vb_DSK2.Size = new System.Drawing.Size(38, 48);
+            this.vb_DSK2.Style = WinFormsControls.BevelStyle.Bump145_146;
+            this.vb_DSK2.TabIndex = 39;
+            this.vb_DSK2.Text = "valueBevel3";
+            this.vb_DSK2.Value = "0";
+            this.vb_DSK2.ValueAlignment = ValueBevelTextAlignment.Center;
+            // 
+            // vb_DSK1
+            // 
+            this.vb_DSK1.BackColor = System.Drawing.Color.White;
+            this.vb_DSK1.Blinking = true;
+            this.vb_DSK1.BlinkingInterval = 500;
+            this.vb_DSK1.DimControl = true;
+            this.vb_DSK1.Font = new System.Drawing.Font("Arial", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.vb_DSK1.Location = new System.Drawing.Point(182, 173);
+            this.vb_DSK1.Name = "vb_DSK1";
+            this.vb_DSK1.OverrideSelectedColor = System.Drawing.Color.Empty;
+            this.vb_DSK1.OverrideTextColor = System.Drawing.Color.Blue;
+            this.vb_DSK1.Selected = true;
+            this.vb_DSK1.Shape = System.Windows.Forms.Border3DSide.All;
+            this.vb_DSK1.Size = new System.Drawing.Size(38, 48);
+            this.vb_DSK1.Style = WinFormsControls.BevelStyle.Bump145_146;
+            this.vb_DSK1.TabIndex = 38;
+            this.vb_DSK1.Text = "valueBevel1";
+            this.vb_DSK1.Value = "0";
+            this.vb_DSK1.ValueAlignment = ValueBevelTextAlignment.Center;
+            // 
+            // bevel1
+            // 
+            this.bevel1.DimControl = true;
+            this.bevel1.Location = new System.Drawing.Point(159, 167);
+            this.bevel1.Name = "bevel1";
+            this.bevel1.Shape = System.Windows.Forms.Border3DSide.All;
+            this.bevel1.Size = new System.Drawing.Size(224, 60);
+            this.bevel1.TabIndex = 37;
+            this.bevel1.Text = "bevel1";
+            // 
+            // heading1
+            // 
+            this.heading1.Location = new System.Drawing.Point(0, 0);
+            this.heading1.Name = "heading1";
+            this.heading1.ShowDataTime = true;
+            this.heading1.Size = new System.Drawing.Size(630, 40);
+            this.heading1.TabIndex = 36;
+            // 
+            // rightSoftKeyButtons1
+            // 
+            this.rightSoftKeyButtons1.BlinkingColor = System.Drawing.Color.Gold;
+            this.rightSoftKeyButtons1.FullSize = false;
+            this.rightSoftKeyButtons1.Location = new System.Drawing.Point(482, -1);
+            this.rightSoftKeyButtons1.Name = "rightSoftKeyButtons1";
+            this.rightSoftKeyButtons1.OverrideBackColor = System.Drawing.Color.Black;
+            this.rightSoftKeyButtons1.Size = new System.Drawing.Size(151, 364);
+            this.rightSoftKeyButtons1.TabIndex = 35;
+            // 
+            // valueBevel2
+            // 
+            this.valueBevel2.Blinking = false;
+            this.valueBevel2.BlinkingInterval = 500;
+            this.valueBevel2.DimControl = true;
+            this.valueBevel2.Font = new System.Drawing.Font("Arial", 18F, System.Drawing.FontStyle.Bold);
+            this.valueBevel2.Location = new System.Drawing.Point(53, 97);
+            this.valueBevel2.Name = "valueBevel2";
+            this.valueBevel2.OverrideSelectedColor = System.Drawing.Color.Empty;
+            this.valueBevel2.OverrideTextColor = System.Drawing.Color.Empty;
+            this.valueBevel2.Selected = false;
+            this.valueBevel2.Shape = System.Windows.Forms.Border3DSide.All;
+            this.valueBevel2.Size = new System.Drawing.Size(415, 33);
+            this.valueBevel2.Style = WinFormsControls.BevelStyle.Flat;
+            this.valueBevel2.TabIndex = 43;
+            this.valueBevel2.Value = "Kurzzeitspeichers durch Eingabe";
+            this.valueBevel2.ValueAlignment = ValueBevelTextAlignment.Center;
+            // 
+            // valueBevel3
+            // 
+            this.valueBevel3.Blinking = false;
+            this.valueBevel3.BlinkingInterval = 500;
+            this.valueBevel3.DimControl = true;
+            this.valueBevel3.Font = new System.Drawing.Font("Arial", 18F, System.Drawing.FontStyle.Bold);
+            this.valueBevel3.Location = new System.Drawing.Point(53, 129);
+            this.valueBevel3.Name = "valueBevel3";
+            this.valueBevel3.OverrideSelectedColor = System.Drawing.Color.Empty;
+            this.valueBevel3.OverrideTextColor = System.Drawing.Color.Empty;
+            this.valueBevel3.Selected = false;
+            this.valueBevel3.Shape = System.Windows.Forms.Border3DSide.All;
+            this.valueBevel3.Size = new System.Drawing.Size(415, 30);
+            this.valueBevel3.Style = WinFormsControls.BevelStyle.Flat;
+            this.valueBevel3.TabIndex = 44;
+            this.valueBevel3.Value = "von 1-2-3-4";
+            this.valueBevel3.ValueAlignment = ValueBevelTextAlignment.Center;
+            // 
+            // valueBevel4
+            // 
+            this.valueBevel4.Blinking = false;
+            this.valueBevel4.BlinkingInterval = 500;
+            this.valueBevel4.DimControl = true;
+            this.valueBevel4.Font = new System.Drawing.Font("Arial", 18F, System.Drawing.FontStyle.Bold);
+            this.valueBevel4.Location = new System.Drawing.Point(50, 250);
+            this.valueBevel4.Name = "valueBevel4";
+            this.valueBevel4.OverrideSelectedColor = System.Drawing.Color.Empty;
+            this.valueBevel4.OverrideTextColor = System.Drawing.Color.Empty;
+            this.valueBevel4.Selected = false;
+            this.valueBevel4.Shape = System.Windows.Forms.Border3DSide.All;
+            this.valueBevel4.Size = new System.Drawing.Size(435, 30);
+            this.valueBevel4.Style = WinFormsControls.BevelStyle.Flat;
+            this.valueBevel4.TabIndex = 45;
+            this.valueBevel4.Value = "Abschließen mit Taste E";
+            this.valueBevel4.ValueAlignment = ValueBevelTextAlignment.Center;
+            // 
+            // valueBevel5
+            // 
+            this.valueBevel5.Blinking = false;
+            this.valueBevel5.BlinkingInterval = 500;
+            this.valueBevel5.DimControl = true;
+            this.valueBevel5.Location = new System.Drawing.Point(41, 64);
+            this.valueBevel5.Name = "valueBevel5";
+            this.valueBevel5.OverrideSelectedColor = System.Drawing.Color.Empty;
+            this.valueBevel5.OverrideTextColor = System.Drawing.Color.Empty;
+            this.valueBevel5.Selected = false;
+            this.valueBevel5.Size = new System.Drawing.Size(456, 254);
+            this.valueBevel5.Style = WinFormsControls.BevelStyle.Bump145_146;
+            this.valueBevel5.TabIndex = 46;
+            this.valueBevel5.Text = "valueBevel5";
+            this.valueBevel5.Value = null;
+            this.valueBevel5.ValueAlignment = ValueBevelTextAlignment.Center;
+            // 
+            // BR145_146_DSK
+            // 
+            this.Controls.Add(this.valueBevel4);
+            this.Controls.Add(this.valueBevel3);
+            this.Controls.Add(this.valueBevel2);
+            this.Controls.Add(this.valueBevel1);
+            this.Controls.Add(this.vb_DSK4);
+            this.Controls.Add(this.vb_DSK3);
+            this.Controls.Add(this.vb_DSK2);
+            this.Controls.Add(this.vb_DSK1);
+            this.Controls.Add(this.bevel1);
+            this.Controls.Add(this.heading1);
+            this.Controls.Add(this.valueBevel5);
+            this.Controls.Add(this.rightSoftKeyButtons1);
+            this.Name = "BR145_146_DSK";
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+    }
+}
