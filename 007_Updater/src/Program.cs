@@ -84,7 +84,7 @@ namespace Updater
             Console.Write("\n(ARGS=" + arguments.Trim() + ")");
             // The executable is resolved against the current working directory, not this program's
             // location.
-            System.Diagnostics.Process.Start(Path.GetFullPath(".") + "\\ZusiDisplay.exe", arguments.Trim());
+            System.Diagnostics.Process.Start(Path.Combine(Path.GetFullPath("."), "ZusiDisplay.exe"), arguments.Trim());
             Console.WriteLine("ok\n");
 
         }

@@ -3,7 +3,6 @@
 using EBuLaTools;
 using Microsoft.WindowsAPICodePack.Dialogs;
 using NLog;
-using QuartzTypeLib;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -144,7 +143,7 @@ namespace EBuLaTools
             
             // Updater.exe must sit next to the running executable. It gets the current process id,
             // "restart" and, only in full screen, "-fullscreen".
-            string updaterExe = Application.StartupPath + @"\Updater.exe";
+            string updaterExe = Path.Combine(Application.StartupPath, "Updater.exe");
             string param = Process.GetCurrentProcess().Id + " restart " + (maximized ? "-fullscreen" : "");
             Process.Start(new ProcessStartInfo(updaterExe, param));
             // Exits immediately after starting the updater, without closing the forms normally, so
