@@ -99,7 +99,7 @@ namespace GALRAVIO.MMIBR185
 		private Line BRH_KL_60_EINGEGEBEN;
 		private Line PZB_LZB_LUFTABSPERRHAHN_ZU;
 
-		private EBuLa.Tools.State localstate;
+		private DIAGNOSEState localstate;
 
 		private List<MVB.TextType?> arrayTrainControl = new List<MVB.TextType?>();
 		private List<MVB.TextType?> arrayEngine = new List<MVB.TextType?>();
@@ -115,7 +115,7 @@ namespace GALRAVIO.MMIBR185
 		/// Konstruktor
 		/// </summary>
 		/// <param name="state"></param>
-		public Text(State state)
+		public Text(DIAGNOSEState state)
 		{
 			localstate = state;
 

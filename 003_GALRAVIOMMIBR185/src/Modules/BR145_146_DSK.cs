@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using GALRAVIO.MVB;
-using ZusiDisplayBusDevice;
 
 namespace GALRAVIO.MMIBR185.Modules
 {

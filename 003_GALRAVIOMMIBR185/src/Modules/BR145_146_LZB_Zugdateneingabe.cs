@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using GALRAVIO.MMIBR185.Device;
-using GALRAVIO.MMIBR185.Events;
 using GALRAVIO.MVB;
 using System.Threading;
 

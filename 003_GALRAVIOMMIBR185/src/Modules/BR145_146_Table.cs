@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using WinFormsControls;
-using BuchfahrplanTools.Datenstrukturen;
 using GALRAVIO.MVBDevice;
-using GALRAVIO.Tools;
 
 namespace GALRAVIO.MMIBR185.Modules
 {

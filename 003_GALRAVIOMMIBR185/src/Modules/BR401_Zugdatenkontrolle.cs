@@ -227,23 +227,23 @@ namespace GALRAVIO.MMIBR185.Modules
         /// </summary>
         private void InitializeComponent()
         {
-            this.vb_Header = new GALRAVIO.MMIBR185.ValueBevel();
-            this.valueBevel1 = new GALRAVIO.MMIBR185.ValueBevel();
-            this.vb_LZBState = new GALRAVIO.MMIBR185.ValueBevel();
-            this.valueBevel2 = new GALRAVIO.MMIBR185.ValueBevel();
-            this.valueBevel3 = new GALRAVIO.MMIBR185.ValueBevel();
-            this.valueBevel4 = new GALRAVIO.MMIBR185.ValueBevel();
-            this.valueBevel5 = new GALRAVIO.MMIBR185.ValueBevel();
-            this.vB_BRA = new GALRAVIO.MMIBR185.ValueBevel();
-            this.vB_BRH = new GALRAVIO.MMIBR185.ValueBevel();
-            this.valueBevel8 = new GALRAVIO.MMIBR185.ValueBevel();
-            this.vB_VMZ = new GALRAVIO.MMIBR185.ValueBevel();
-            this.vB_ZL = new GALRAVIO.MMIBR185.ValueBevel();
-            this.valueBevel11 = new GALRAVIO.MMIBR185.ValueBevel();
-            this.valueBevel12 = new GALRAVIO.MMIBR185.ValueBevel();
-            this.line1 = new GALRAVIO.MMIBR185.Line();
-            this.line2 = new GALRAVIO.MMIBR185.Line();
-            this.line3 = new GALRAVIO.MMIBR185.Line();
+            this.vb_Header = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vb_LZBState = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel5 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vB_BRA = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vB_BRH = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel8 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vB_VMZ = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vB_ZL = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel11 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel12 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.line1 = new GALRAVIO.MMIBR185.Modules.Line();
+            this.line2 = new GALRAVIO.MMIBR185.Modules.Line();
+            this.line3 = new GALRAVIO.MMIBR185.Modules.Line();
             this.SuspendLayout();
             // 
             // vb_Header
@@ -262,7 +262,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vb_Header.TabIndex = 0;
             this.vb_Header.Text = "valueBevel1";
             this.vb_Header.Value = "Header";
-            this.vb_Header.ValueAlignment = GALRAVIO.MMIBR185.ValueBevelTextAlignment.Left;
+            this.vb_Header.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // valueBevel1
             // 
@@ -280,7 +280,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel1.TabIndex = 1;
             this.valueBevel1.Text = "valueBevel1";
             this.valueBevel1.Value = "Status:";
-            this.valueBevel1.ValueAlignment = GALRAVIO.MMIBR185.ValueBevelTextAlignment.Left;
+            this.valueBevel1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vb_LZBState
             // 
@@ -298,7 +298,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vb_LZBState.TabIndex = 2;
             this.vb_LZBState.Text = "valueBevel2";
             this.vb_LZBState.Value = "gültige Zugdaten aus Eingabedaten";
-            this.vb_LZBState.ValueAlignment = GALRAVIO.MMIBR185.ValueBevelTextAlignment.Left;
+            this.vb_LZBState.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // valueBevel2
             // 
@@ -316,7 +316,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel2.TabIndex = 3;
             this.valueBevel2.Text = "valueBevel2";
             this.valueBevel2.Value = "BRA";
-            this.valueBevel2.ValueAlignment = GALRAVIO.MMIBR185.ValueBevelTextAlignment.Left;
+            this.valueBevel2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // valueBevel3
             // 
@@ -334,7 +334,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel3.TabIndex = 4;
             this.valueBevel3.Text = "valueBevel3";
             this.valueBevel3.Value = "Bremshundertstel";
-            this.valueBevel3.ValueAlignment = GALRAVIO.MMIBR185.ValueBevelTextAlignment.Left;
+            this.valueBevel3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // valueBevel4
             // 
@@ -352,7 +352,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel4.TabIndex = 6;
             this.valueBevel4.Text = "valueBevel4";
             this.valueBevel4.Value = "V-Max Zug";
-            this.valueBevel4.ValueAlignment = GALRAVIO.MMIBR185.ValueBevelTextAlignment.Left;
+            this.valueBevel4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // valueBevel5
             // 
@@ -370,7 +370,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel5.TabIndex = 5;
             this.valueBevel5.Text = "valueBevel5";
             this.valueBevel5.Value = "Zuglänge";
-            this.valueBevel5.ValueAlignment = GALRAVIO.MMIBR185.ValueBevelTextAlignment.Left;
+            this.valueBevel5.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vB_BRA
             // 
@@ -388,7 +388,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vB_BRA.TabIndex = 7;
             this.vB_BRA.Text = "valueBevel6";
             this.vB_BRA.Value = "?";
-            this.vB_BRA.ValueAlignment = GALRAVIO.MMIBR185.ValueBevelTextAlignment.Left;
+            this.vB_BRA.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vB_BRH
             // 
@@ -406,7 +406,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vB_BRH.TabIndex = 8;
             this.vB_BRH.Text = "valueBevel7";
             this.vB_BRH.Value = "???";
-            this.vB_BRH.ValueAlignment = GALRAVIO.MMIBR185.ValueBevelTextAlignment.Left;
+            this.vB_BRH.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // valueBevel8
             // 
@@ -424,7 +424,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel8.TabIndex = 9;
             this.valueBevel8.Text = "valueBevel8";
             this.valueBevel8.Value = "%";
-            this.valueBevel8.ValueAlignment = GALRAVIO.MMIBR185.ValueBevelTextAlignment.Left;
+            this.valueBevel8.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vB_VMZ
             // 
@@ -442,7 +442,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vB_VMZ.TabIndex = 11;
             this.vB_VMZ.Text = "valueBevel9";
             this.vB_VMZ.Value = "???";
-            this.vB_VMZ.ValueAlignment = GALRAVIO.MMIBR185.ValueBevelTextAlignment.Left;
+            this.vB_VMZ.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vB_ZL
             // 
@@ -460,7 +460,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vB_ZL.TabIndex = 10;
             this.vB_ZL.Text = "valueBevel10";
             this.vB_ZL.Value = "???";
-            this.vB_ZL.ValueAlignment = GALRAVIO.MMIBR185.ValueBevelTextAlignment.Left;
+            this.vB_ZL.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // valueBevel11
             // 
@@ -478,7 +478,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel11.TabIndex = 12;
             this.valueBevel11.Text = "valueBevel11";
             this.valueBevel11.Value = "km/h";
-            this.valueBevel11.ValueAlignment = GALRAVIO.MMIBR185.ValueBevelTextAlignment.Left;
+            this.valueBevel11.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // valueBevel12
             // 
@@ -496,7 +496,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel12.TabIndex = 13;
             this.valueBevel12.Text = "valueBevel12";
             this.valueBevel12.Value = "m";
-            this.valueBevel12.ValueAlignment = GALRAVIO.MMIBR185.ValueBevelTextAlignment.Left;
+            this.valueBevel12.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // line1
             // 

@@ -210,10 +210,10 @@ namespace GALRAVIO.MMIBR185.Modules
         /// </summary>
         private void InitializeComponent()
         {
-            this.b_Vmz = new WinFormsControls.ValueBevel();
-            this.b_ZL = new WinFormsControls.ValueBevel();
-            this.b_Brh = new WinFormsControls.ValueBevel();
-            this.b_Brst = new WinFormsControls.ValueBevel();
+            this.b_Vmz = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.b_ZL = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.b_Brh = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.b_Brst = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.bevel1 = new WinFormsControls.Bevel();
             this.SuspendLayout();
             // 
@@ -235,7 +235,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_Vmz.TabIndex = 8;
             this.b_Vmz.Text = "bevel5";
             this.b_Vmz.Value = "---";
-            this.b_Vmz.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Right;
+            this.b_Vmz.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Right;
             // 
             // b_ZL
             // 
@@ -255,7 +255,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_ZL.TabIndex = 6;
             this.b_ZL.Text = "bevel4";
             this.b_ZL.Value = "----";
-            this.b_ZL.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Right;
+            this.b_ZL.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Right;
             // 
             // b_Brh
             // 
@@ -275,7 +275,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_Brh.TabIndex = 4;
             this.b_Brh.Text = "bevel3";
             this.b_Brh.Value = "---";
-            this.b_Brh.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Right;
+            this.b_Brh.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Right;
             // 
             // b_Brst
             // 
@@ -295,7 +295,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_Brst.TabIndex = 2;
             this.b_Brst.Text = "bevel2";
             this.b_Brst.Value = "---";
-            this.b_Brst.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Right;
+            this.b_Brst.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Right;
             // 
             // bevel1
             // 

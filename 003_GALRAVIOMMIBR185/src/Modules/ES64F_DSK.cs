@@ -485,17 +485,17 @@ namespace GALRAVIO.MMIBR185.Modules
         /// </summary>
         private void InitializeComponent()
         {
-            this.valueBevel1 = new WinFormsControls.ValueBevel();
-            this.vb_DSK4 = new WinFormsControls.ValueBevel();
-            this.vb_DSK3 = new WinFormsControls.ValueBevel();
-            this.vb_DSK2 = new WinFormsControls.ValueBevel();
-            this.vb_DSK1 = new WinFormsControls.ValueBevel();
+            this.valueBevel1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vb_DSK4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vb_DSK3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vb_DSK2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vb_DSK1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.bevel1 = new WinFormsControls.Bevel();
             this.heading1 = new GALRAVIO.MMIBR185.Modules.Heading_Siemens_ES64F();
             this.rightSoftKeyButtons1 = new GALRAVIO.MMIBR185.Modules.RightSoftKeyButtons_ES64F();
-            this.valueBevel2 = new WinFormsControls.ValueBevel();
-            this.valueBevel3 = new WinFormsControls.ValueBevel();
-            this.valueBevel4 = new WinFormsControls.ValueBevel();
+            this.valueBevel2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.SuspendLayout();
             // 
             // valueBevel1
@@ -514,7 +514,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel1.Style = WinFormsControls.BevelStyle.Flat;
             this.valueBevel1.TabIndex = 42;
             this.valueBevel1.Value = "Sperren und Sichern des";
-            this.valueBevel1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vb_DSK4
             // 
@@ -534,7 +534,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vb_DSK4.TabIndex = 41;
             this.vb_DSK4.Text = "valueBevel5";
             this.vb_DSK4.Value = "0";
-            this.vb_DSK4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vb_DSK4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vb_DSK3
             // 
@@ -554,7 +554,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vb_DSK3.TabIndex = 40;
             this.vb_DSK3.Text = "valueBevel4";
             this.vb_DSK3.Value = "0";
-            this.vb_DSK3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vb_DSK3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vb_DSK2
             // 
@@ -574,7 +574,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vb_DSK2.TabIndex = 39;
             this.vb_DSK2.Text = "valueBevel3";
             this.vb_DSK2.Value = "0";
-            this.vb_DSK2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vb_DSK2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vb_DSK1
             // 
@@ -594,7 +594,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vb_DSK1.TabIndex = 38;
             this.vb_DSK1.Text = "valueBevel1";
             this.vb_DSK1.Value = "0";
-            this.vb_DSK1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vb_DSK1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // bevel1
             // 
@@ -640,7 +640,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel2.Style = WinFormsControls.BevelStyle.Flat;
             this.valueBevel2.TabIndex = 43;
             this.valueBevel2.Value = "Kurzzeitspeichers durch Eingabe";
-            this.valueBevel2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel3
             // 
@@ -658,7 +658,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel3.Style = WinFormsControls.BevelStyle.Flat;
             this.valueBevel3.TabIndex = 44;
             this.valueBevel3.Value = "von 1-2-3-4";
-            this.valueBevel3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel4
             // 
@@ -676,7 +676,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel4.Style = WinFormsControls.BevelStyle.Flat;
             this.valueBevel4.TabIndex = 45;
             this.valueBevel4.Value = "Abschließen mit E";
-            this.valueBevel4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // ES64F_DSK
             // 

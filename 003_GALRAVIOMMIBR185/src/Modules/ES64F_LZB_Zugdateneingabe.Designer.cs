@@ -28,50 +28,50 @@ namespace GALRAVIO.MMIBR185.Modules
         /// </summary>
         private void InitializeComponent()
         {
-            this.b_TextLine = new WinFormsControls.ValueBevel();
+            this.b_TextLine = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.heading1 = new GALRAVIO.MMIBR185.Modules.Heading_Siemens_ES64F();
-            this.valueBevel2 = new WinFormsControls.ValueBevel();
-            this.valueBevel3 = new WinFormsControls.ValueBevel();
-            this.valueBevel4 = new WinFormsControls.ValueBevel();
-            this.valueBevel15 = new WinFormsControls.ValueBevel();
-            this.b_LZB_VMZ1 = new WinFormsControls.ValueBevel();
-            this.valueBevel18 = new WinFormsControls.ValueBevel();
-            this.b_LZB_VMZ2 = new WinFormsControls.ValueBevel();
-            this.b_LZB_ZL2 = new WinFormsControls.ValueBevel();
-            this.valueBevel6 = new WinFormsControls.ValueBevel();
-            this.b_LZB_ZL1 = new WinFormsControls.ValueBevel();
-            this.valueBevel8 = new WinFormsControls.ValueBevel();
-            this.b_LZB_BRH2 = new WinFormsControls.ValueBevel();
-            this.valueBevel10 = new WinFormsControls.ValueBevel();
-            this.b_LZB_BRH1 = new WinFormsControls.ValueBevel();
-            this.valueBevel12 = new WinFormsControls.ValueBevel();
-            this.b_LZB_BRA = new WinFormsControls.ValueBevel();
-            this.valueBevel20 = new WinFormsControls.ValueBevel();
-            this.valueBevel13 = new WinFormsControls.ValueBevel();
-            this.valueBevel14 = new WinFormsControls.ValueBevel();
-            this.valueBevel21 = new WinFormsControls.ValueBevel();
-            this.valueBevel22 = new WinFormsControls.ValueBevel();
-            this.valueBevel23 = new WinFormsControls.ValueBevel();
-            this.b_E_BRH2 = new WinFormsControls.ValueBevel();
-            this.valueBevel25 = new WinFormsControls.ValueBevel();
-            this.b_E_BRH1 = new WinFormsControls.ValueBevel();
-            this.valueBevel27 = new WinFormsControls.ValueBevel();
-            this.b_E_ZL2 = new WinFormsControls.ValueBevel();
-            this.valueBevel29 = new WinFormsControls.ValueBevel();
-            this.b_E_ZL1 = new WinFormsControls.ValueBevel();
-            this.valueBevel31 = new WinFormsControls.ValueBevel();
-            this.b_E_VMZ2 = new WinFormsControls.ValueBevel();
-            this.valueBevel33 = new WinFormsControls.ValueBevel();
-            this.b_E_VMZ1 = new WinFormsControls.ValueBevel();
-            this.valueBevel35 = new WinFormsControls.ValueBevel();
-            this.b_E_BRA = new WinFormsControls.ValueBevel();
-            this.valueBevel37 = new WinFormsControls.ValueBevel();
-            this.valueBevel1 = new WinFormsControls.ValueBevel();
-            this.valueBevel5 = new WinFormsControls.ValueBevel();
-            this.valueBevel7 = new WinFormsControls.ValueBevel();
-            this.valueBevel9 = new WinFormsControls.ValueBevel();
+            this.valueBevel2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel15 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.b_LZB_VMZ1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel18 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.b_LZB_VMZ2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.b_LZB_ZL2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel6 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.b_LZB_ZL1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel8 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.b_LZB_BRH2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel10 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.b_LZB_BRH1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel12 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.b_LZB_BRA = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel20 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel13 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel14 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel21 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel22 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel23 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.b_E_BRH2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel25 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.b_E_BRH1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel27 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.b_E_ZL2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel29 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.b_E_ZL1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel31 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.b_E_VMZ2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel33 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.b_E_VMZ1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel35 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.b_E_BRA = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel37 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel5 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel7 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel9 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.rightSoftKeyButtons1 = new GALRAVIO.MMIBR185.Modules.RightSoftKeyButtons_ES64F();
-            this.valueBevel11 = new WinFormsControls.ValueBevel();
+            this.valueBevel11 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.SuspendLayout();
             // 
             // b_TextLine
@@ -90,7 +90,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_TextLine.TabIndex = 0;
             this.b_TextLine.Text = "valueBevel1";
             this.b_TextLine.Value = "Kontrollbild: LZB80/16";
-            this.b_TextLine.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Left;
+            this.b_TextLine.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // heading1
             // 
@@ -115,7 +115,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel2.TabIndex = 20;
             this.valueBevel2.Text = "valueBevel2";
             this.valueBevel2.Value = null;
-            this.valueBevel2.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel3
             // 
@@ -135,7 +135,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel3.TabIndex = 21;
             this.valueBevel3.Text = "valueBevel3";
             this.valueBevel3.Value = null;
-            this.valueBevel3.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel4
             // 
@@ -154,7 +154,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel4.TabIndex = 22;
             this.valueBevel4.Text = "valueBevel4";
             this.valueBevel4.Value = "übernommene Zugdaten";
-            this.valueBevel4.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel15
             // 
@@ -173,7 +173,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel15.TabIndex = 36;
             this.valueBevel15.Text = "valueBevel15";
             this.valueBevel15.Value = "0";
-            this.valueBevel15.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel15.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_LZB_VMZ1
             // 
@@ -194,7 +194,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_LZB_VMZ1.TabIndex = 34;
             this.b_LZB_VMZ1.Text = "valueBevel17";
             this.b_LZB_VMZ1.Value = "?";
-            this.b_LZB_VMZ1.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.b_LZB_VMZ1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel18
             // 
@@ -212,7 +212,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel18.TabIndex = 33;
             this.valueBevel18.Text = "valueBevel18";
             this.valueBevel18.Value = null;
-            this.valueBevel18.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel18.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_LZB_VMZ2
             // 
@@ -233,7 +233,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_LZB_VMZ2.TabIndex = 37;
             this.b_LZB_VMZ2.Text = "valueBevel16";
             this.b_LZB_VMZ2.Value = "?";
-            this.b_LZB_VMZ2.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.b_LZB_VMZ2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_LZB_ZL2
             // 
@@ -254,7 +254,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_LZB_ZL2.TabIndex = 41;
             this.b_LZB_ZL2.Text = "valueBevel5";
             this.b_LZB_ZL2.Value = "?";
-            this.b_LZB_ZL2.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.b_LZB_ZL2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel6
             // 
@@ -273,7 +273,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel6.TabIndex = 40;
             this.valueBevel6.Text = "valueBevel6";
             this.valueBevel6.Value = "0";
-            this.valueBevel6.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel6.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_LZB_ZL1
             // 
@@ -294,7 +294,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_LZB_ZL1.TabIndex = 39;
             this.b_LZB_ZL1.Text = "valueBevel7";
             this.b_LZB_ZL1.Value = "?";
-            this.b_LZB_ZL1.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.b_LZB_ZL1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel8
             // 
@@ -312,7 +312,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel8.TabIndex = 38;
             this.valueBevel8.Text = "valueBevel8";
             this.valueBevel8.Value = null;
-            this.valueBevel8.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel8.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_LZB_BRH2
             // 
@@ -333,7 +333,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_LZB_BRH2.TabIndex = 45;
             this.b_LZB_BRH2.Text = "valueBevel9";
             this.b_LZB_BRH2.Value = "?";
-            this.b_LZB_BRH2.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.b_LZB_BRH2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel10
             // 
@@ -352,7 +352,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel10.TabIndex = 44;
             this.valueBevel10.Text = "valueBevel10";
             this.valueBevel10.Value = "0";
-            this.valueBevel10.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel10.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_LZB_BRH1
             // 
@@ -373,7 +373,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_LZB_BRH1.TabIndex = 43;
             this.b_LZB_BRH1.Text = "valueBevel11";
             this.b_LZB_BRH1.Value = "?";
-            this.b_LZB_BRH1.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.b_LZB_BRH1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel12
             // 
@@ -391,7 +391,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel12.TabIndex = 42;
             this.valueBevel12.Text = "valueBevel12";
             this.valueBevel12.Value = null;
-            this.valueBevel12.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel12.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_LZB_BRA
             // 
@@ -412,7 +412,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_LZB_BRA.TabIndex = 47;
             this.b_LZB_BRA.Text = "valueBevel19";
             this.b_LZB_BRA.Value = "?";
-            this.b_LZB_BRA.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.b_LZB_BRA.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel20
             // 
@@ -430,7 +430,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel20.TabIndex = 46;
             this.valueBevel20.Text = "valueBevel20";
             this.valueBevel20.Value = null;
-            this.valueBevel20.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel20.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel13
             // 
@@ -449,7 +449,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel13.TabIndex = 48;
             this.valueBevel13.Text = "valueBevel13";
             this.valueBevel13.Value = "BRH";
-            this.valueBevel13.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel13.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel14
             // 
@@ -468,7 +468,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel14.TabIndex = 49;
             this.valueBevel14.Text = "valueBevel14";
             this.valueBevel14.Value = "ZL";
-            this.valueBevel14.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel14.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel21
             // 
@@ -487,7 +487,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel21.TabIndex = 50;
             this.valueBevel21.Text = "valueBevel21";
             this.valueBevel21.Value = "VMZ";
-            this.valueBevel21.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel21.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel22
             // 
@@ -506,7 +506,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel22.TabIndex = 51;
             this.valueBevel22.Text = "valueBevel22";
             this.valueBevel22.Value = "BRA";
-            this.valueBevel22.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel22.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel23
             // 
@@ -526,7 +526,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel23.TabIndex = 52;
             this.valueBevel23.Text = "valueBevel23";
             this.valueBevel23.Value = "eingestellte Zugdaten";
-            this.valueBevel23.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel23.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_E_BRH2
             // 
@@ -546,7 +546,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_E_BRH2.TabIndex = 56;
             this.b_E_BRH2.Text = "valueBevel24";
             this.b_E_BRH2.Value = " ";
-            this.b_E_BRH2.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.b_E_BRH2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel25
             // 
@@ -565,7 +565,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel25.TabIndex = 55;
             this.valueBevel25.Text = "valueBevel25";
             this.valueBevel25.Value = "0";
-            this.valueBevel25.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel25.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_E_BRH1
             // 
@@ -585,7 +585,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_E_BRH1.TabIndex = 54;
             this.b_E_BRH1.Text = "valueBevel26";
             this.b_E_BRH1.Value = " ";
-            this.b_E_BRH1.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.b_E_BRH1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel27
             // 
@@ -603,7 +603,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel27.TabIndex = 53;
             this.valueBevel27.Text = "valueBevel27";
             this.valueBevel27.Value = null;
-            this.valueBevel27.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel27.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_E_ZL2
             // 
@@ -623,7 +623,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_E_ZL2.TabIndex = 60;
             this.b_E_ZL2.Text = "valueBevel28";
             this.b_E_ZL2.Value = " ";
-            this.b_E_ZL2.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.b_E_ZL2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel29
             // 
@@ -642,7 +642,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel29.TabIndex = 59;
             this.valueBevel29.Text = "valueBevel29";
             this.valueBevel29.Value = "0";
-            this.valueBevel29.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel29.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_E_ZL1
             // 
@@ -662,7 +662,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_E_ZL1.TabIndex = 58;
             this.b_E_ZL1.Text = "valueBevel30";
             this.b_E_ZL1.Value = " ";
-            this.b_E_ZL1.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.b_E_ZL1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel31
             // 
@@ -680,7 +680,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel31.TabIndex = 57;
             this.valueBevel31.Text = "valueBevel31";
             this.valueBevel31.Value = null;
-            this.valueBevel31.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel31.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_E_VMZ2
             // 
@@ -700,7 +700,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_E_VMZ2.TabIndex = 64;
             this.b_E_VMZ2.Text = "valueBevel32";
             this.b_E_VMZ2.Value = " ";
-            this.b_E_VMZ2.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.b_E_VMZ2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel33
             // 
@@ -719,7 +719,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel33.TabIndex = 63;
             this.valueBevel33.Text = "valueBevel33";
             this.valueBevel33.Value = "0";
-            this.valueBevel33.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel33.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_E_VMZ1
             // 
@@ -739,7 +739,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_E_VMZ1.TabIndex = 62;
             this.b_E_VMZ1.Text = "valueBevel34";
             this.b_E_VMZ1.Value = " ";
-            this.b_E_VMZ1.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.b_E_VMZ1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel35
             // 
@@ -757,7 +757,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel35.TabIndex = 61;
             this.valueBevel35.Text = "valueBevel35";
             this.valueBevel35.Value = null;
-            this.valueBevel35.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel35.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_E_BRA
             // 
@@ -777,7 +777,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_E_BRA.TabIndex = 66;
             this.b_E_BRA.Text = "valueBevel36";
             this.b_E_BRA.Value = " ";
-            this.b_E_BRA.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.b_E_BRA.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel37
             // 
@@ -795,7 +795,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel37.TabIndex = 65;
             this.valueBevel37.Text = "valueBevel37";
             this.valueBevel37.Value = null;
-            this.valueBevel37.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel37.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel1
             // 
@@ -814,7 +814,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel1.TabIndex = 67;
             this.valueBevel1.Text = "valueBevel1";
             this.valueBevel1.Value = "0";
-            this.valueBevel1.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel5
             // 
@@ -833,7 +833,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel5.TabIndex = 68;
             this.valueBevel5.Text = "valueBevel5";
             this.valueBevel5.Value = "0";
-            this.valueBevel5.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel5.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel7
             // 
@@ -852,7 +852,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel7.TabIndex = 69;
             this.valueBevel7.Text = "valueBevel7";
             this.valueBevel7.Value = "0";
-            this.valueBevel7.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel7.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel9
             // 
@@ -871,7 +871,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel9.TabIndex = 70;
             this.valueBevel9.Text = "valueBevel9";
             this.valueBevel9.Value = "0";
-            this.valueBevel9.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel9.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // rightSoftKeyButtons1
             // 
@@ -901,7 +901,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel11.TabIndex = 72;
             this.valueBevel11.Text = "valueBevel11";
             this.valueBevel11.Value = "LZB-Status:";
-            this.valueBevel11.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Left;
+            this.valueBevel11.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // ES64F_LZB_Zugdateneingabe
             // 
@@ -956,49 +956,49 @@ namespace GALRAVIO.MMIBR185.Modules
 
         #endregion
 
-        private WinFormsControls.ValueBevel valueBevel2;
-        private WinFormsControls.ValueBevel valueBevel3;
-        private WinFormsControls.ValueBevel valueBevel4;
-        private WinFormsControls.ValueBevel b_LZB_VMZ1;
-        private WinFormsControls.ValueBevel valueBevel18;
-        private WinFormsControls.ValueBevel b_LZB_VMZ2;
-        private WinFormsControls.ValueBevel b_LZB_ZL2;
-        private WinFormsControls.ValueBevel valueBevel6;
-        private WinFormsControls.ValueBevel b_LZB_ZL1;
-        private WinFormsControls.ValueBevel valueBevel8;
-        private WinFormsControls.ValueBevel b_LZB_BRH2;
-        private WinFormsControls.ValueBevel valueBevel10;
-        private WinFormsControls.ValueBevel b_LZB_BRH1;
-        private WinFormsControls.ValueBevel valueBevel12;
-        private WinFormsControls.ValueBevel b_LZB_BRA;
-        private WinFormsControls.ValueBevel valueBevel20;
-        private WinFormsControls.ValueBevel valueBevel13;
-        private WinFormsControls.ValueBevel valueBevel14;
-        private WinFormsControls.ValueBevel valueBevel15;
-        private WinFormsControls.ValueBevel valueBevel21;
-        private WinFormsControls.ValueBevel b_TextLine;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel2;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel3;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel4;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel b_LZB_VMZ1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel18;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel b_LZB_VMZ2;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel b_LZB_ZL2;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel6;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel b_LZB_ZL1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel8;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel b_LZB_BRH2;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel10;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel b_LZB_BRH1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel12;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel b_LZB_BRA;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel20;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel13;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel14;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel15;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel21;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel b_TextLine;
         private Heading_Siemens_ES64F heading1;
-        private WinFormsControls.ValueBevel valueBevel22;
-        private WinFormsControls.ValueBevel valueBevel23;
-        private WinFormsControls.ValueBevel b_E_BRH2;
-        private WinFormsControls.ValueBevel valueBevel25;
-        private WinFormsControls.ValueBevel b_E_BRH1;
-        private WinFormsControls.ValueBevel valueBevel27;
-        private WinFormsControls.ValueBevel b_E_ZL2;
-        private WinFormsControls.ValueBevel valueBevel29;
-        private WinFormsControls.ValueBevel b_E_ZL1;
-        private WinFormsControls.ValueBevel valueBevel31;
-        private WinFormsControls.ValueBevel b_E_VMZ2;
-        private WinFormsControls.ValueBevel valueBevel33;
-        private WinFormsControls.ValueBevel b_E_VMZ1;
-        private WinFormsControls.ValueBevel valueBevel35;
-        private WinFormsControls.ValueBevel b_E_BRA;
-        private WinFormsControls.ValueBevel valueBevel37;
-        private WinFormsControls.ValueBevel valueBevel1;
-        private WinFormsControls.ValueBevel valueBevel5;
-        private WinFormsControls.ValueBevel valueBevel7;
-        private WinFormsControls.ValueBevel valueBevel9;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel22;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel23;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel b_E_BRH2;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel25;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel b_E_BRH1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel27;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel b_E_ZL2;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel29;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel b_E_ZL1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel31;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel b_E_VMZ2;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel33;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel b_E_VMZ1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel35;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel b_E_BRA;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel37;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel5;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel7;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel9;
         private RightSoftKeyButtons_ES64F rightSoftKeyButtons1;
-        private WinFormsControls.ValueBevel valueBevel11;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel11;
     }
 }

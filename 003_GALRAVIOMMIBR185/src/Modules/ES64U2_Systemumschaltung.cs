@@ -184,25 +184,25 @@ namespace GALRAVIO.MMIBR185.Modules
         /// </summary>
         private void InitializeComponent()
         {
-            this.heading1 = new WinFormsControls.Heading_Siemens_ES64F();
-            this.valueBevel14 = new WinFormsControls.ValueBevel();
-            this.rightSoftKeyButtons1 = new WinFormsControls.RightSoftKeyButtons_ES64F();
-            this.valueBevel2 = new WinFormsControls.ValueBevel();
-            this.b_Grundeinstellung_Ist = new WinFormsControls.ValueBevel();
-            this.valueBevel1 = new WinFormsControls.ValueBevel();
-            this.valueBevel3 = new WinFormsControls.ValueBevel();
-            this.valueBevel4 = new WinFormsControls.ValueBevel();
-            this.b_Grundeinstellung_Soll = new WinFormsControls.ValueBevel();
-            this.valueBevel6 = new WinFormsControls.ValueBevel();
-            this.valueBevel7 = new WinFormsControls.ValueBevel();
-            this.valueBevel8 = new WinFormsControls.ValueBevel();
-            this.valueBevel9 = new WinFormsControls.ValueBevel();
-            this.valueBevel10 = new WinFormsControls.ValueBevel();
-            this.valueBevel11 = new WinFormsControls.ValueBevel();
-            this.valueBevel12 = new WinFormsControls.ValueBevel();
-            this.valueBevel13 = new WinFormsControls.ValueBevel();
-            this.valueBevel15 = new WinFormsControls.ValueBevel();
-            this.valueBevel16 = new WinFormsControls.ValueBevel();
+            this.heading1 = new GALRAVIO.MMIBR185.Modules.Heading_Siemens_ES64F();
+            this.valueBevel14 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.rightSoftKeyButtons1 = new GALRAVIO.MMIBR185.Modules.RightSoftKeyButtons_ES64F();
+            this.valueBevel2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.b_Grundeinstellung_Ist = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.b_Grundeinstellung_Soll = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel6 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel7 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel8 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel9 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel10 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel11 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel12 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel13 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel15 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel16 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.SuspendLayout();
             // 
             // heading1
@@ -231,7 +231,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel14.TabIndex = 49;
             this.valueBevel14.Text = "valueBevel14";
             this.valueBevel14.Value = "Ist";
-            this.valueBevel14.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel14.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // rightSoftKeyButtons1
             // 
@@ -262,7 +262,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel2.TabIndex = 20;
             this.valueBevel2.Text = "valueBevel2";
             this.valueBevel2.Value = null;
-            this.valueBevel2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_Grundeinstellung_Ist
             // 
@@ -285,7 +285,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_Grundeinstellung_Ist.TabIndex = 73;
             this.b_Grundeinstellung_Ist.Text = "valueBevel24";
             this.b_Grundeinstellung_Ist.Value = "DB";
-            this.b_Grundeinstellung_Ist.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.b_Grundeinstellung_Ist.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel1
             // 
@@ -305,7 +305,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel1.TabIndex = 74;
             this.valueBevel1.Text = "valueBevel1";
             this.valueBevel1.Value = null;
-            this.valueBevel1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel3
             // 
@@ -326,7 +326,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel3.TabIndex = 75;
             this.valueBevel3.Text = "valueBevel3";
             this.valueBevel3.Value = null;
-            this.valueBevel3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel4
             // 
@@ -347,7 +347,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel4.TabIndex = 76;
             this.valueBevel4.Text = "valueBevel4";
             this.valueBevel4.Value = "Soll";
-            this.valueBevel4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_Grundeinstellung_Soll
             // 
@@ -370,7 +370,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_Grundeinstellung_Soll.TabIndex = 77;
             this.b_Grundeinstellung_Soll.Text = "valueBevel24";
             this.b_Grundeinstellung_Soll.Value = "ÖBB";
-            this.b_Grundeinstellung_Soll.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.b_Grundeinstellung_Soll.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel6
             // 
@@ -391,7 +391,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel6.TabIndex = 78;
             this.valueBevel6.Text = "valueBevel6";
             this.valueBevel6.Value = "Grundeinstellung";
-            this.valueBevel6.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel6.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel7
             // 
@@ -412,7 +412,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel7.TabIndex = 81;
             this.valueBevel7.Text = "valueBevel7";
             this.valueBevel7.Value = "Stromabnehmer";
-            this.valueBevel7.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel7.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel8
             // 
@@ -435,7 +435,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel8.TabIndex = 80;
             this.valueBevel8.Text = "valueBevel24";
             this.valueBevel8.Value = "ÖBB/DB";
-            this.valueBevel8.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel8.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel9
             // 
@@ -458,7 +458,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel9.TabIndex = 79;
             this.valueBevel9.Text = "valueBevel24";
             this.valueBevel9.Value = "ÖBB/DB";
-            this.valueBevel9.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel9.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel10
             // 
@@ -479,7 +479,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel10.TabIndex = 84;
             this.valueBevel10.Text = "valueBevel10";
             this.valueBevel10.Value = "Zugsicherung";
-            this.valueBevel10.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel10.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel11
             // 
@@ -502,7 +502,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel11.TabIndex = 83;
             this.valueBevel11.Text = "valueBevel24";
             this.valueBevel11.Value = "LZB/PZB";
-            this.valueBevel11.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel11.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel12
             // 
@@ -525,7 +525,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel12.TabIndex = 82;
             this.valueBevel12.Text = "valueBevel24";
             this.valueBevel12.Value = "LZB/PZB";
-            this.valueBevel12.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel12.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel13
             // 
@@ -546,7 +546,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel13.TabIndex = 87;
             this.valueBevel13.Text = "valueBevel13";
             this.valueBevel13.Value = "Zugheizung";
-            this.valueBevel13.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel13.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel15
             // 
@@ -569,7 +569,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel15.TabIndex = 86;
             this.valueBevel15.Text = "valueBevel24";
             this.valueBevel15.Value = "1000 V";
-            this.valueBevel15.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel15.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel16
             // 
@@ -592,7 +592,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel16.TabIndex = 85;
             this.valueBevel16.Text = "valueBevel24";
             this.valueBevel16.Value = "1000 V";
-            this.valueBevel16.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel16.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // ES64U2_Systemumschaltung
             // 
@@ -623,25 +623,25 @@ namespace GALRAVIO.MMIBR185.Modules
         #endregion
 
         private System.ComponentModel.IContainer components;
-        private WinFormsControls.Heading_Siemens_ES64F heading1;
-        private WinFormsControls.ValueBevel valueBevel14;
-        private WinFormsControls.RightSoftKeyButtons_ES64F rightSoftKeyButtons1;
-        private WinFormsControls.ValueBevel valueBevel2;
-        private WinFormsControls.ValueBevel b_Grundeinstellung_Ist;
-        private WinFormsControls.ValueBevel valueBevel1;
-        private WinFormsControls.ValueBevel valueBevel3;
-        private WinFormsControls.ValueBevel valueBevel4;
-        private WinFormsControls.ValueBevel b_Grundeinstellung_Soll;
-        private WinFormsControls.ValueBevel valueBevel6;
-        private WinFormsControls.ValueBevel valueBevel7;
-        private WinFormsControls.ValueBevel valueBevel8;
-        private WinFormsControls.ValueBevel valueBevel9;
-        private WinFormsControls.ValueBevel valueBevel10;
-        private WinFormsControls.ValueBevel valueBevel11;
-        private WinFormsControls.ValueBevel valueBevel12;
-        private WinFormsControls.ValueBevel valueBevel13;
-        private WinFormsControls.ValueBevel valueBevel15;
-        private WinFormsControls.ValueBevel valueBevel16;
+        private GALRAVIO.MMIBR185.Modules.Heading_Siemens_ES64F heading1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel14;
+        private GALRAVIO.MMIBR185.Modules.RightSoftKeyButtons_ES64F rightSoftKeyButtons1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel2;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel b_Grundeinstellung_Ist;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel3;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel4;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel b_Grundeinstellung_Soll;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel6;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel7;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel8;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel9;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel10;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel11;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel12;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel13;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel15;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel16;
 
         #endregion Component Designer generated code
     }

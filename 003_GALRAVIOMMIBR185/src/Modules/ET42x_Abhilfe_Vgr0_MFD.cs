@@ -21,7 +21,7 @@ namespace GALRAVIO.MMIBR185.Modules
 
         #region Controls
 
-        private WinFormsControls.ValueBevel vBText;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBText;
 
         #endregion
 
@@ -203,7 +203,7 @@ namespace GALRAVIO.MMIBR185.Modules
         /// </summary>
         private void InitializeComponent()
         {
-            this.vBText = new WinFormsControls.ValueBevel();
+            this.vBText = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.SuspendLayout();
             // 
             // vBText
@@ -225,7 +225,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBText.TabIndex = 45;
             this.vBText.Text = "valueBevel13";
             this.vBText.Value = "";
-            this.vBText.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vBText.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // ET42x_Abhilfe_Vgr0_MFD
             // 

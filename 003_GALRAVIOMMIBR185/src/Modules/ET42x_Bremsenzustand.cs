@@ -5,7 +5,6 @@ using GALRAVIO.EBuLa.Tools;
 using System.Drawing;
 using GALRAVIO.EBuLa;
 using GALRAVIO.MVBDevice;
-using GALRAVIO.FahrbetriebsFunktionen;
 
 namespace GALRAVIO.MMIBR185.Modules
 {
@@ -395,7 +394,7 @@ namespace GALRAVIO.MMIBR185.Modules
         {}
 
         
-        public override void Button_Pressed(MVBDevice.ButtonType type)
+        public override void Button_Pressed(ButtonType type)
         {
             // Soft keys B0, ST, V_EQ_0 and V_GR_0 switch modules; the last two open the same
             // module with false and true as the final argument. C returns to the previous control.

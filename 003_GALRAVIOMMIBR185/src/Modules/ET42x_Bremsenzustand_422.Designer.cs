@@ -1,7 +1,6 @@
 using GALRAVIO.MVB;
 using GALRAVIO.MVBDevice;
 using GALRAVIO.EBuLa.Tools;
-using GALRAVIO.EBuLa.Tools.State;
 using EBuLaTools;
 
 namespace GALRAVIO.MMIBR185.Modules

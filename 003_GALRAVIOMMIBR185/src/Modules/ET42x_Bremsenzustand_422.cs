@@ -6,7 +6,6 @@ using System.Drawing;
 using GALRAVIO.MVB;
 using GALRAVIO.MVBDevice;
 using GALRAVIO.EBuLa.Tools;
-using GALRAVIO.EBuLa.Tools.State;
 using EBuLaTools;
 
 namespace GALRAVIO.MMIBR185.Modules

@@ -1,132 +1,132 @@
 namespace GALRAVIO.MMIBR185.Modules {
     partial class ET42x_Bremsenzustand_MFD {
         private void InitializeComponent() {
-            this.vBZText1 = new WinFormsControls.ValueBevel();
-            this.vBGS15 = new WinFormsControls.ValueBevel();
-            this.vBMg13 = new WinFormsControls.ValueBevel();
-            this.vBMgGG13 = new WinFormsControls.ValueBevel();
-            this.vBP15 = new WinFormsControls.ValueBevel();
-            this.vBPAG15 = new WinFormsControls.ValueBevel();
-            this.vBGS14 = new WinFormsControls.ValueBevel();
-            this.vBP14 = new WinFormsControls.ValueBevel();
-            this.vBPAG14 = new WinFormsControls.ValueBevel();
-            this.vBGS13 = new WinFormsControls.ValueBevel();
-            this.vBMg12 = new WinFormsControls.ValueBevel();
-            this.vBMgGG12 = new WinFormsControls.ValueBevel();
-            this.vBP13 = new WinFormsControls.ValueBevel();
-            this.vBPAG13 = new WinFormsControls.ValueBevel();
-            this.vBGS12 = new WinFormsControls.ValueBevel();
-            this.vBP12 = new WinFormsControls.ValueBevel();
-            this.vBPAG12 = new WinFormsControls.ValueBevel();
-            this.vBLP1 = new WinFormsControls.ValueBevel();
-            this.vBGS11 = new WinFormsControls.ValueBevel();
-            this.vBABP1 = new WinFormsControls.ValueBevel();
-            this.vBMg11 = new WinFormsControls.ValueBevel();
-            this.vBMgGG11 = new WinFormsControls.ValueBevel();
-            this.vBP11 = new WinFormsControls.ValueBevel();
-            this.vBPAG11 = new WinFormsControls.ValueBevel();
-            this.valueBevel137 = new WinFormsControls.ValueBevel();
-            this.valueBevel138 = new WinFormsControls.ValueBevel();
-            this.valueBevel139 = new WinFormsControls.ValueBevel();
-            this.valueBevel140 = new WinFormsControls.ValueBevel();
-            this.valueBevel141 = new WinFormsControls.ValueBevel();
-            this.valueBevel142 = new WinFormsControls.ValueBevel();
-            this.valueBevel143 = new WinFormsControls.ValueBevel();
-            this.vBZT11 = new WinFormsControls.ValueBevel();
-            this.vBZT12 = new WinFormsControls.ValueBevel();
-            this.vBZT13 = new WinFormsControls.ValueBevel();
-            this.vBZT15 = new WinFormsControls.ValueBevel();
-            this.vBZT14 = new WinFormsControls.ValueBevel();
-            this.valueBevel7 = new WinFormsControls.ValueBevel();
-            this.vBZT24 = new WinFormsControls.ValueBevel();
-            this.vBZT25 = new WinFormsControls.ValueBevel();
-            this.vBZT22 = new WinFormsControls.ValueBevel();
-            this.vBZT21 = new WinFormsControls.ValueBevel();
-            this.vBGS25 = new WinFormsControls.ValueBevel();
-            this.vBMg23 = new WinFormsControls.ValueBevel();
-            this.vBMgGG23 = new WinFormsControls.ValueBevel();
-            this.vBP25 = new WinFormsControls.ValueBevel();
-            this.vBPAG25 = new WinFormsControls.ValueBevel();
-            this.vBGS24 = new WinFormsControls.ValueBevel();
-            this.vBP24 = new WinFormsControls.ValueBevel();
-            this.vBPAG24 = new WinFormsControls.ValueBevel();
-            this.vBGS23 = new WinFormsControls.ValueBevel();
-            this.vBMg22 = new WinFormsControls.ValueBevel();
-            this.vBMgGG22 = new WinFormsControls.ValueBevel();
-            this.vBP23 = new WinFormsControls.ValueBevel();
-            this.vBPAG23 = new WinFormsControls.ValueBevel();
-            this.vBGS22 = new WinFormsControls.ValueBevel();
-            this.vBP22 = new WinFormsControls.ValueBevel();
-            this.vBPAG22 = new WinFormsControls.ValueBevel();
-            this.vBLP2 = new WinFormsControls.ValueBevel();
-            this.vBGS21 = new WinFormsControls.ValueBevel();
-            this.vBABP2 = new WinFormsControls.ValueBevel();
-            this.vBMg21 = new WinFormsControls.ValueBevel();
-            this.vBMgGG21 = new WinFormsControls.ValueBevel();
-            this.vBP21 = new WinFormsControls.ValueBevel();
-            this.vBPAG21 = new WinFormsControls.ValueBevel();
-            this.vBZText2 = new WinFormsControls.ValueBevel();
-            this.vBZT23 = new WinFormsControls.ValueBevel();
-            this.vBZT34 = new WinFormsControls.ValueBevel();
-            this.vBZT35 = new WinFormsControls.ValueBevel();
-            this.vBZT32 = new WinFormsControls.ValueBevel();
-            this.vBZT31 = new WinFormsControls.ValueBevel();
-            this.vBGS35 = new WinFormsControls.ValueBevel();
-            this.vBMg33 = new WinFormsControls.ValueBevel();
-            this.vBMgGG33 = new WinFormsControls.ValueBevel();
-            this.vBP35 = new WinFormsControls.ValueBevel();
-            this.vBPAG35 = new WinFormsControls.ValueBevel();
-            this.vBGS34 = new WinFormsControls.ValueBevel();
-            this.vBP34 = new WinFormsControls.ValueBevel();
-            this.vBPAG34 = new WinFormsControls.ValueBevel();
-            this.vBGS33 = new WinFormsControls.ValueBevel();
-            this.vBMg32 = new WinFormsControls.ValueBevel();
-            this.vBMgGG32 = new WinFormsControls.ValueBevel();
-            this.vBP33 = new WinFormsControls.ValueBevel();
-            this.vBPAG33 = new WinFormsControls.ValueBevel();
-            this.vBGS32 = new WinFormsControls.ValueBevel();
-            this.vBP32 = new WinFormsControls.ValueBevel();
-            this.vBPAG32 = new WinFormsControls.ValueBevel();
-            this.vBLP3 = new WinFormsControls.ValueBevel();
-            this.vBGS31 = new WinFormsControls.ValueBevel();
-            this.vBABP3 = new WinFormsControls.ValueBevel();
-            this.vBMg31 = new WinFormsControls.ValueBevel();
-            this.vBMgGG31 = new WinFormsControls.ValueBevel();
-            this.vBP31 = new WinFormsControls.ValueBevel();
-            this.vBPAG31 = new WinFormsControls.ValueBevel();
-            this.vBZText3 = new WinFormsControls.ValueBevel();
-            this.vBZT33 = new WinFormsControls.ValueBevel();
-            this.vBZT44 = new WinFormsControls.ValueBevel();
-            this.vBZT45 = new WinFormsControls.ValueBevel();
-            this.vBZT42 = new WinFormsControls.ValueBevel();
-            this.vBZT41 = new WinFormsControls.ValueBevel();
-            this.vBGS45 = new WinFormsControls.ValueBevel();
-            this.vBMg43 = new WinFormsControls.ValueBevel();
-            this.vBMgGG43 = new WinFormsControls.ValueBevel();
-            this.vBP45 = new WinFormsControls.ValueBevel();
-            this.vBPAG45 = new WinFormsControls.ValueBevel();
-            this.vBGS44 = new WinFormsControls.ValueBevel();
-            this.vBP44 = new WinFormsControls.ValueBevel();
-            this.vBPAG44 = new WinFormsControls.ValueBevel();
-            this.vBGS43 = new WinFormsControls.ValueBevel();
-            this.vBMg42 = new WinFormsControls.ValueBevel();
-            this.vBMgGG42 = new WinFormsControls.ValueBevel();
-            this.vBP43 = new WinFormsControls.ValueBevel();
-            this.vBPAG43 = new WinFormsControls.ValueBevel();
-            this.vBGS42 = new WinFormsControls.ValueBevel();
-            this.vBP42 = new WinFormsControls.ValueBevel();
-            this.vBPAG42 = new WinFormsControls.ValueBevel();
-            this.vBLP4 = new WinFormsControls.ValueBevel();
-            this.vBGS41 = new WinFormsControls.ValueBevel();
-            this.vBABP4 = new WinFormsControls.ValueBevel();
-            this.vBMg41 = new WinFormsControls.ValueBevel();
-            this.vBMgGG41 = new WinFormsControls.ValueBevel();
-            this.vBP41 = new WinFormsControls.ValueBevel();
-            this.vBPAG41 = new WinFormsControls.ValueBevel();
-            this.vBZText4 = new WinFormsControls.ValueBevel();
-            this.vBZT43 = new WinFormsControls.ValueBevel();
-            this.valueBevel1 = new WinFormsControls.ValueBevel();
-            this.vbBRH = new WinFormsControls.ValueBevel();
+            this.vBZText1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBGS15 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBMg13 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBMgGG13 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBP15 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBPAG15 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBGS14 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBP14 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBPAG14 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBGS13 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBMg12 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBMgGG12 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBP13 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBPAG13 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBGS12 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBP12 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBPAG12 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBLP1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBGS11 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBABP1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBMg11 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBMgGG11 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBP11 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBPAG11 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel137 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel138 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel139 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel140 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel141 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel142 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel143 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZT11 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZT12 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZT13 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZT15 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZT14 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel7 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZT24 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZT25 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZT22 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZT21 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBGS25 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBMg23 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBMgGG23 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBP25 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBPAG25 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBGS24 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBP24 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBPAG24 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBGS23 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBMg22 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBMgGG22 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBP23 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBPAG23 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBGS22 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBP22 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBPAG22 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBLP2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBGS21 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBABP2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBMg21 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBMgGG21 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBP21 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBPAG21 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZText2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZT23 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZT34 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZT35 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZT32 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZT31 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBGS35 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBMg33 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBMgGG33 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBP35 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBPAG35 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBGS34 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBP34 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBPAG34 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBGS33 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBMg32 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBMgGG32 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBP33 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBPAG33 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBGS32 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBP32 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBPAG32 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBLP3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBGS31 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBABP3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBMg31 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBMgGG31 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBP31 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBPAG31 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZText3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZT33 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZT44 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZT45 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZT42 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZT41 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBGS45 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBMg43 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBMgGG43 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBP45 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBPAG45 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBGS44 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBP44 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBPAG44 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBGS43 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBMg42 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBMgGG42 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBP43 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBPAG43 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBGS42 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBP42 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBPAG42 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBLP4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBGS41 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBABP4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBMg41 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBMgGG41 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBP41 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBPAG41 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZText4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZT43 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbBRH = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.SuspendLayout();
             // 
             // vBZText1
@@ -150,7 +150,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZText1.TabIndex = 45;
             this.vBZText1.Text = "valueBevel13";
             this.vBZText1.Value = "Zug 1";
-            this.vBZText1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZText1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBGS15
             // 
@@ -173,7 +173,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBGS15.TabIndex = 112;
             this.vBGS15.Text = "valueBevel3";
             this.vBGS15.Value = "";
-            this.vBGS15.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBGS15.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBMg13
             // 
@@ -196,7 +196,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBMg13.TabIndex = 110;
             this.vBMg13.Text = "valueBevel2";
             this.vBMg13.Value = "";
-            this.vBMg13.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBMg13.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBMgGG13
             // 
@@ -219,7 +219,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBMgGG13.TabIndex = 109;
             this.vBMgGG13.Text = "valueBevel2";
             this.vBMgGG13.Value = "";
-            this.vBMgGG13.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBMgGG13.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBP15
             // 
@@ -242,7 +242,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBP15.TabIndex = 108;
             this.vBP15.Text = "valueBevel2";
             this.vBP15.Value = "";
-            this.vBP15.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBP15.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBPAG15
             // 
@@ -265,7 +265,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBPAG15.TabIndex = 107;
             this.vBPAG15.Text = "valueBevel2";
             this.vBPAG15.Value = "";
-            this.vBPAG15.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBPAG15.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBGS14
             // 
@@ -288,7 +288,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBGS14.TabIndex = 105;
             this.vBGS14.Text = "valueBevel3";
             this.vBGS14.Value = "";
-            this.vBGS14.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBGS14.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBP14
             // 
@@ -311,7 +311,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBP14.TabIndex = 101;
             this.vBP14.Text = "valueBevel2";
             this.vBP14.Value = "";
-            this.vBP14.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBP14.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBPAG14
             // 
@@ -334,7 +334,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBPAG14.TabIndex = 100;
             this.vBPAG14.Text = "valueBevel2";
             this.vBPAG14.Value = "";
-            this.vBPAG14.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBPAG14.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBGS13
             // 
@@ -357,7 +357,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBGS13.TabIndex = 98;
             this.vBGS13.Text = "valueBevel3";
             this.vBGS13.Value = "";
-            this.vBGS13.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBGS13.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBMg12
             // 
@@ -380,7 +380,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBMg12.TabIndex = 96;
             this.vBMg12.Text = "valueBevel2";
             this.vBMg12.Value = "";
-            this.vBMg12.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBMg12.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBMgGG12
             // 
@@ -403,7 +403,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBMgGG12.TabIndex = 95;
             this.vBMgGG12.Text = "valueBevel2";
             this.vBMgGG12.Value = "";
-            this.vBMgGG12.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBMgGG12.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBP13
             // 
@@ -426,7 +426,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBP13.TabIndex = 94;
             this.vBP13.Text = "valueBevel2";
             this.vBP13.Value = "";
-            this.vBP13.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBP13.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBPAG13
             // 
@@ -449,7 +449,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBPAG13.TabIndex = 93;
             this.vBPAG13.Text = "valueBevel2";
             this.vBPAG13.Value = "";
-            this.vBPAG13.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBPAG13.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBGS12
             // 
@@ -472,7 +472,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBGS12.TabIndex = 91;
             this.vBGS12.Text = "valueBevel3";
             this.vBGS12.Value = "";
-            this.vBGS12.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBGS12.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBP12
             // 
@@ -495,7 +495,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBP12.TabIndex = 87;
             this.vBP12.Text = "valueBevel2";
             this.vBP12.Value = "";
-            this.vBP12.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBP12.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBPAG12
             // 
@@ -518,7 +518,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBPAG12.TabIndex = 86;
             this.vBPAG12.Text = "valueBevel2";
             this.vBPAG12.Value = "";
-            this.vBPAG12.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBPAG12.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBLP1
             // 
@@ -541,7 +541,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBLP1.TabIndex = 85;
             this.vBLP1.Text = "valueBevel3";
             this.vBLP1.Value = "";
-            this.vBLP1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBLP1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBGS11
             // 
@@ -564,7 +564,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBGS11.TabIndex = 84;
             this.vBGS11.Text = "valueBevel3";
             this.vBGS11.Value = "";
-            this.vBGS11.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBGS11.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBABP1
             // 
@@ -587,7 +587,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBABP1.TabIndex = 83;
             this.vBABP1.Text = "valueBevel2";
             this.vBABP1.Value = "";
-            this.vBABP1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBABP1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBMg11
             // 
@@ -610,7 +610,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBMg11.TabIndex = 82;
             this.vBMg11.Text = "valueBevel2";
             this.vBMg11.Value = "";
-            this.vBMg11.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBMg11.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBMgGG11
             // 
@@ -633,7 +633,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBMgGG11.TabIndex = 81;
             this.vBMgGG11.Text = "valueBevel2";
             this.vBMgGG11.Value = "";
-            this.vBMgGG11.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBMgGG11.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBP11
             // 
@@ -656,7 +656,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBP11.TabIndex = 80;
             this.vBP11.Text = "valueBevel2";
             this.vBP11.Value = "";
-            this.vBP11.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBP11.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBPAG11
             // 
@@ -679,7 +679,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBPAG11.TabIndex = 79;
             this.vBPAG11.Text = "valueBevel2";
             this.vBPAG11.Value = "";
-            this.vBPAG11.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBPAG11.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel137
             // 
@@ -702,7 +702,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.valueBevel137.TabIndex = 184;
             this.valueBevel137.Text = "valueBevel13";
             this.valueBevel137.Value = "P angelegt/gelöst";
-            this.valueBevel137.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.valueBevel137.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // valueBevel138
             // 
@@ -725,7 +725,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.valueBevel138.TabIndex = 185;
             this.valueBevel138.Text = "valueBevel13";
             this.valueBevel138.Value = "Pn. Bremse";
-            this.valueBevel138.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.valueBevel138.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // valueBevel139
             // 
@@ -748,7 +748,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.valueBevel139.TabIndex = 186;
             this.valueBevel139.Text = "valueBevel13";
             this.valueBevel139.Value = "Mg gesenkt/gehoben";
-            this.valueBevel139.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.valueBevel139.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // valueBevel140
             // 
@@ -771,7 +771,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.valueBevel140.TabIndex = 187;
             this.valueBevel140.Text = "valueBevel13";
             this.valueBevel140.Value = "Mg-Bremse";
-            this.valueBevel140.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.valueBevel140.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // valueBevel141
             // 
@@ -794,7 +794,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.valueBevel141.TabIndex = 188;
             this.valueBevel141.Text = "valueBevel13";
             this.valueBevel141.Value = "Gleitschutz";
-            this.valueBevel141.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.valueBevel141.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // valueBevel142
             // 
@@ -817,7 +817,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.valueBevel142.TabIndex = 189;
             this.valueBevel142.Text = "valueBevel13";
             this.valueBevel142.Value = "Luftpresser";
-            this.valueBevel142.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.valueBevel142.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // valueBevel143
             // 
@@ -840,7 +840,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.valueBevel143.TabIndex = 190;
             this.valueBevel143.Text = "valueBevel13";
             this.valueBevel143.Value = "Auto. Bremsprobe";
-            this.valueBevel143.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.valueBevel143.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vBZT11
             // 
@@ -863,7 +863,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZT11.TabIndex = 191;
             this.vBZT11.Text = "valueBevel13";
             this.vBZT11.Value = "1";
-            this.vBZT11.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZT11.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBZT12
             // 
@@ -886,7 +886,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZT12.TabIndex = 192;
             this.vBZT12.Text = "valueBevel13";
             this.vBZT12.Value = "2";
-            this.vBZT12.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZT12.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBZT13
             // 
@@ -909,7 +909,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZT13.TabIndex = 193;
             this.vBZT13.Text = "valueBevel13";
             this.vBZT13.Value = "3";
-            this.vBZT13.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZT13.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBZT15
             // 
@@ -932,7 +932,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZT15.TabIndex = 194;
             this.vBZT15.Text = "valueBevel13";
             this.vBZT15.Value = "5";
-            this.vBZT15.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZT15.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBZT14
             // 
@@ -955,7 +955,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZT14.TabIndex = 195;
             this.vBZT14.Text = "valueBevel13";
             this.vBZT14.Value = "4";
-            this.vBZT14.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZT14.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel7
             // 
@@ -978,7 +978,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.valueBevel7.TabIndex = 196;
             this.valueBevel7.Text = "valueBevel13";
             this.valueBevel7.Value = "aktueller Zustand";
-            this.valueBevel7.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.valueBevel7.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vBZT24
             // 
@@ -1001,7 +1001,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZT24.TabIndex = 225;
             this.vBZT24.Text = "valueBevel13";
             this.vBZT24.Value = "4";
-            this.vBZT24.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZT24.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZT24.Visible = false;
             // 
             // vBZT25
@@ -1025,7 +1025,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZT25.TabIndex = 224;
             this.vBZT25.Text = "valueBevel13";
             this.vBZT25.Value = "5";
-            this.vBZT25.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZT25.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZT25.Visible = false;
             // 
             // vBZT22
@@ -1049,7 +1049,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZT22.TabIndex = 222;
             this.vBZT22.Text = "valueBevel13";
             this.vBZT22.Value = "2";
-            this.vBZT22.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZT22.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZT22.Visible = false;
             // 
             // vBZT21
@@ -1073,7 +1073,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZT21.TabIndex = 221;
             this.vBZT21.Text = "valueBevel13";
             this.vBZT21.Value = "1";
-            this.vBZT21.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZT21.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZT21.Visible = false;
             // 
             // vBGS25
@@ -1097,7 +1097,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBGS25.TabIndex = 220;
             this.vBGS25.Text = "valueBevel3";
             this.vBGS25.Value = "";
-            this.vBGS25.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBGS25.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBGS25.Visible = false;
             // 
             // vBMg23
@@ -1121,7 +1121,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBMg23.TabIndex = 219;
             this.vBMg23.Text = "valueBevel2";
             this.vBMg23.Value = "";
-            this.vBMg23.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBMg23.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBMg23.Visible = false;
             // 
             // vBMgGG23
@@ -1145,7 +1145,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBMgGG23.TabIndex = 218;
             this.vBMgGG23.Text = "valueBevel2";
             this.vBMgGG23.Value = "";
-            this.vBMgGG23.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBMgGG23.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBMgGG23.Visible = false;
             // 
             // vBP25
@@ -1169,7 +1169,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBP25.TabIndex = 217;
             this.vBP25.Text = "valueBevel2";
             this.vBP25.Value = "";
-            this.vBP25.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBP25.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBP25.Visible = false;
             // 
             // vBPAG25
@@ -1193,7 +1193,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBPAG25.TabIndex = 216;
             this.vBPAG25.Text = "valueBevel2";
             this.vBPAG25.Value = "";
-            this.vBPAG25.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBPAG25.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBPAG25.Visible = false;
             // 
             // vBGS24
@@ -1217,7 +1217,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBGS24.TabIndex = 215;
             this.vBGS24.Text = "valueBevel3";
             this.vBGS24.Value = "";
-            this.vBGS24.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBGS24.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBGS24.Visible = false;
             // 
             // vBP24
@@ -1241,7 +1241,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBP24.TabIndex = 214;
             this.vBP24.Text = "valueBevel2";
             this.vBP24.Value = "";
-            this.vBP24.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBP24.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBP24.Visible = false;
             // 
             // vBPAG24
@@ -1265,7 +1265,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBPAG24.TabIndex = 213;
             this.vBPAG24.Text = "valueBevel2";
             this.vBPAG24.Value = "";
-            this.vBPAG24.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBPAG24.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBPAG24.Visible = false;
             // 
             // vBGS23
@@ -1289,7 +1289,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBGS23.TabIndex = 212;
             this.vBGS23.Text = "valueBevel3";
             this.vBGS23.Value = "";
-            this.vBGS23.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBGS23.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBGS23.Visible = false;
             // 
             // vBMg22
@@ -1313,7 +1313,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBMg22.TabIndex = 211;
             this.vBMg22.Text = "valueBevel2";
             this.vBMg22.Value = "";
-            this.vBMg22.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBMg22.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBMg22.Visible = false;
             // 
             // vBMgGG22
@@ -1337,7 +1337,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBMgGG22.TabIndex = 210;
             this.vBMgGG22.Text = "valueBevel2";
             this.vBMgGG22.Value = "";
-            this.vBMgGG22.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBMgGG22.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBMgGG22.Visible = false;
             // 
             // vBP23
@@ -1361,7 +1361,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBP23.TabIndex = 209;
             this.vBP23.Text = "valueBevel2";
             this.vBP23.Value = "";
-            this.vBP23.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBP23.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBP23.Visible = false;
             // 
             // vBPAG23
@@ -1385,7 +1385,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBPAG23.TabIndex = 208;
             this.vBPAG23.Text = "valueBevel2";
             this.vBPAG23.Value = "";
-            this.vBPAG23.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBPAG23.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBPAG23.Visible = false;
             // 
             // vBGS22
@@ -1409,7 +1409,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBGS22.TabIndex = 207;
             this.vBGS22.Text = "valueBevel3";
             this.vBGS22.Value = "";
-            this.vBGS22.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBGS22.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBGS22.Visible = false;
             // 
             // vBP22
@@ -1433,7 +1433,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBP22.TabIndex = 206;
             this.vBP22.Text = "valueBevel2";
             this.vBP22.Value = "";
-            this.vBP22.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBP22.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBP22.Visible = false;
             // 
             // vBPAG22
@@ -1457,7 +1457,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBPAG22.TabIndex = 205;
             this.vBPAG22.Text = "valueBevel2";
             this.vBPAG22.Value = "";
-            this.vBPAG22.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBPAG22.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBPAG22.Visible = false;
             // 
             // vBLP2
@@ -1481,7 +1481,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBLP2.TabIndex = 204;
             this.vBLP2.Text = "valueBevel3";
             this.vBLP2.Value = "";
-            this.vBLP2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBLP2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBLP2.Visible = false;
             // 
             // vBGS21
@@ -1505,7 +1505,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBGS21.TabIndex = 203;
             this.vBGS21.Text = "valueBevel3";
             this.vBGS21.Value = "";
-            this.vBGS21.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBGS21.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBGS21.Visible = false;
             // 
             // vBABP2
@@ -1529,7 +1529,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBABP2.TabIndex = 202;
             this.vBABP2.Text = "valueBevel2";
             this.vBABP2.Value = "";
-            this.vBABP2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBABP2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBABP2.Visible = false;
             // 
             // vBMg21
@@ -1553,7 +1553,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBMg21.TabIndex = 201;
             this.vBMg21.Text = "valueBevel2";
             this.vBMg21.Value = "";
-            this.vBMg21.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBMg21.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBMg21.Visible = false;
             // 
             // vBMgGG21
@@ -1577,7 +1577,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBMgGG21.TabIndex = 200;
             this.vBMgGG21.Text = "valueBevel2";
             this.vBMgGG21.Value = "";
-            this.vBMgGG21.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBMgGG21.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBMgGG21.Visible = false;
             // 
             // vBP21
@@ -1601,7 +1601,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBP21.TabIndex = 199;
             this.vBP21.Text = "valueBevel2";
             this.vBP21.Value = "";
-            this.vBP21.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBP21.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBP21.Visible = false;
             // 
             // vBPAG21
@@ -1625,7 +1625,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBPAG21.TabIndex = 198;
             this.vBPAG21.Text = "valueBevel2";
             this.vBPAG21.Value = "";
-            this.vBPAG21.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBPAG21.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBPAG21.Visible = false;
             // 
             // vBZText2
@@ -1649,7 +1649,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZText2.TabIndex = 197;
             this.vBZText2.Text = "valueBevel13";
             this.vBZText2.Value = "Zug 2";
-            this.vBZText2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZText2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZText2.Visible = false;
             // 
             // vBZT23
@@ -1673,7 +1673,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZT23.TabIndex = 223;
             this.vBZT23.Text = "valueBevel13";
             this.vBZT23.Value = "3";
-            this.vBZT23.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZT23.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZT23.Visible = false;
             // 
             // vBZT34
@@ -1697,7 +1697,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZT34.TabIndex = 254;
             this.vBZT34.Text = "valueBevel13";
             this.vBZT34.Value = "4";
-            this.vBZT34.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZT34.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZT34.Visible = false;
             // 
             // vBZT35
@@ -1721,7 +1721,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZT35.TabIndex = 253;
             this.vBZT35.Text = "valueBevel13";
             this.vBZT35.Value = "5";
-            this.vBZT35.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZT35.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZT35.Visible = false;
             // 
             // vBZT32
@@ -1745,7 +1745,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZT32.TabIndex = 251;
             this.vBZT32.Text = "valueBevel13";
             this.vBZT32.Value = "2";
-            this.vBZT32.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZT32.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZT32.Visible = false;
             // 
             // vBZT31
@@ -1769,7 +1769,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZT31.TabIndex = 250;
             this.vBZT31.Text = "valueBevel13";
             this.vBZT31.Value = "1";
-            this.vBZT31.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZT31.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZT31.Visible = false;
             // 
             // vBGS35
@@ -1793,7 +1793,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBGS35.TabIndex = 249;
             this.vBGS35.Text = "valueBevel3";
             this.vBGS35.Value = "";
-            this.vBGS35.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBGS35.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBGS35.Visible = false;
             // 
             // vBMg33
@@ -1817,7 +1817,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBMg33.TabIndex = 248;
             this.vBMg33.Text = "valueBevel2";
             this.vBMg33.Value = "";
-            this.vBMg33.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBMg33.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBMg33.Visible = false;
             // 
             // vBMgGG33
@@ -1841,7 +1841,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBMgGG33.TabIndex = 247;
             this.vBMgGG33.Text = "valueBevel2";
             this.vBMgGG33.Value = "";
-            this.vBMgGG33.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBMgGG33.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBMgGG33.Visible = false;
             // 
             // vBP35
@@ -1865,7 +1865,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBP35.TabIndex = 246;
             this.vBP35.Text = "valueBevel2";
             this.vBP35.Value = "";
-            this.vBP35.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBP35.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBP35.Visible = false;
             // 
             // vBPAG35
@@ -1889,7 +1889,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBPAG35.TabIndex = 245;
             this.vBPAG35.Text = "valueBevel2";
             this.vBPAG35.Value = "";
-            this.vBPAG35.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBPAG35.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBPAG35.Visible = false;
             // 
             // vBGS34
@@ -1913,7 +1913,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBGS34.TabIndex = 244;
             this.vBGS34.Text = "valueBevel3";
             this.vBGS34.Value = "";
-            this.vBGS34.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBGS34.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBGS34.Visible = false;
             // 
             // vBP34
@@ -1937,7 +1937,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBP34.TabIndex = 243;
             this.vBP34.Text = "valueBevel2";
             this.vBP34.Value = "";
-            this.vBP34.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBP34.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBP34.Visible = false;
             // 
             // vBPAG34
@@ -1961,7 +1961,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBPAG34.TabIndex = 242;
             this.vBPAG34.Text = "valueBevel2";
             this.vBPAG34.Value = "";
-            this.vBPAG34.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBPAG34.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBPAG34.Visible = false;
             // 
             // vBGS33
@@ -1985,7 +1985,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBGS33.TabIndex = 241;
             this.vBGS33.Text = "valueBevel3";
             this.vBGS33.Value = "";
-            this.vBGS33.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBGS33.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBGS33.Visible = false;
             // 
             // vBMg32
@@ -2009,7 +2009,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBMg32.TabIndex = 240;
             this.vBMg32.Text = "valueBevel2";
             this.vBMg32.Value = "";
-            this.vBMg32.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBMg32.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBMg32.Visible = false;
             // 
             // vBMgGG32
@@ -2033,7 +2033,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBMgGG32.TabIndex = 239;
             this.vBMgGG32.Text = "valueBevel2";
             this.vBMgGG32.Value = "";
-            this.vBMgGG32.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBMgGG32.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBMgGG32.Visible = false;
             // 
             // vBP33
@@ -2057,7 +2057,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBP33.TabIndex = 238;
             this.vBP33.Text = "valueBevel2";
             this.vBP33.Value = "";
-            this.vBP33.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBP33.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBP33.Visible = false;
             // 
             // vBPAG33
@@ -2081,7 +2081,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBPAG33.TabIndex = 237;
             this.vBPAG33.Text = "valueBevel2";
             this.vBPAG33.Value = "";
-            this.vBPAG33.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBPAG33.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBPAG33.Visible = false;
             // 
             // vBGS32
@@ -2105,7 +2105,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBGS32.TabIndex = 236;
             this.vBGS32.Text = "valueBevel3";
             this.vBGS32.Value = "";
-            this.vBGS32.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBGS32.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBGS32.Visible = false;
             // 
             // vBP32
@@ -2129,7 +2129,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBP32.TabIndex = 235;
             this.vBP32.Text = "valueBevel2";
             this.vBP32.Value = "";
-            this.vBP32.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBP32.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBP32.Visible = false;
             // 
             // vBPAG32
@@ -2153,7 +2153,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBPAG32.TabIndex = 234;
             this.vBPAG32.Text = "valueBevel2";
             this.vBPAG32.Value = "";
-            this.vBPAG32.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBPAG32.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBPAG32.Visible = false;
             // 
             // vBLP3
@@ -2177,7 +2177,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBLP3.TabIndex = 233;
             this.vBLP3.Text = "valueBevel3";
             this.vBLP3.Value = "";
-            this.vBLP3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBLP3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBLP3.Visible = false;
             // 
             // vBGS31
@@ -2201,7 +2201,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBGS31.TabIndex = 232;
             this.vBGS31.Text = "valueBevel3";
             this.vBGS31.Value = "";
-            this.vBGS31.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBGS31.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBGS31.Visible = false;
             // 
             // vBABP3
@@ -2225,7 +2225,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBABP3.TabIndex = 231;
             this.vBABP3.Text = "valueBevel2";
             this.vBABP3.Value = "";
-            this.vBABP3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBABP3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBABP3.Visible = false;
             // 
             // vBMg31
@@ -2249,7 +2249,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBMg31.TabIndex = 230;
             this.vBMg31.Text = "valueBevel2";
             this.vBMg31.Value = "";
-            this.vBMg31.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBMg31.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBMg31.Visible = false;
             // 
             // vBMgGG31
@@ -2273,7 +2273,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBMgGG31.TabIndex = 229;
             this.vBMgGG31.Text = "valueBevel2";
             this.vBMgGG31.Value = "";
-            this.vBMgGG31.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBMgGG31.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBMgGG31.Visible = false;
             // 
             // vBP31
@@ -2297,7 +2297,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBP31.TabIndex = 228;
             this.vBP31.Text = "valueBevel2";
             this.vBP31.Value = "";
-            this.vBP31.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBP31.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBP31.Visible = false;
             // 
             // vBPAG31
@@ -2321,7 +2321,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBPAG31.TabIndex = 227;
             this.vBPAG31.Text = "valueBevel2";
             this.vBPAG31.Value = "";
-            this.vBPAG31.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBPAG31.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBPAG31.Visible = false;
             // 
             // vBZText3
@@ -2345,7 +2345,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZText3.TabIndex = 226;
             this.vBZText3.Text = "valueBevel13";
             this.vBZText3.Value = "Zug 3";
-            this.vBZText3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZText3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZText3.Visible = false;
             // 
             // vBZT33
@@ -2369,7 +2369,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZT33.TabIndex = 252;
             this.vBZT33.Text = "valueBevel13";
             this.vBZT33.Value = "3";
-            this.vBZT33.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZT33.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZT33.Visible = false;
             // 
             // vBZT44
@@ -2393,7 +2393,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZT44.TabIndex = 283;
             this.vBZT44.Text = "valueBevel13";
             this.vBZT44.Value = "4";
-            this.vBZT44.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZT44.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZT44.Visible = false;
             // 
             // vBZT45
@@ -2417,7 +2417,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZT45.TabIndex = 282;
             this.vBZT45.Text = "valueBevel13";
             this.vBZT45.Value = "5";
-            this.vBZT45.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZT45.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZT45.Visible = false;
             // 
             // vBZT42
@@ -2441,7 +2441,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZT42.TabIndex = 280;
             this.vBZT42.Text = "valueBevel13";
             this.vBZT42.Value = "2";
-            this.vBZT42.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZT42.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZT42.Visible = false;
             // 
             // vBZT41
@@ -2465,7 +2465,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZT41.TabIndex = 279;
             this.vBZT41.Text = "valueBevel13";
             this.vBZT41.Value = "1";
-            this.vBZT41.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZT41.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZT41.Visible = false;
             // 
             // vBGS45
@@ -2489,7 +2489,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBGS45.TabIndex = 278;
             this.vBGS45.Text = "valueBevel3";
             this.vBGS45.Value = "";
-            this.vBGS45.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBGS45.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBGS45.Visible = false;
             // 
             // vBMg43
@@ -2513,7 +2513,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBMg43.TabIndex = 277;
             this.vBMg43.Text = "valueBevel2";
             this.vBMg43.Value = "";
-            this.vBMg43.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBMg43.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBMg43.Visible = false;
             // 
             // vBMgGG43
@@ -2537,7 +2537,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBMgGG43.TabIndex = 276;
             this.vBMgGG43.Text = "valueBevel2";
             this.vBMgGG43.Value = "";
-            this.vBMgGG43.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBMgGG43.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBMgGG43.Visible = false;
             // 
             // vBP45
@@ -2561,7 +2561,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBP45.TabIndex = 275;
             this.vBP45.Text = "valueBevel2";
             this.vBP45.Value = "";
-            this.vBP45.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBP45.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBP45.Visible = false;
             // 
             // vBPAG45
@@ -2585,7 +2585,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBPAG45.TabIndex = 274;
             this.vBPAG45.Text = "valueBevel2";
             this.vBPAG45.Value = "";
-            this.vBPAG45.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBPAG45.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBPAG45.Visible = false;
             // 
             // vBGS44
@@ -2609,7 +2609,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBGS44.TabIndex = 273;
             this.vBGS44.Text = "valueBevel3";
             this.vBGS44.Value = "";
-            this.vBGS44.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBGS44.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBGS44.Visible = false;
             // 
             // vBP44
@@ -2633,7 +2633,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBP44.TabIndex = 272;
             this.vBP44.Text = "valueBevel2";
             this.vBP44.Value = "";
-            this.vBP44.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBP44.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBP44.Visible = false;
             // 
             // vBPAG44
@@ -2657,7 +2657,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBPAG44.TabIndex = 271;
             this.vBPAG44.Text = "valueBevel2";
             this.vBPAG44.Value = "";
-            this.vBPAG44.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBPAG44.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBPAG44.Visible = false;
             // 
             // vBGS43
@@ -2681,7 +2681,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBGS43.TabIndex = 270;
             this.vBGS43.Text = "valueBevel3";
             this.vBGS43.Value = "";
-            this.vBGS43.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBGS43.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBGS43.Visible = false;
             // 
             // vBMg42
@@ -2705,7 +2705,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBMg42.TabIndex = 269;
             this.vBMg42.Text = "valueBevel2";
             this.vBMg42.Value = "";
-            this.vBMg42.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBMg42.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBMg42.Visible = false;
             // 
             // vBMgGG42
@@ -2729,7 +2729,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBMgGG42.TabIndex = 268;
             this.vBMgGG42.Text = "valueBevel2";
             this.vBMgGG42.Value = "";
-            this.vBMgGG42.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBMgGG42.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBMgGG42.Visible = false;
             // 
             // vBP43
@@ -2753,7 +2753,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBP43.TabIndex = 267;
             this.vBP43.Text = "valueBevel2";
             this.vBP43.Value = "";
-            this.vBP43.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBP43.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBP43.Visible = false;
             // 
             // vBPAG43
@@ -2777,7 +2777,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBPAG43.TabIndex = 266;
             this.vBPAG43.Text = "valueBevel2";
             this.vBPAG43.Value = "";
-            this.vBPAG43.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBPAG43.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBPAG43.Visible = false;
             // 
             // vBGS42
@@ -2801,7 +2801,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBGS42.TabIndex = 265;
             this.vBGS42.Text = "valueBevel3";
             this.vBGS42.Value = "";
-            this.vBGS42.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBGS42.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBGS42.Visible = false;
             // 
             // vBP42
@@ -2825,7 +2825,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBP42.TabIndex = 264;
             this.vBP42.Text = "valueBevel2";
             this.vBP42.Value = "";
-            this.vBP42.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBP42.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBP42.Visible = false;
             // 
             // vBPAG42
@@ -2849,7 +2849,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBPAG42.TabIndex = 263;
             this.vBPAG42.Text = "valueBevel2";
             this.vBPAG42.Value = "";
-            this.vBPAG42.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBPAG42.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBPAG42.Visible = false;
             // 
             // vBLP4
@@ -2873,7 +2873,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBLP4.TabIndex = 262;
             this.vBLP4.Text = "valueBevel3";
             this.vBLP4.Value = "";
-            this.vBLP4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBLP4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBLP4.Visible = false;
             // 
             // vBGS41
@@ -2897,7 +2897,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBGS41.TabIndex = 261;
             this.vBGS41.Text = "valueBevel3";
             this.vBGS41.Value = "";
-            this.vBGS41.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBGS41.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBGS41.Visible = false;
             // 
             // vBABP4
@@ -2921,7 +2921,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBABP4.TabIndex = 260;
             this.vBABP4.Text = "valueBevel2";
             this.vBABP4.Value = "";
-            this.vBABP4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBABP4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBABP4.Visible = false;
             // 
             // vBMg41
@@ -2945,7 +2945,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBMg41.TabIndex = 259;
             this.vBMg41.Text = "valueBevel2";
             this.vBMg41.Value = "";
-            this.vBMg41.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBMg41.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBMg41.Visible = false;
             // 
             // vBMgGG41
@@ -2969,7 +2969,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBMgGG41.TabIndex = 258;
             this.vBMgGG41.Text = "valueBevel2";
             this.vBMgGG41.Value = "";
-            this.vBMgGG41.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBMgGG41.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBMgGG41.Visible = false;
             // 
             // vBP41
@@ -2993,7 +2993,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBP41.TabIndex = 257;
             this.vBP41.Text = "valueBevel2";
             this.vBP41.Value = "";
-            this.vBP41.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBP41.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBP41.Visible = false;
             // 
             // vBPAG41
@@ -3017,7 +3017,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBPAG41.TabIndex = 256;
             this.vBPAG41.Text = "valueBevel2";
             this.vBPAG41.Value = "";
-            this.vBPAG41.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBPAG41.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBPAG41.Visible = false;
             // 
             // vBZText4
@@ -3041,7 +3041,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZText4.TabIndex = 255;
             this.vBZText4.Text = "valueBevel13";
             this.vBZText4.Value = "Zug 4";
-            this.vBZText4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZText4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZText4.Visible = false;
             // 
             // vBZT43
@@ -3065,7 +3065,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZT43.TabIndex = 281;
             this.vBZT43.Text = "valueBevel13";
             this.vBZT43.Value = "3";
-            this.vBZT43.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZT43.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZT43.Visible = false;
             // 
             // valueBevel1
@@ -3091,7 +3091,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.valueBevel1.TabIndex = 284;
             this.valueBevel1.Text = "valueBevel2";
             this.valueBevel1.Value = "Ergebnis aktuelle Brh-Berechnung:";
-            this.valueBevel1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.valueBevel1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbBRH
             // 
@@ -3116,7 +3116,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vbBRH.TabIndex = 285;
             this.vbBRH.Text = "valueBevel13";
             this.vbBRH.Value = "??? %";
-            this.vbBRH.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Right;
+            this.vbBRH.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Right;
             // 
             // ET42x_Bremsenzustand_MFD
             // 

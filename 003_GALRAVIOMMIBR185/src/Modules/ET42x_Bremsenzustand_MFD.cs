@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using GALRAVIO.MVB;
 using GALRAVIO.EBuLa.Tools;
 using EBuLaTools;
-using GALRAVIO.EBuLa.Language;
 
 namespace GALRAVIO.MMIBR185.Modules
 {

@@ -24,11 +24,11 @@ namespace GALRAVIO.MMIBR185.Modules
         private System.ComponentModel.IContainer components = null;
         
 		#region Eingebundene Bevels
-		private WinFormsControls.ValueBevel vBNaechsterHaltV;
-        private WinFormsControls.ValueBevel vBNaechsterHalt;
-        private WinFormsControls.ValueBevel vbC;
-        private WinFormsControls.ValueBevel vBUp;
-        private WinFormsControls.ValueBevel vBDown;
+		private GALRAVIO.MMIBR185.Modules.ValueBevel vBNaechsterHaltV;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBNaechsterHalt;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbC;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBUp;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBDown;
         #endregion
 
         #region Konstruktor
@@ -310,11 +310,11 @@ namespace GALRAVIO.MMIBR185.Modules
         /// </summary>
         private void InitializeComponent()
         {
-			this.vBNaechsterHaltV = new WinFormsControls.ValueBevel();
-			this.vBNaechsterHalt = new WinFormsControls.ValueBevel();
-			this.vbC = new WinFormsControls.ValueBevel();
-			this.vBUp = new WinFormsControls.ValueBevel();
-			this.vBDown = new WinFormsControls.ValueBevel();
+			this.vBNaechsterHaltV = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vBNaechsterHalt = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vbC = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vBUp = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vBDown = new GALRAVIO.MMIBR185.Modules.ValueBevel();
 			this.SuspendLayout();
 			// 
 			// vBNaechsterHaltV
@@ -336,7 +336,7 @@ namespace GALRAVIO.MMIBR185.Modules
 			this.vBNaechsterHaltV.TabIndex = 70;
 			this.vBNaechsterHaltV.Text = "valueBevel2";
 			this.vBNaechsterHaltV.Value = "";
-			this.vBNaechsterHaltV.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+			this.vBNaechsterHaltV.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
 			// 
 			// vBNaechsterHalt
 			// 
@@ -357,7 +357,7 @@ namespace GALRAVIO.MMIBR185.Modules
 			this.vBNaechsterHalt.TabIndex = 69;
 			this.vBNaechsterHalt.Text = "valueBevel13";
 			this.vBNaechsterHalt.Value = "Nächster Halt:";
-			this.vBNaechsterHalt.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+			this.vBNaechsterHalt.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
 			// 
 			// vbC
 			// 
@@ -378,7 +378,7 @@ namespace GALRAVIO.MMIBR185.Modules
 			this.vbC.TabIndex = 71;
 			this.vbC.Text = "valueBevel2";
 			this.vbC.Value = "";
-			this.vbC.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+			this.vbC.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
 			this.vbC.Visible = false;
 			// 
 			// vBUp
@@ -400,7 +400,7 @@ namespace GALRAVIO.MMIBR185.Modules
 			this.vBUp.TabIndex = 72;
 			this.vBUp.Text = "valueBevel2";
 			this.vBUp.Value = "weiter";
-			this.vBUp.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+			this.vBUp.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
 			// 
 			// vBDown
 			// 
@@ -421,7 +421,7 @@ namespace GALRAVIO.MMIBR185.Modules
 			this.vBDown.TabIndex = 73;
 			this.vBDown.Text = "valueBevel2";
 			this.vBDown.Value = "zurück";
-			this.vBDown.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+			this.vBDown.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
 			// 
 			// ET42x_FIS_Korrektur_MFD
 			// 

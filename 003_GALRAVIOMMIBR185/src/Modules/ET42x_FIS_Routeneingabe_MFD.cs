@@ -8,8 +8,6 @@ using WinFormsControls;
 
 namespace GALRAVIO.MMIBR185.Modules
 {
-	public partial class ET42x_FIS_Routeneingabe_MFD : ET42x_MFD_Template
-	{
 		/// <summary>
 		/// Steps of route entry in order Linie -&gt; Start -&gt; Ziel; Nix means no entry is in
 		/// progress and the up/down keys are hidden.
@@ -35,6 +33,8 @@ namespace GALRAVIO.MMIBR185.Modules
 			Tz3 = 4,
 			Tz4 = 8
 		}
+	public partial class ET42x_FIS_Routeneingabe_MFD : ET42x_MFD_Template
+	{
 
 		private Units selectedUnits;
 

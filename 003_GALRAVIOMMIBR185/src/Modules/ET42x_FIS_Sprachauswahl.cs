@@ -464,17 +464,17 @@ namespace GALRAVIO.MMIBR185.Modules
         /// </summary>
         private void InitializeComponent()
         {
-            this.heading = new WinFormsControls.Heading_Br145_146();
-            this.vB_10 = new WinFormsControls.ValueBevel();
-            this.valueBevel4 = new WinFormsControls.ValueBevel();
-            this.vbZ1 = new WinFormsControls.ValueBevel();
-            this.vbZ2 = new WinFormsControls.ValueBevel();
-            this.vbZ3 = new WinFormsControls.ValueBevel();
-            this.vbZ4 = new WinFormsControls.ValueBevel();
-            this.vbZ1V = new WinFormsControls.ValueBevel();
-            this.vbZ2V = new WinFormsControls.ValueBevel();
-            this.vbZ3V = new WinFormsControls.ValueBevel();
-            this.vbZ4V = new WinFormsControls.ValueBevel();
+            this.heading = new GALRAVIO.MMIBR185.Modules.Heading_Br145_146();
+            this.vB_10 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ1V = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ2V = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ3V = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ4V = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.SuspendLayout();
             // 
             // heading
@@ -505,7 +505,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vB_10.TabIndex = 70;
             this.vB_10.Text = "valueBevel4";
             this.vB_10.Value = "";
-            this.vB_10.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vB_10.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel4
             // 
@@ -526,7 +526,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel4.TabIndex = 73;
             this.valueBevel4.Text = "valueBevel4";
             this.valueBevel4.Value = "Sprachauswahl erweiterte Ansagen:";
-            this.valueBevel4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.valueBevel4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZ1
             // 
@@ -547,7 +547,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ1.TabIndex = 74;
             this.vbZ1.Text = "vbZ1";
             this.vbZ1.Value = "Sprache 1";
-            this.vbZ1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZ1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZ2
             // 
@@ -568,7 +568,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ2.TabIndex = 75;
             this.vbZ2.Text = "vbZ2";
             this.vbZ2.Value = "Sprache 2";
-            this.vbZ2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZ2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZ3
             // 
@@ -589,7 +589,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ3.TabIndex = 76;
             this.vbZ3.Text = "vbZ3";
             this.vbZ3.Value = "Sprache 3";
-            this.vbZ3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZ3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZ4
             // 
@@ -610,7 +610,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ4.TabIndex = 77;
             this.vbZ4.Text = "vbZ4";
             this.vbZ4.Value = "Sprache 4";
-            this.vbZ4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZ4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZ1V
             // 
@@ -630,7 +630,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ1V.TabIndex = 78;
             this.vbZ1V.Text = "vbZ1V";
             this.vbZ1V.Value = "?";
-            this.vbZ1V.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbZ1V.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbZ2V
             // 
@@ -650,7 +650,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ2V.TabIndex = 79;
             this.vbZ2V.Text = "vbZ2V";
             this.vbZ2V.Value = "?";
-            this.vbZ2V.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbZ2V.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbZ3V
             // 
@@ -670,7 +670,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ3V.TabIndex = 80;
             this.vbZ3V.Text = "vbZ3V";
             this.vbZ3V.Value = "?";
-            this.vbZ3V.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbZ3V.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbZ4V
             // 
@@ -690,7 +690,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ4V.TabIndex = 81;
             this.vbZ4V.Text = "vbZ4V";
             this.vbZ4V.Value = "?";
-            this.vbZ4V.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbZ4V.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // ET42x_FIS_Sprachauswahl
             // 

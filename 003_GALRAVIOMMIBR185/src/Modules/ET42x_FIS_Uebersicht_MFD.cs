@@ -337,19 +337,19 @@ namespace GALRAVIO.MMIBR185.Modules
         /// </summary>
         private void InitializeComponent()
         {
-            this.valueBevel14 = new WinFormsControls.ValueBevel();
-            this.vBZug1 = new WinFormsControls.ValueBevel();
-            this.vBZug2 = new WinFormsControls.ValueBevel();
-            this.vBZug3 = new WinFormsControls.ValueBevel();
-            this.vBZug4 = new WinFormsControls.ValueBevel();
-            this.vBZugV1 = new WinFormsControls.ValueBevel();
-            this.vBZugV2 = new WinFormsControls.ValueBevel();
-            this.vBZugV3 = new WinFormsControls.ValueBevel();
-            this.vBZugV4 = new WinFormsControls.ValueBevel();
-            this.vBStatusV = new WinFormsControls.ValueBevel();
-            this.vBStatusT = new WinFormsControls.ValueBevel();
-            this.vBNaechsterHaltV = new WinFormsControls.ValueBevel();
-            this.vBNaechsterHalt = new WinFormsControls.ValueBevel();
+            this.valueBevel14 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZug1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZug2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZug3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZug4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZugV1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZugV2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZugV3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZugV4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBStatusV = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBStatusT = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBNaechsterHaltV = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBNaechsterHalt = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.SuspendLayout();
             // 
             // valueBevel14
@@ -371,7 +371,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel14.TabIndex = 58;
             this.valueBevel14.Text = "valueBevel13";
             this.valueBevel14.Value = "Eingestellte Routen:";
-            this.valueBevel14.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.valueBevel14.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vBZug1
             // 
@@ -392,7 +392,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZug1.TabIndex = 59;
             this.vBZug1.Text = "valueBevel13";
             this.vBZug1.Value = "Zug 1";
-            this.vBZug1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vBZug1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vBZug2
             // 
@@ -413,7 +413,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZug2.TabIndex = 60;
             this.vBZug2.Text = "valueBevel13";
             this.vBZug2.Value = "Zug 2";
-            this.vBZug2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vBZug2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             this.vBZug2.Visible = false;
             // 
             // vBZug3
@@ -435,7 +435,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZug3.TabIndex = 61;
             this.vBZug3.Text = "valueBevel13";
             this.vBZug3.Value = "Zug 3";
-            this.vBZug3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vBZug3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             this.vBZug3.Visible = false;
             // 
             // vBZug4
@@ -457,7 +457,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZug4.TabIndex = 62;
             this.vBZug4.Text = "valueBevel13";
             this.vBZug4.Value = "Zug 4";
-            this.vBZug4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vBZug4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             this.vBZug4.Visible = false;
             // 
             // vBZugV1
@@ -479,7 +479,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZugV1.TabIndex = 63;
             this.vBZugV1.Text = "valueBevel2";
             this.vBZugV1.Value = "";
-            this.vBZugV1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZugV1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBZugV2
             // 
@@ -500,7 +500,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZugV2.TabIndex = 64;
             this.vBZugV2.Text = "valueBevel2";
             this.vBZugV2.Value = "";
-            this.vBZugV2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZugV2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZugV2.Visible = false;
             // 
             // vBZugV3
@@ -522,7 +522,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZugV3.TabIndex = 65;
             this.vBZugV3.Text = "valueBevel2";
             this.vBZugV3.Value = "";
-            this.vBZugV3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZugV3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZugV3.Visible = false;
             // 
             // vBZugV4
@@ -544,7 +544,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZugV4.TabIndex = 66;
             this.vBZugV4.Text = "valueBevel2";
             this.vBZugV4.Value = "";
-            this.vBZugV4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZugV4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZugV4.Visible = false;
             // 
             // vBStatusV
@@ -566,7 +566,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBStatusV.TabIndex = 68;
             this.vBStatusV.Text = "valueBevel2";
             this.vBStatusV.Value = "";
-            this.vBStatusV.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBStatusV.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBStatusT
             // 
@@ -587,7 +587,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBStatusT.TabIndex = 67;
             this.vBStatusT.Text = "valueBevel13";
             this.vBStatusT.Value = "Status:";
-            this.vBStatusT.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vBStatusT.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vBNaechsterHaltV
             // 
@@ -608,7 +608,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBNaechsterHaltV.TabIndex = 70;
             this.vBNaechsterHaltV.Text = "valueBevel2";
             this.vBNaechsterHaltV.Value = "";
-            this.vBNaechsterHaltV.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBNaechsterHaltV.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBNaechsterHalt
             // 
@@ -629,7 +629,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBNaechsterHalt.TabIndex = 69;
             this.vBNaechsterHalt.Text = "valueBevel13";
             this.vBNaechsterHalt.Value = "Nächster Halt:";
-            this.vBNaechsterHalt.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vBNaechsterHalt.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // ET42x_FIS_Uebersicht_MFD
             // 

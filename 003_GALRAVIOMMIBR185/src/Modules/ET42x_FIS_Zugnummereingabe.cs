@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using GALRAVIO.MVBDevice;
-using EBuLaTools = SystemTools2;
 using System.Windows.Forms;
 
 namespace GALRAVIO.MMIBR185.Modules
@@ -25,21 +24,21 @@ namespace GALRAVIO.MMIBR185.Modules
         readonly DIAGNOSEState localstate;
         private System.ComponentModel.IContainer components;
         private Heading_Br145_146 heading;
-        private WinFormsControls.ValueBevel vB_10;
-        private WinFormsControls.ValueBevel valueBevel4;
-        private WinFormsControls.ValueBevel vbZ1;
-        private WinFormsControls.ValueBevel vbZ2;
-        private WinFormsControls.ValueBevel vbZ3;
-        private WinFormsControls.ValueBevel vbZ4;
-        private WinFormsControls.ValueBevel vbZ1V;
-        private WinFormsControls.ValueBevel vbZ2V;
-        private WinFormsControls.ValueBevel vbZ3V;
-        private WinFormsControls.ValueBevel vbZ4V;
-        private WinFormsControls.ValueBevel valueBevel1;
-        private WinFormsControls.ValueBevel vbVarianteV;
-        private WinFormsControls.ValueBevel vbZugNrV;
-        private WinFormsControls.ValueBevel valueBevel6;
-        private WinFormsControls.ValueBevel valueBevel7;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vB_10;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel4;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZ1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZ2;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZ3;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZ4;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZ1V;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZ2V;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZ3V;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZ4V;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbVarianteV;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZugNrV;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel6;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel7;
         private RightSoftKeyButtons_BR145_146 rightSoftKeyButtons1;
 
         readonly GALRAVIO.MVBDevice.DisplayType tz1;
@@ -861,21 +860,21 @@ namespace GALRAVIO.MMIBR185.Modules
         private void InitializeComponent()
         {
             this.heading = new GALRAVIO.MMIBR185.Modules.Heading_Br145_146();
-            this.vB_10 = new WinFormsControls.ValueBevel();
-            this.valueBevel4 = new WinFormsControls.ValueBevel();
-            this.vbZ1 = new WinFormsControls.ValueBevel();
-            this.vbZ2 = new WinFormsControls.ValueBevel();
-            this.vbZ3 = new WinFormsControls.ValueBevel();
-            this.vbZ4 = new WinFormsControls.ValueBevel();
-            this.vbZ1V = new WinFormsControls.ValueBevel();
-            this.vbZ2V = new WinFormsControls.ValueBevel();
-            this.vbZ3V = new WinFormsControls.ValueBevel();
-            this.vbZ4V = new WinFormsControls.ValueBevel();
-            this.valueBevel1 = new WinFormsControls.ValueBevel();
-            this.vbVarianteV = new WinFormsControls.ValueBevel();
-            this.vbZugNrV = new WinFormsControls.ValueBevel();
-            this.valueBevel6 = new WinFormsControls.ValueBevel();
-            this.valueBevel7 = new WinFormsControls.ValueBevel();
+            this.vB_10 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ1V = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ2V = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ3V = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ4V = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbVarianteV = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZugNrV = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel6 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel7 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.rightSoftKeyButtons1 = new GALRAVIO.MMIBR185.Modules.RightSoftKeyButtons_BR145_146();
             this.SuspendLayout();
             // 
@@ -907,7 +906,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vB_10.TabIndex = 70;
             this.vB_10.Text = "valueBevel4";
             this.vB_10.Value = "";
-            this.vB_10.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vB_10.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel4
             // 
@@ -928,7 +927,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel4.TabIndex = 73;
             this.valueBevel4.Text = "valueBevel4";
             this.valueBevel4.Value = "Aktuelle Flügelzugnummern:";
-            this.valueBevel4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.valueBevel4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZ1
             // 
@@ -949,7 +948,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ1.TabIndex = 74;
             this.vbZ1.Text = "vbZ1";
             this.vbZ1.Value = "Zug 1";
-            this.vbZ1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZ1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZ2
             // 
@@ -970,7 +969,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ2.TabIndex = 75;
             this.vbZ2.Text = "vbZ2";
             this.vbZ2.Value = "Zug 2";
-            this.vbZ2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZ2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZ3
             // 
@@ -991,7 +990,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ3.TabIndex = 76;
             this.vbZ3.Text = "vbZ3";
             this.vbZ3.Value = "Zug 3";
-            this.vbZ3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZ3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZ4
             // 
@@ -1012,7 +1011,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ4.TabIndex = 77;
             this.vbZ4.Text = "vbZ4";
             this.vbZ4.Value = "Zug 4";
-            this.vbZ4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZ4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZ1V
             // 
@@ -1032,7 +1031,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ1V.TabIndex = 78;
             this.vbZ1V.Text = "vbZ1V";
             this.vbZ1V.Value = "?";
-            this.vbZ1V.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbZ1V.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbZ2V
             // 
@@ -1052,7 +1051,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ2V.TabIndex = 79;
             this.vbZ2V.Text = "vbZ2V";
             this.vbZ2V.Value = "?";
-            this.vbZ2V.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbZ2V.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbZ3V
             // 
@@ -1072,7 +1071,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ3V.TabIndex = 80;
             this.vbZ3V.Text = "vbZ3V";
             this.vbZ3V.Value = "?";
-            this.vbZ3V.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbZ3V.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbZ4V
             // 
@@ -1092,7 +1091,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ4V.TabIndex = 81;
             this.vbZ4V.Text = "vbZ4V";
             this.vbZ4V.Value = "?";
-            this.vbZ4V.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbZ4V.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel1
             // 
@@ -1113,7 +1112,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel1.TabIndex = 82;
             this.valueBevel1.Text = "valueBevel4";
             this.valueBevel1.Value = "";
-            this.valueBevel1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbVarianteV
             // 
@@ -1133,7 +1132,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbVarianteV.TabIndex = 83;
             this.vbVarianteV.Text = "valueBevel2";
             this.vbVarianteV.Value = "";
-            this.vbVarianteV.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbVarianteV.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbZugNrV
             // 
@@ -1153,7 +1152,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZugNrV.TabIndex = 84;
             this.vbZugNrV.Text = "valueBevel3";
             this.vbZugNrV.Value = "";
-            this.vbZugNrV.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbZugNrV.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel6
             // 
@@ -1174,7 +1173,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel6.TabIndex = 86;
             this.valueBevel6.Text = "valueBevel6";
             this.valueBevel6.Value = "Flügelzugnummer";
-            this.valueBevel6.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.valueBevel6.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // valueBevel7
             // 
@@ -1195,7 +1194,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel7.TabIndex = 87;
             this.valueBevel7.Text = "valueBevel7";
             this.valueBevel7.Value = "Variante";
-            this.valueBevel7.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.valueBevel7.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // rightSoftKeyButtons1
             // 

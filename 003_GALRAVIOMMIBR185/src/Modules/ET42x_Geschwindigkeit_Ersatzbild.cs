@@ -1,7 +1,5 @@
-using GALRAVIO.MMIBR185.Writefield.ET42x;
 using GALRAVIO.MVB;
 using GALRAVIO.MVBDevice;
-using GALRAVIO.MVBDevice.EVM;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -10,9 +10,6 @@ using GALRAVIO.EBuLa.Tools;
 using GALRAVIO.MVB;
 using GALRAVIO.MVBDevice;
 
-using GALRAVIO.MMIBR185.Modules.Classic;
-using GALRAVIO.MMIBR185.Modules.Bigscreen;
-using GALRAVIO.MMIBR185.Modules.BR440.Startmenue.Messages;
 
 using static GALRAVIO.MMIBR185.Modules.ET42x_SharedData;
 
@@ -708,7 +705,7 @@ namespace GALRAVIO.MMIBR185.Modules
 
         private void InitializeComponent()
         {
-            this.b_TextLine = new WinFormsControls.ValueBevel();
+            this.b_TextLine = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.eT42x_Kasten1 = new GALRAVIO.MMIBR185.Modules.ET42x_Kasten_Zugkraft();
             this.eT42x_Kasten2 = new GALRAVIO.MMIBR185.Modules.ET42x_Kasten_Zugkraft();
             this.eT42x_Kasten3 = new GALRAVIO.MMIBR185.Modules.ET42x_Kasten_Zugkraft();
@@ -734,7 +731,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_TextLine.TabIndex = 0;
             this.b_TextLine.Text = "valueBevel1";
             this.b_TextLine.Value = "S99 | Köln-Messe/Deutz | Bonn Bad Godesberg";
-            this.b_TextLine.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.b_TextLine.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // eT42x_Kasten1
             // 

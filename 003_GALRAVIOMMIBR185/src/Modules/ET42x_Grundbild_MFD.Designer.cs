@@ -48,18 +48,18 @@ namespace GALRAVIO.MMIBR185.Modules
         /// </summary>
         private void InitializeComponent()
         {
-            this.vBkN1 = new WinFormsControls.ValueBevel();
-            this.vBZug1 = new WinFormsControls.ValueBevel();
-            this.vBZug2 = new WinFormsControls.ValueBevel();
-            this.vBZug3 = new WinFormsControls.ValueBevel();
-            this.vBZug4 = new WinFormsControls.ValueBevel();
-            this.vbMg1 = new WinFormsControls.ValueBevel();
-            this.vbMg2 = new WinFormsControls.ValueBevel();
-            this.vbMg3 = new WinFormsControls.ValueBevel();
-            this.vbMg4 = new WinFormsControls.ValueBevel();
-            this.vBkN4 = new WinFormsControls.ValueBevel();
-            this.vBkN2 = new WinFormsControls.ValueBevel();
-            this.vBkN3 = new WinFormsControls.ValueBevel();
+            this.vBkN1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZug1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZug2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZug3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZug4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbMg1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbMg2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbMg3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbMg4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBkN4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBkN2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBkN3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.eT42x_Kasten_Zugkraft_MFD1 = new GALRAVIO.MMIBR185.Modules.ET42x_Kasten_Zugkraft_MFD();
             this.eT42x_Kasten_Zugkraft_MFD2 = new GALRAVIO.MMIBR185.Modules.ET42x_Kasten_Zugkraft_MFD();
             this.eT42x_Kasten_Zugkraft_MFD3 = new GALRAVIO.MMIBR185.Modules.ET42x_Kasten_Zugkraft_MFD();
@@ -84,7 +84,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBkN1.TabIndex = 1;
             this.vBkN1.Text = "valueBevel1";
             this.vBkN1.Value = "kN";
-            this.vBkN1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBkN1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBZug1
             // 
@@ -104,7 +104,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZug1.TabIndex = 19;
             this.vBZug1.Text = "valueBevel2";
             this.vBZug1.Value = "Zug 1";
-            this.vBZug1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZug1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBZug2
             // 
@@ -124,7 +124,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZug2.TabIndex = 20;
             this.vBZug2.Text = "valueBevel3";
             this.vBZug2.Value = "Zug 2";
-            this.vBZug2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZug2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZug2.Visible = false;
             // 
             // vBZug3
@@ -145,7 +145,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZug3.TabIndex = 21;
             this.vBZug3.Text = "valueBevel4";
             this.vBZug3.Value = "Zug 3";
-            this.vBZug3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZug3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZug3.Visible = false;
             // 
             // vBZug4
@@ -166,7 +166,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZug4.TabIndex = 22;
             this.vBZug4.Text = "valueBevel5";
             this.vBZug4.Value = "Zug 4";
-            this.vBZug4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZug4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZug4.Visible = false;
             // 
             // vbMg1
@@ -187,7 +187,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbMg1.TabIndex = 25;
             this.vbMg1.Text = "valueBevel7";
             this.vbMg1.Value = "Mg";
-            this.vbMg1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbMg1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbMg2
             // 
@@ -207,7 +207,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbMg2.TabIndex = 26;
             this.vbMg2.Text = "valueBevel8";
             this.vbMg2.Value = "Mg";
-            this.vbMg2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbMg2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vbMg2.Visible = false;
             // 
             // vbMg3
@@ -228,7 +228,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbMg3.TabIndex = 27;
             this.vbMg3.Text = "valueBevel9";
             this.vbMg3.Value = "Mg";
-            this.vbMg3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbMg3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vbMg3.Visible = false;
             // 
             // vbMg4
@@ -250,7 +250,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbMg4.TabIndex = 28;
             this.vbMg4.Text = "valueBevel10";
             this.vbMg4.Value = "Mg";
-            this.vbMg4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbMg4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vbMg4.Visible = false;
             // 
             // vBkN4
@@ -271,7 +271,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBkN4.TabIndex = 29;
             this.vBkN4.Text = "valueBevel11";
             this.vBkN4.Value = "kN";
-            this.vBkN4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBkN4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBkN4.Visible = false;
             // 
             // vBkN2
@@ -292,7 +292,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBkN2.TabIndex = 29;
             this.vBkN2.Text = "valueBevel11";
             this.vBkN2.Value = "kN";
-            this.vBkN2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBkN2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBkN2.Visible = false;
             // 
             // vBkN3
@@ -313,7 +313,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBkN3.TabIndex = 30;
             this.vBkN3.Text = "valueBevel13";
             this.vBkN3.Value = "kN";
-            this.vBkN3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBkN3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBkN3.Visible = false;
             // 
             // eT42x_Kasten_Zugkraft_MFD1

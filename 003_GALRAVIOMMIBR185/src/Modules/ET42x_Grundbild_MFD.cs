@@ -4,9 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using GALRAVIO.MVB;
 using GALRAVIO.MVBDevice;
-using GALRAVIO.ZusiBus;
-using ZusiBusDevice;
-using ZusiBusDevice.Messages;
 
 namespace GALRAVIO.MMIBR185.Modules
 {

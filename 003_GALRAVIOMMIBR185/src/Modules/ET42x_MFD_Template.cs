@@ -189,12 +189,12 @@ namespace GALRAVIO.MMIBR185.Modules
         /// Der Inhalt der Methode darf nicht mit dem Code-Editor geändert werden.
         /// </summary>
         private void InitializeComponent() {
-            this.vbDate = new WinFormsControls.ValueBevel();
-            this.valueBevel6 = new WinFormsControls.ValueBevel();
-            this.vBHeader = new WinFormsControls.ValueBevel();
-            this.line3 = new WinFormsControls.Line();
-            this.vbStatus = new WinFormsControls.ValueBevel();
-            this.vbStoerung = new WinFormsControls.ValueBevel();
+            this.vbDate = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel6 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBHeader = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.line3 = new GALRAVIO.MMIBR185.Modules.Line();
+            this.vbStatus = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbStoerung = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.SuspendLayout();
             // 
             // vbDate
@@ -215,7 +215,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbDate.TabIndex = 0;
             this.vbDate.Text = "valueBevel1";
             this.vbDate.Value = "Di, 01.01.12";
-            this.vbDate.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbDate.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // valueBevel6
             // 
@@ -234,7 +234,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel6.TabIndex = 16;
             this.valueBevel6.Text = "valueBevel6";
             this.valueBevel6.Value = null;
-            this.valueBevel6.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel6.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBHeader
             // 
@@ -255,7 +255,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBHeader.TabIndex = 17;
             this.vBHeader.Text = "valueBevel1";
             this.vBHeader.Value = "<ÜBERSCHRIFT>";
-            this.vBHeader.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vBHeader.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // line3
             // 
@@ -284,7 +284,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbStatus.TabIndex = 23;
             this.vbStatus.Text = "valueBevel7";
             this.vbStatus.Value = "";
-            this.vbStatus.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbStatus.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbStoerung
             // 
@@ -304,7 +304,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbStoerung.TabIndex = 24;
             this.vbStoerung.Text = "valueBevel8";
             this.vbStoerung.Value = "";
-            this.vbStoerung.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbStoerung.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // ET42x_MFD_Template
             // 

@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Timers;
 using EBuLaTools;
-using EBuLaTools.enums;
-using EBuLaTools.interfaces;
 using GALRAVIO.MVB;
 
 namespace GALRAVIO.MMIBR185.Modules

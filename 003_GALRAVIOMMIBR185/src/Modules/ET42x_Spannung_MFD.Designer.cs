@@ -29,26 +29,26 @@ namespace GALRAVIO.MMIBR185.Modules
         /// </summary>
         private void InitializeComponent()
         {
-            this.vBHS11 = new WinFormsControls.ValueBevel();
-            this.vBHS12 = new WinFormsControls.ValueBevel();
-            this.vBZug1 = new WinFormsControls.ValueBevel();
-            this.vBZug2 = new WinFormsControls.ValueBevel();
-            this.vBHS22 = new WinFormsControls.ValueBevel();
-            this.vBHS21 = new WinFormsControls.ValueBevel();
-            this.vBZug3 = new WinFormsControls.ValueBevel();
-            this.vBHS32 = new WinFormsControls.ValueBevel();
-            this.vBHS31 = new WinFormsControls.ValueBevel();
-            this.vBZug4 = new WinFormsControls.ValueBevel();
-            this.vBHS42 = new WinFormsControls.ValueBevel();
-            this.vBHS41 = new WinFormsControls.ValueBevel();
+            this.vBHS11 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBHS12 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZug1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZug2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBHS22 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBHS21 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZug3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBHS32 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBHS31 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZug4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBHS42 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBHS41 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.eT42x_Kasten_Spannung_MFD1 = new GALRAVIO.MMIBR185.Modules.ET42x_Kasten_Spannung_MFD();
-            this.vBkV1 = new WinFormsControls.ValueBevel();
+            this.vBkV1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.eT42x_Kasten_Spannung_MFD2 = new GALRAVIO.MMIBR185.Modules.ET42x_Kasten_Spannung_MFD();
             this.eT42x_Kasten_Spannung_MFD3 = new GALRAVIO.MMIBR185.Modules.ET42x_Kasten_Spannung_MFD();
             this.eT42x_Kasten_Spannung_MFD4 = new GALRAVIO.MMIBR185.Modules.ET42x_Kasten_Spannung_MFD();
-            this.vBkV2 = new WinFormsControls.ValueBevel();
-            this.vBkV3 = new WinFormsControls.ValueBevel();
-            this.vBkV4 = new WinFormsControls.ValueBevel();
+            this.vBkV2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBkV3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBkV4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.SuspendLayout();
             // 
             // vBHS11
@@ -71,7 +71,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBHS11.TabIndex = 47;
             this.vBHS11.Text = "valueBevel13";
             this.vBHS11.Value = "HS1\\nAUS";
-            this.vBHS11.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBHS11.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBHS12
             // 
@@ -93,7 +93,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBHS12.TabIndex = 48;
             this.vBHS12.Text = "valueBevel13";
             this.vBHS12.Value = "HS2\\nAUS";
-            this.vBHS12.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBHS12.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBZug1
             // 
@@ -115,7 +115,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZug1.TabIndex = 49;
             this.vBZug1.Text = "valueBevel13";
             this.vBZug1.Value = "Zug 1";
-            this.vBZug1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZug1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBZug2
             // 
@@ -137,7 +137,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZug2.TabIndex = 52;
             this.vBZug2.Text = "valueBevel13";
             this.vBZug2.Value = "Zug 2";
-            this.vBZug2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZug2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZug2.Visible = false;
             // 
             // vBHS22
@@ -160,7 +160,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBHS22.TabIndex = 51;
             this.vBHS22.Text = "valueBevel13";
             this.vBHS22.Value = "HS2\\nAUS";
-            this.vBHS22.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBHS22.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBHS22.Visible = false;
             // 
             // vBHS21
@@ -183,7 +183,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBHS21.TabIndex = 50;
             this.vBHS21.Text = "valueBevel13";
             this.vBHS21.Value = "HS1\\nAUS";
-            this.vBHS21.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBHS21.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBHS21.Visible = false;
             // 
             // vBZug3
@@ -206,7 +206,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZug3.TabIndex = 55;
             this.vBZug3.Text = "valueBevel13";
             this.vBZug3.Value = "Zug 3";
-            this.vBZug3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZug3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZug3.Visible = false;
             // 
             // vBHS32
@@ -229,7 +229,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBHS32.TabIndex = 54;
             this.vBHS32.Text = "valueBevel13";
             this.vBHS32.Value = "HS2\\nAUS";
-            this.vBHS32.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBHS32.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBHS32.Visible = false;
             // 
             // vBHS31
@@ -252,7 +252,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBHS31.TabIndex = 53;
             this.vBHS31.Text = "valueBevel13";
             this.vBHS31.Value = "HS1\\nAUS";
-            this.vBHS31.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBHS31.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBHS31.Visible = false;
             // 
             // vBZug4
@@ -275,7 +275,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZug4.TabIndex = 58;
             this.vBZug4.Text = "valueBevel13";
             this.vBZug4.Value = "Zug 4";
-            this.vBZug4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZug4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZug4.Visible = false;
             // 
             // vBHS42
@@ -298,7 +298,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBHS42.TabIndex = 57;
             this.vBHS42.Text = "valueBevel13";
             this.vBHS42.Value = "HS2\\nAUS";
-            this.vBHS42.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBHS42.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBHS42.Visible = false;
             // 
             // vBHS41
@@ -321,7 +321,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBHS41.TabIndex = 56;
             this.vBHS41.Text = "valueBevel13";
             this.vBHS41.Value = "HS1\\nAUS";
-            this.vBHS41.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBHS41.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBHS41.Visible = false;
             // 
             // eT42x_Kasten_Spannung_MFD1
@@ -352,7 +352,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBkV1.TabIndex = 60;
             this.vBkV1.Text = "valueBevel13";
             this.vBkV1.Value = "kV";
-            this.vBkV1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vBkV1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // eT42x_Kasten_Spannung_MFD2
             // 
@@ -401,7 +401,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBkV2.TabIndex = 64;
             this.vBkV2.Text = "valueBevel13";
             this.vBkV2.Value = "kV";
-            this.vBkV2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vBkV2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             this.vBkV2.Visible = false;
             // 
             // vBkV3
@@ -424,7 +424,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBkV3.TabIndex = 65;
             this.vBkV3.Text = "valueBevel13";
             this.vBkV3.Value = "kV";
-            this.vBkV3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vBkV3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             this.vBkV3.Visible = false;
             // 
             // vBkV4
@@ -447,7 +447,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBkV4.TabIndex = 66;
             this.vBkV4.Text = "valueBevel13";
             this.vBkV4.Value = "kV";
-            this.vBkV4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vBkV4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             this.vBkV4.Visible = false;
             // 
             // ET42x_Spannung_MFD
@@ -509,25 +509,25 @@ namespace GALRAVIO.MMIBR185.Modules
         #endregion
 
 
-        private WinFormsControls.ValueBevel vBHS11;
-        private WinFormsControls.ValueBevel vBHS12;
-        private WinFormsControls.ValueBevel vBZug1;
-        private WinFormsControls.ValueBevel vBZug2;
-        private WinFormsControls.ValueBevel vBHS22;
-        private WinFormsControls.ValueBevel vBHS21;
-        private WinFormsControls.ValueBevel vBZug3;
-        private WinFormsControls.ValueBevel vBHS32;
-        private WinFormsControls.ValueBevel vBHS31;
-        private WinFormsControls.ValueBevel vBZug4;
-        private WinFormsControls.ValueBevel vBHS42;
-        private WinFormsControls.ValueBevel vBHS41;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBHS11;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBHS12;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBZug1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBZug2;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBHS22;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBHS21;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBZug3;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBHS32;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBHS31;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBZug4;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBHS42;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBHS41;
         private ET42x_Kasten_Spannung_MFD eT42x_Kasten_Spannung_MFD1;
-        private WinFormsControls.ValueBevel vBkV1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBkV1;
         private ET42x_Kasten_Spannung_MFD eT42x_Kasten_Spannung_MFD2;
         private ET42x_Kasten_Spannung_MFD eT42x_Kasten_Spannung_MFD3;
         private ET42x_Kasten_Spannung_MFD eT42x_Kasten_Spannung_MFD4;
-        private WinFormsControls.ValueBevel vBkV2;
-        private WinFormsControls.ValueBevel vBkV3;
-        private WinFormsControls.ValueBevel vBkV4;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBkV2;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBkV3;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBkV4;
     }
 }

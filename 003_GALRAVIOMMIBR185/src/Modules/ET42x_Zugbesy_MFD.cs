@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Collections.Generic;
 using GALRAVIO.MVB;
 using EBuLaTools;
-using libELRIVIO;
-using ZusiDisplayBusStandalone;
 using WinFormsControls;
 
 
@@ -267,29 +265,29 @@ namespace GALRAVIO.MMIBR185.Modules
         /// </summary>
         private void InitializeComponent()
         {
-            this.vbLZBState = new WinFormsControls.ValueBevel();
-            this.vBZText1 = new WinFormsControls.ValueBevel();
-            this.valueBevel1 = new WinFormsControls.ValueBevel();
-            this.valueBevel2 = new WinFormsControls.ValueBevel();
-            this.vbBRA = new WinFormsControls.ValueBevel();
-            this.vbZL1 = new WinFormsControls.ValueBevel();
-            this.valueBevel5 = new WinFormsControls.ValueBevel();
-            this.valueBevel7 = new WinFormsControls.ValueBevel();
-            this.vbZL2 = new WinFormsControls.ValueBevel();
-            this.vbZL3 = new WinFormsControls.ValueBevel();
-            this.vbVMZ3 = new WinFormsControls.ValueBevel();
-            this.vbVMZ2 = new WinFormsControls.ValueBevel();
-            this.vbVMZ1 = new WinFormsControls.ValueBevel();
-            this.valueBevel13 = new WinFormsControls.ValueBevel();
-            this.valueBevel14 = new WinFormsControls.ValueBevel();
-            this.valueBevel17 = new WinFormsControls.ValueBevel();
-            this.vbBRH3 = new WinFormsControls.ValueBevel();
-            this.vbBRH2 = new WinFormsControls.ValueBevel();
-            this.vbBRH1 = new WinFormsControls.ValueBevel();
-            this.valueBevel19 = new WinFormsControls.ValueBevel();
-            this.valueBevel20 = new WinFormsControls.ValueBevel();
-            this.valueBevel21 = new WinFormsControls.ValueBevel();
-            this.valueBevel22 = new WinFormsControls.ValueBevel();
+            this.vbLZBState = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZText1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbBRA = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZL1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel5 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel7 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZL2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZL3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbVMZ3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbVMZ2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbVMZ1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel13 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel14 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel17 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbBRH3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbBRH2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbBRH1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel19 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel20 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel21 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel22 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.SuspendLayout();
             // 
             // vbLZBState
@@ -312,7 +310,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbLZBState.TabIndex = 19;
             this.vbLZBState.Text = "valueBevel2";
             this.vbLZBState.Value = "keine Verbindung zur LZB möglich";
-            this.vbLZBState.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbLZBState.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vBZText1
             // 
@@ -332,7 +330,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZText1.TabIndex = 45;
             this.vBZText1.Text = "valueBevel13";
             this.vBZText1.Value = "Status:";
-            this.vBZText1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vBZText1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // valueBevel1
             // 
@@ -352,7 +350,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel1.TabIndex = 46;
             this.valueBevel1.Text = "valueBevel13";
             this.valueBevel1.Value = "BRA";
-            this.valueBevel1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.valueBevel1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // valueBevel2
             // 
@@ -373,7 +371,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel2.TabIndex = 47;
             this.valueBevel2.Text = "valueBevel13";
             this.valueBevel2.Value = "";
-            this.valueBevel2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbBRA
             // 
@@ -396,7 +394,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbBRA.TabIndex = 48;
             this.vbBRA.Text = "valueBevel13";
             this.vbBRA.Value = "?";
-            this.vbBRA.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbBRA.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbZL1
             // 
@@ -419,7 +417,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZL1.TabIndex = 51;
             this.vbZL1.Text = "valueBevel13";
             this.vbZL1.Value = "?";
-            this.vbZL1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbZL1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel5
             // 
@@ -440,7 +438,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel5.TabIndex = 50;
             this.valueBevel5.Text = "valueBevel13";
             this.valueBevel5.Value = "";
-            this.valueBevel5.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel5.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel7
             // 
@@ -460,7 +458,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel7.TabIndex = 49;
             this.valueBevel7.Text = "valueBevel13";
             this.valueBevel7.Value = "Zuglänge";
-            this.valueBevel7.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.valueBevel7.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZL2
             // 
@@ -483,7 +481,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZL2.TabIndex = 52;
             this.vbZL2.Text = "valueBevel13";
             this.vbZL2.Value = "?";
-            this.vbZL2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbZL2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbZL3
             // 
@@ -506,7 +504,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZL3.TabIndex = 53;
             this.vbZL3.Text = "valueBevel13";
             this.vbZL3.Value = "?";
-            this.vbZL3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbZL3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbVMZ3
             // 
@@ -529,7 +527,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbVMZ3.TabIndex = 61;
             this.vbVMZ3.Text = "valueBevel13";
             this.vbVMZ3.Value = "?";
-            this.vbVMZ3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbVMZ3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbVMZ2
             // 
@@ -552,7 +550,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbVMZ2.TabIndex = 60;
             this.vbVMZ2.Text = "valueBevel13";
             this.vbVMZ2.Value = "?";
-            this.vbVMZ2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbVMZ2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbVMZ1
             // 
@@ -575,7 +573,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbVMZ1.TabIndex = 59;
             this.vbVMZ1.Text = "valueBevel13";
             this.vbVMZ1.Value = "?";
-            this.vbVMZ1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbVMZ1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel13
             // 
@@ -596,7 +594,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel13.TabIndex = 58;
             this.valueBevel13.Text = "valueBevel13";
             this.valueBevel13.Value = "";
-            this.valueBevel13.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel13.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel14
             // 
@@ -616,7 +614,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel14.TabIndex = 57;
             this.valueBevel14.Text = "valueBevel13";
             this.valueBevel14.Value = "V-Max Zug";
-            this.valueBevel14.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.valueBevel14.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // valueBevel17
             // 
@@ -636,7 +634,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel17.TabIndex = 54;
             this.valueBevel17.Text = "valueBevel13";
             this.valueBevel17.Value = "Bremshundertstel";
-            this.valueBevel17.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.valueBevel17.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbBRH3
             // 
@@ -659,7 +657,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbBRH3.TabIndex = 65;
             this.vbBRH3.Text = "valueBevel13";
             this.vbBRH3.Value = "?";
-            this.vbBRH3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbBRH3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbBRH2
             // 
@@ -682,7 +680,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbBRH2.TabIndex = 64;
             this.vbBRH2.Text = "valueBevel13";
             this.vbBRH2.Value = "?";
-            this.vbBRH2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbBRH2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbBRH1
             // 
@@ -705,7 +703,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbBRH1.TabIndex = 63;
             this.vbBRH1.Text = "valueBevel13";
             this.vbBRH1.Value = "?";
-            this.vbBRH1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbBRH1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel19
             // 
@@ -726,7 +724,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel19.TabIndex = 62;
             this.valueBevel19.Text = "valueBevel19";
             this.valueBevel19.Value = "";
-            this.valueBevel19.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel19.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel20
             // 
@@ -746,7 +744,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel20.TabIndex = 66;
             this.valueBevel20.Text = "valueBevel13";
             this.valueBevel20.Value = "m";
-            this.valueBevel20.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.valueBevel20.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // valueBevel21
             // 
@@ -766,7 +764,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel21.TabIndex = 67;
             this.valueBevel21.Text = "valueBevel13";
             this.valueBevel21.Value = "km/h";
-            this.valueBevel21.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.valueBevel21.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // valueBevel22
             // 
@@ -786,7 +784,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel22.TabIndex = 68;
             this.valueBevel22.Text = "valueBevel13";
             this.valueBevel22.Value = "%";
-            this.valueBevel22.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.valueBevel22.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // ET42x_Zugbesy_MFD
             // 
@@ -852,29 +850,29 @@ namespace GALRAVIO.MMIBR185.Modules
 
         #endregion
 
-        private WinFormsControls.ValueBevel vbLZBState;
-        private WinFormsControls.ValueBevel vBZText1;
-        private WinFormsControls.ValueBevel valueBevel1;
-        private WinFormsControls.ValueBevel valueBevel2;
-        private WinFormsControls.ValueBevel vbBRA;
-        private WinFormsControls.ValueBevel vbZL1;
-        private WinFormsControls.ValueBevel valueBevel5;
-        private WinFormsControls.ValueBevel valueBevel7;
-        private WinFormsControls.ValueBevel vbZL2;
-        private WinFormsControls.ValueBevel vbZL3;
-        private WinFormsControls.ValueBevel vbVMZ3;
-        private WinFormsControls.ValueBevel vbVMZ2;
-        private WinFormsControls.ValueBevel vbVMZ1;
-        private WinFormsControls.ValueBevel valueBevel13;
-        private WinFormsControls.ValueBevel valueBevel14;
-        private WinFormsControls.ValueBevel valueBevel17;
-        private WinFormsControls.ValueBevel vbBRH3;
-        private WinFormsControls.ValueBevel vbBRH2;
-        private WinFormsControls.ValueBevel vbBRH1;
-        private WinFormsControls.ValueBevel valueBevel19;
-        private WinFormsControls.ValueBevel valueBevel20;
-        private WinFormsControls.ValueBevel valueBevel21;
-        private WinFormsControls.ValueBevel valueBevel22;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbLZBState;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBZText1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel2;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbBRA;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZL1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel5;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel7;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZL2;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZL3;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbVMZ3;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbVMZ2;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbVMZ1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel13;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel14;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel17;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbBRH3;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbBRH2;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbBRH1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel19;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel20;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel21;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel22;
         private System.ComponentModel.IContainer components;
     }
 }

@@ -283,37 +283,37 @@ namespace GALRAVIO.MMIBR185.Modules
 		private void InitializeComponent()
         {
             this.heading = new GALRAVIO.MMIBR185.Modules.Heading_Br145_146();
-            this.vBZug1 = new WinFormsControls.ValueBevel();
-            this.vBNr1 = new WinFormsControls.ValueBevel();
-            this.vBNr2 = new WinFormsControls.ValueBevel();
-            this.vBZug2 = new WinFormsControls.ValueBevel();
-            this.vBNr3 = new WinFormsControls.ValueBevel();
-            this.vBZug3 = new WinFormsControls.ValueBevel();
-            this.vBNr4 = new WinFormsControls.ValueBevel();
-            this.vBZug4 = new WinFormsControls.ValueBevel();
-            this.valueBevel9 = new WinFormsControls.ValueBevel();
-            this.valueBevel10 = new WinFormsControls.ValueBevel();
-            this.vb11 = new WinFormsControls.ValueBevel();
-            this.vb12 = new WinFormsControls.ValueBevel();
-            this.vb13 = new WinFormsControls.ValueBevel();
-            this.vb14 = new WinFormsControls.ValueBevel();
-            this.vb24 = new WinFormsControls.ValueBevel();
-            this.vb23 = new WinFormsControls.ValueBevel();
-            this.vb22 = new WinFormsControls.ValueBevel();
-            this.vb21 = new WinFormsControls.ValueBevel();
-            this.vb34 = new WinFormsControls.ValueBevel();
-            this.vb33 = new WinFormsControls.ValueBevel();
-            this.vb32 = new WinFormsControls.ValueBevel();
-            this.vb31 = new WinFormsControls.ValueBevel();
-            this.vb44 = new WinFormsControls.ValueBevel();
-            this.vb43 = new WinFormsControls.ValueBevel();
-            this.vb42 = new WinFormsControls.ValueBevel();
-            this.vb41 = new WinFormsControls.ValueBevel();
-            this.vbNBUe4 = new WinFormsControls.ValueBevel();
-            this.vbNBUe3 = new WinFormsControls.ValueBevel();
-            this.vbNBUe2 = new WinFormsControls.ValueBevel();
-            this.vbNBUe1 = new WinFormsControls.ValueBevel();
-            this.valueBevel31 = new WinFormsControls.ValueBevel();
+            this.vBZug1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBNr1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBNr2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZug2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBNr3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZug3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBNr4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZug4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel9 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel10 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vb11 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vb12 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vb13 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vb14 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vb24 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vb23 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vb22 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vb21 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vb34 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vb33 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vb32 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vb31 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vb44 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vb43 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vb42 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vb41 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbNBUe4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbNBUe3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbNBUe2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbNBUe1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel31 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.SuspendLayout();
             // 
             // heading
@@ -344,7 +344,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZug1.TabIndex = 91;
             this.vBZug1.Text = "vbZ2V";
             this.vBZug1.Value = "Zug 1";
-            this.vBZug1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZug1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBNr1
             // 
@@ -365,7 +365,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBNr1.TabIndex = 92;
             this.vBNr1.Text = "vbZ2V";
             this.vBNr1.Value = "Baunummern";
-            this.vBNr1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBNr1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBNr2
             // 
@@ -386,7 +386,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBNr2.TabIndex = 94;
             this.vBNr2.Text = "vbZ2V";
             this.vBNr2.Value = "Baunummern";
-            this.vBNr2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBNr2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBNr2.Visible = false;
             // 
             // vBZug2
@@ -408,7 +408,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZug2.TabIndex = 93;
             this.vBZug2.Text = "vbZ2V";
             this.vBZug2.Value = "Zug 2";
-            this.vBZug2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZug2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZug2.Visible = false;
             // 
             // vBNr3
@@ -430,7 +430,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBNr3.TabIndex = 96;
             this.vBNr3.Text = "vbZ2V";
             this.vBNr3.Value = "Baunummern";
-            this.vBNr3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBNr3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBNr3.Visible = false;
             // 
             // vBZug3
@@ -452,7 +452,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZug3.TabIndex = 95;
             this.vBZug3.Text = "vbZ2V";
             this.vBZug3.Value = "Zug 3";
-            this.vBZug3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZug3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZug3.Visible = false;
             // 
             // vBNr4
@@ -474,7 +474,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBNr4.TabIndex = 98;
             this.vBNr4.Text = "vbZ2V";
             this.vBNr4.Value = "Baunummern";
-            this.vBNr4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBNr4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBNr4.Visible = false;
             // 
             // vBZug4
@@ -496,7 +496,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZug4.TabIndex = 97;
             this.vBZug4.Text = "vbZ2V";
             this.vBZug4.Value = "Zug 4";
-            this.vBZug4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZug4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBZug4.Visible = false;
             // 
             // valueBevel9
@@ -518,7 +518,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel9.TabIndex = 99;
             this.valueBevel9.Text = "vbZ2V";
             this.valueBevel9.Value = "";
-            this.valueBevel9.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel9.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel10
             // 
@@ -539,7 +539,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel10.TabIndex = 100;
             this.valueBevel10.Text = "vbZ2V";
             this.valueBevel10.Value = "";
-            this.valueBevel10.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel10.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vb11
             // 
@@ -560,7 +560,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vb11.TabIndex = 101;
             this.vb11.Text = "vbZ2V";
             this.vb11.Value = "423 001";
-            this.vb11.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vb11.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vb12
             // 
@@ -581,7 +581,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vb12.TabIndex = 102;
             this.vb12.Text = "vbZ2V";
             this.vb12.Value = "433 001";
-            this.vb12.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vb12.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vb13
             // 
@@ -602,7 +602,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vb13.TabIndex = 103;
             this.vb13.Text = "vbZ2V";
             this.vb13.Value = "433 501";
-            this.vb13.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vb13.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vb14
             // 
@@ -623,7 +623,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vb14.TabIndex = 104;
             this.vb14.Text = "vbZ2V";
             this.vb14.Value = "423 501";
-            this.vb14.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vb14.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vb24
             // 
@@ -644,7 +644,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vb24.TabIndex = 108;
             this.vb24.Text = "vbZ2V";
             this.vb24.Value = "423 501";
-            this.vb24.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vb24.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vb24.Visible = false;
             // 
             // vb23
@@ -666,7 +666,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vb23.TabIndex = 107;
             this.vb23.Text = "vbZ2V";
             this.vb23.Value = "433 501";
-            this.vb23.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vb23.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vb23.Visible = false;
             // 
             // vb22
@@ -688,7 +688,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vb22.TabIndex = 106;
             this.vb22.Text = "vbZ2V";
             this.vb22.Value = "433 001";
-            this.vb22.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vb22.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vb22.Visible = false;
             // 
             // vb21
@@ -710,7 +710,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vb21.TabIndex = 105;
             this.vb21.Text = "vbZ2V";
             this.vb21.Value = "423 001";
-            this.vb21.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vb21.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vb21.Visible = false;
             // 
             // vb34
@@ -732,7 +732,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vb34.TabIndex = 112;
             this.vb34.Text = "vbZ2V";
             this.vb34.Value = "423 501";
-            this.vb34.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vb34.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vb34.Visible = false;
             // 
             // vb33
@@ -754,7 +754,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vb33.TabIndex = 111;
             this.vb33.Text = "vbZ2V";
             this.vb33.Value = "433 501";
-            this.vb33.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vb33.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vb33.Visible = false;
             // 
             // vb32
@@ -776,7 +776,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vb32.TabIndex = 110;
             this.vb32.Text = "vbZ2V";
             this.vb32.Value = "433 001";
-            this.vb32.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vb32.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vb32.Visible = false;
             // 
             // vb31
@@ -798,7 +798,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vb31.TabIndex = 109;
             this.vb31.Text = "vbZ2V";
             this.vb31.Value = "423 001";
-            this.vb31.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vb31.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vb31.Visible = false;
             // 
             // vb44
@@ -820,7 +820,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vb44.TabIndex = 116;
             this.vb44.Text = "vbZ2V";
             this.vb44.Value = "423 501";
-            this.vb44.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vb44.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vb44.Visible = false;
             // 
             // vb43
@@ -842,7 +842,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vb43.TabIndex = 115;
             this.vb43.Text = "vbZ2V";
             this.vb43.Value = "433 501";
-            this.vb43.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vb43.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vb43.Visible = false;
             // 
             // vb42
@@ -864,7 +864,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vb42.TabIndex = 114;
             this.vb42.Text = "vbZ2V";
             this.vb42.Value = "433 001";
-            this.vb42.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vb42.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vb42.Visible = false;
             // 
             // vb41
@@ -886,7 +886,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vb41.TabIndex = 113;
             this.vb41.Text = "vbZ2V";
             this.vb41.Value = "423 001";
-            this.vb41.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vb41.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vb41.Visible = false;
             // 
             // vbNBUe4
@@ -908,7 +908,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbNBUe4.TabIndex = 120;
             this.vbNBUe4.Text = "vbZ2V";
             this.vbNBUe4.Value = "";
-            this.vbNBUe4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbNBUe4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vbNBUe4.Visible = false;
             // 
             // vbNBUe3
@@ -930,7 +930,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbNBUe3.TabIndex = 119;
             this.vbNBUe3.Text = "vbZ2V";
             this.vbNBUe3.Value = "";
-            this.vbNBUe3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbNBUe3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vbNBUe3.Visible = false;
             // 
             // vbNBUe2
@@ -952,7 +952,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbNBUe2.TabIndex = 118;
             this.vbNBUe2.Text = "vbZ2V";
             this.vbNBUe2.Value = "";
-            this.vbNBUe2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbNBUe2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vbNBUe2.Visible = false;
             // 
             // vbNBUe1
@@ -974,7 +974,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbNBUe1.TabIndex = 117;
             this.vbNBUe1.Text = "vbZ2V";
             this.vbNBUe1.Value = "";
-            this.vbNBUe1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbNBUe1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel31
             // 
@@ -995,7 +995,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel31.TabIndex = 121;
             this.valueBevel31.Text = "vbZ2V";
             this.valueBevel31.Value = "Test der NBÜ";
-            this.valueBevel31.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel31.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // ET42x_Zugkonfiguration
             // 
@@ -1040,37 +1040,37 @@ namespace GALRAVIO.MMIBR185.Modules
         #endregion VC-Codegenerator
         #region VM-Codegeneratorvariablen
         private Heading_Br145_146 heading;
-        private WinFormsControls.ValueBevel vBZug1;
-        private WinFormsControls.ValueBevel vBNr1;
-        private WinFormsControls.ValueBevel vBNr2;
-        private WinFormsControls.ValueBevel vBZug2;
-        private WinFormsControls.ValueBevel vBNr3;
-        private WinFormsControls.ValueBevel vBZug3;
-        private WinFormsControls.ValueBevel vBNr4;
-        private WinFormsControls.ValueBevel vBZug4;
-        private WinFormsControls.ValueBevel valueBevel9;
-        private WinFormsControls.ValueBevel valueBevel10;
-        private WinFormsControls.ValueBevel vb11;
-        private WinFormsControls.ValueBevel vb12;
-        private WinFormsControls.ValueBevel vb13;
-        private WinFormsControls.ValueBevel vb14;
-        private WinFormsControls.ValueBevel vb24;
-        private WinFormsControls.ValueBevel vb23;
-        private WinFormsControls.ValueBevel vb22;
-        private WinFormsControls.ValueBevel vb21;
-        private WinFormsControls.ValueBevel vb34;
-        private WinFormsControls.ValueBevel vb33;
-        private WinFormsControls.ValueBevel vb32;
-        private WinFormsControls.ValueBevel vb31;
-        private WinFormsControls.ValueBevel vb44;
-        private WinFormsControls.ValueBevel vb43;
-        private WinFormsControls.ValueBevel vb42;
-        private WinFormsControls.ValueBevel vb41;
-        private WinFormsControls.ValueBevel vbNBUe4;
-        private WinFormsControls.ValueBevel vbNBUe3;
-        private WinFormsControls.ValueBevel vbNBUe2;
-        private WinFormsControls.ValueBevel vbNBUe1;
-        private WinFormsControls.ValueBevel valueBevel31;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBZug1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBNr1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBNr2;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBZug2;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBNr3;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBZug3;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBNr4;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBZug4;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel9;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel10;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vb11;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vb12;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vb13;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vb14;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vb24;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vb23;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vb22;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vb21;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vb34;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vb33;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vb32;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vb31;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vb44;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vb43;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vb42;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vb41;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbNBUe4;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbNBUe3;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbNBUe2;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbNBUe1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel31;
 		#endregion VM-Codegeneratorvariablen
 	}
 }

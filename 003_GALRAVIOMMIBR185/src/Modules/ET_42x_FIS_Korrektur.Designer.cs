@@ -58,7 +58,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel2.TabIndex = 72;
             this.valueBevel2.Text = "valueBevel4";
             this.valueBevel2.Value = "";
-            this.valueBevel2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbHaltV
             // 
@@ -78,7 +78,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbHaltV.TabIndex = 83;
             this.vbHaltV.Text = "vbZ2V";
             this.vbHaltV.Value = "?";
-            this.vbHaltV.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbHaltV.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel15
             // 
@@ -99,7 +99,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel15.TabIndex = 85;
             this.valueBevel15.Text = "vbZ1";
             this.valueBevel15.Value = "Nächster Halt:";
-            this.valueBevel15.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel15.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // rightSoftKeyButtons1
             // 

@@ -29,35 +29,35 @@ namespace GALRAVIO.MMIBR185.Modules
         private void InitializeComponent()
         {
             this.heading = new Heading_Br145_146();
-            this.vB_10 = new WinFormsControls.ValueBevel();
-            this.valueBevel1 = new WinFormsControls.ValueBevel();
-            this.valueBevel2 = new WinFormsControls.ValueBevel();
-            this.valueBevel4 = new WinFormsControls.ValueBevel();
-            this.vbZ1 = new WinFormsControls.ValueBevel();
-            this.vbZ2 = new WinFormsControls.ValueBevel();
-            this.vbZ3 = new WinFormsControls.ValueBevel();
-            this.vbZ4 = new WinFormsControls.ValueBevel();
-            this.vbZ1V = new WinFormsControls.ValueBevel();
-            this.vbZ2V = new WinFormsControls.ValueBevel();
-            this.vbZ3V = new WinFormsControls.ValueBevel();
-            this.vbZ4V = new WinFormsControls.ValueBevel();
-            this.vbStatusV = new WinFormsControls.ValueBevel();
-            this.vbHaltV = new WinFormsControls.ValueBevel();
-            this.valueBevel14 = new WinFormsControls.ValueBevel();
-            this.valueBevel15 = new WinFormsControls.ValueBevel();
-            this.valueBevel3 = new WinFormsControls.ValueBevel();
-            this.vbGPSV = new WinFormsControls.ValueBevel();
-            this.valueBevel6 = new WinFormsControls.ValueBevel();
-            this.vbZZ4V = new WinFormsControls.ValueBevel();
-            this.vbZZ3V = new WinFormsControls.ValueBevel();
-            this.vbZZ2V = new WinFormsControls.ValueBevel();
-            this.vbZZ1V = new WinFormsControls.ValueBevel();
-            this.vbZZ4 = new WinFormsControls.ValueBevel();
-            this.vbZZ3 = new WinFormsControls.ValueBevel();
-            this.vbZZ2 = new WinFormsControls.ValueBevel();
-            this.vbZZ1 = new WinFormsControls.ValueBevel();
-            this.valueBevel17 = new WinFormsControls.ValueBevel();
-            this.valueBevel18 = new WinFormsControls.ValueBevel();
+            this.vB_10 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ1V = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ2V = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ3V = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ4V = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbStatusV = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbHaltV = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel14 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel15 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbGPSV = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel6 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZZ4V = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZZ3V = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZZ2V = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZZ1V = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZZ4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZZ3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZZ2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZZ1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel17 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel18 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.SuspendLayout();
             // 
             // heading
@@ -88,7 +88,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vB_10.TabIndex = 70;
             this.vB_10.Text = "valueBevel4";
             this.vB_10.Value = "";
-            this.vB_10.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vB_10.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel1
             // 
@@ -109,7 +109,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel1.TabIndex = 71;
             this.valueBevel1.Text = "valueBevel4";
             this.valueBevel1.Value = "";
-            this.valueBevel1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel2
             // 
@@ -130,7 +130,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel2.TabIndex = 72;
             this.valueBevel2.Text = "valueBevel4";
             this.valueBevel2.Value = "";
-            this.valueBevel2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel4
             // 
@@ -151,7 +151,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel4.TabIndex = 73;
             this.valueBevel4.Text = "valueBevel4";
             this.valueBevel4.Value = "Eingestellte Routen:";
-            this.valueBevel4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.valueBevel4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZ1
             // 
@@ -172,7 +172,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ1.TabIndex = 74;
             this.vbZ1.Text = "vbZ1";
             this.vbZ1.Value = "Zug 1";
-            this.vbZ1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZ1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZ2
             // 
@@ -193,7 +193,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ2.TabIndex = 75;
             this.vbZ2.Text = "vbZ2";
             this.vbZ2.Value = "Zug 2";
-            this.vbZ2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZ2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZ3
             // 
@@ -214,7 +214,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ3.TabIndex = 76;
             this.vbZ3.Text = "vbZ3";
             this.vbZ3.Value = "Zug 3";
-            this.vbZ3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZ3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZ4
             // 
@@ -235,7 +235,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ4.TabIndex = 77;
             this.vbZ4.Text = "vbZ4";
             this.vbZ4.Value = "Zug 4";
-            this.vbZ4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZ4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZ1V
             // 
@@ -255,7 +255,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ1V.TabIndex = 78;
             this.vbZ1V.Text = "vbZ1V";
             this.vbZ1V.Value = "";
-            this.vbZ1V.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbZ1V.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbZ2V
             // 
@@ -275,7 +275,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ2V.TabIndex = 79;
             this.vbZ2V.Text = "vbZ2V";
             this.vbZ2V.Value = "";
-            this.vbZ2V.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbZ2V.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbZ3V
             // 
@@ -295,7 +295,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ3V.TabIndex = 80;
             this.vbZ3V.Text = "vbZ3V";
             this.vbZ3V.Value = "";
-            this.vbZ3V.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbZ3V.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbZ4V
             // 
@@ -315,7 +315,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ4V.TabIndex = 81;
             this.vbZ4V.Text = "vbZ4V";
             this.vbZ4V.Value = "";
-            this.vbZ4V.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbZ4V.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbStatusV
             // 
@@ -335,7 +335,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbStatusV.TabIndex = 82;
             this.vbStatusV.Text = "vbZ2V";
             this.vbStatusV.Value = "";
-            this.vbStatusV.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbStatusV.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbHaltV
             // 
@@ -355,7 +355,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbHaltV.TabIndex = 83;
             this.vbHaltV.Text = "vbZ2V";
             this.vbHaltV.Value = "";
-            this.vbHaltV.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbHaltV.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel14
             // 
@@ -376,7 +376,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel14.TabIndex = 84;
             this.valueBevel14.Text = "vbZ1";
             this.valueBevel14.Value = "FIS Status:";
-            this.valueBevel14.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel14.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel15
             // 
@@ -397,7 +397,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel15.TabIndex = 85;
             this.valueBevel15.Text = "vbZ1";
             this.valueBevel15.Value = "Nächster Halt:";
-            this.valueBevel15.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel15.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel3
             // 
@@ -418,7 +418,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel3.TabIndex = 88;
             this.valueBevel3.Text = "vbZ1";
             this.valueBevel3.Value = "GPS-Empfang:";
-            this.valueBevel3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbGPSV
             // 
@@ -438,7 +438,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbGPSV.TabIndex = 87;
             this.vbGPSV.Text = "vbZ2V";
             this.vbGPSV.Value = "";
-            this.vbGPSV.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbGPSV.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel6
             // 
@@ -459,7 +459,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel6.TabIndex = 86;
             this.valueBevel6.Text = "valueBevel4";
             this.valueBevel6.Value = "";
-            this.valueBevel6.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel6.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbZZ4V
             // 
@@ -479,7 +479,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZZ4V.TabIndex = 98;
             this.vbZZ4V.Text = "valueBevel7";
             this.vbZZ4V.Value = "";
-            this.vbZZ4V.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbZZ4V.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbZZ3V
             // 
@@ -499,7 +499,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZZ3V.TabIndex = 97;
             this.vbZZ3V.Text = "valueBevel8";
             this.vbZZ3V.Value = "";
-            this.vbZZ3V.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbZZ3V.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbZZ2V
             // 
@@ -519,7 +519,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZZ2V.TabIndex = 96;
             this.vbZZ2V.Text = "valueBevel9";
             this.vbZZ2V.Value = "";
-            this.vbZZ2V.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbZZ2V.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbZZ1V
             // 
@@ -539,7 +539,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZZ1V.TabIndex = 95;
             this.vbZZ1V.Text = "valueBevel10";
             this.vbZZ1V.Value = "";
-            this.vbZZ1V.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbZZ1V.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbZZ4
             // 
@@ -560,7 +560,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZZ4.TabIndex = 94;
             this.vbZZ4.Text = "valueBevel11";
             this.vbZZ4.Value = "Zug 4";
-            this.vbZZ4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZZ4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZZ3
             // 
@@ -581,7 +581,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZZ3.TabIndex = 93;
             this.vbZZ3.Text = "valueBevel12";
             this.vbZZ3.Value = "Zug 3";
-            this.vbZZ3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZZ3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZZ2
             // 
@@ -602,7 +602,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZZ2.TabIndex = 92;
             this.vbZZ2.Text = "valueBevel13";
             this.vbZZ2.Value = "Zug 2";
-            this.vbZZ2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZZ2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZZ1
             // 
@@ -623,7 +623,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZZ1.TabIndex = 91;
             this.vbZZ1.Text = "valueBevel16";
             this.vbZZ1.Value = "Zug 1";
-            this.vbZZ1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZZ1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // valueBevel17
             // 
@@ -644,7 +644,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel17.TabIndex = 90;
             this.valueBevel17.Text = "valueBevel17";
             this.valueBevel17.Value = "Eingestellte Flügelzugnummern:";
-            this.valueBevel17.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel17.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel18
             // 
@@ -665,7 +665,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel18.TabIndex = 89;
             this.valueBevel18.Text = "valueBevel4";
             this.valueBevel18.Value = "";
-            this.valueBevel18.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel18.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // ET_42x_FIS_Uebersicht_GPS
             // 
@@ -709,34 +709,34 @@ namespace GALRAVIO.MMIBR185.Modules
         #endregion
 
         private Heading_Br145_146 heading;
-        private WinFormsControls.ValueBevel vB_10;
-        private WinFormsControls.ValueBevel valueBevel1;
-        private WinFormsControls.ValueBevel valueBevel2;
-        private WinFormsControls.ValueBevel valueBevel4;
-        private WinFormsControls.ValueBevel vbZ1;
-        private WinFormsControls.ValueBevel vbZ2;
-        private WinFormsControls.ValueBevel vbZ3;
-        private WinFormsControls.ValueBevel vbZ4;
-        private WinFormsControls.ValueBevel vbZ1V;
-        private WinFormsControls.ValueBevel vbZ2V;
-        private WinFormsControls.ValueBevel vbZ3V;
-        private WinFormsControls.ValueBevel vbZ4V;
-        private WinFormsControls.ValueBevel vbStatusV;
-        private WinFormsControls.ValueBevel vbHaltV;
-        private WinFormsControls.ValueBevel valueBevel14;
-        private WinFormsControls.ValueBevel valueBevel15;
-        private WinFormsControls.ValueBevel valueBevel3;
-        private WinFormsControls.ValueBevel vbGPSV;
-        private WinFormsControls.ValueBevel valueBevel6;
-        private WinFormsControls.ValueBevel vbZZ4V;
-        private WinFormsControls.ValueBevel vbZZ3V;
-        private WinFormsControls.ValueBevel vbZZ2V;
-        private WinFormsControls.ValueBevel vbZZ1V;
-        private WinFormsControls.ValueBevel vbZZ4;
-        private WinFormsControls.ValueBevel vbZZ3;
-        private WinFormsControls.ValueBevel vbZZ2;
-        private WinFormsControls.ValueBevel vbZZ1;
-        private WinFormsControls.ValueBevel valueBevel17;
-        private WinFormsControls.ValueBevel valueBevel18;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vB_10;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel2;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel4;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZ1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZ2;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZ3;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZ4;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZ1V;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZ2V;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZ3V;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZ4V;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbStatusV;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbHaltV;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel14;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel15;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel3;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbGPSV;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel6;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZZ4V;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZZ3V;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZZ2V;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZZ1V;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZZ4;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZZ3;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZZ2;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZZ1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel17;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel18;
     }
 }

@@ -1,4 +1,3 @@
-using EBuLa;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -299,30 +298,30 @@ namespace GALRAVIO.MMIBR185.Modules
         /// Keys marked "if (fisActive)" do nothing while FIS is off, which matches the blank labels
         /// GetSoftkeyText returns in that state.
         /// </summary>
-        public override void Button_Pressed(EBuLa.ButtonType type)
+        public override void Button_Pressed(ButtonType type)
         {
             switch (type)
             {
-                case EBuLa.ButtonType.B0:
+                case ButtonType.B0:
                     FirePerformActionEvent("SWITCH_TO_MODULE_" + typeof(ET42x_Grundbild).ToString(), true);
                     break;
 
-                case EBuLa.ButtonType.B2:
+                case ButtonType.B2:
                     // The train number and route screens receive unitCount so that they offer the
                     // same number of units as this one.
                     FirePerformActionEvent("SWITCH_TO_MODULE_" + typeof(ET42x_FIS_Zugnummereingabe).ToString(), true, unitCount);
                     break;
 
-                case EBuLa.ButtonType.B3:
+                case ButtonType.B3:
                     if (fisActive)
                         FirePerformActionEvent("SWITCH_TO_MODULE_" + typeof(ET_42x_FIS_Korrektur).ToString(), true, vbHaltV.Value);
                     break;
 
-                case EBuLa.ButtonType.B5:
+                case ButtonType.B5:
                     FirePerformActionEvent("SWITCH_TO_MODULE_" + typeof(ET42x_FIS_Routeneingabe).ToString(), true, unitCount);
                     break;
 
-                case EBuLa.ButtonType.B6:
+                case ButtonType.B6:
                     if (fisActive)
                         if (elaAus)
                             SendData("fis_ela_an", null, "fis");
@@ -330,37 +329,37 @@ namespace GALRAVIO.MMIBR185.Modules
                             SendData("fis_ela_aus", null, "fis");
                     break;
 
-                case EBuLa.ButtonType.B7:
+                case ButtonType.B7:
                     if (fisActive)
                         SendData("fis_load_train", "0", "fis");
                     break;
 
-                case EBuLa.ButtonType.B8:
+                case ButtonType.B8:
                     if (fisActive)
                         SendData("fis_start_et42x", null, "fis");
                     break;
 
-                case EBuLa.ButtonType.B9:
+                case ButtonType.B9:
                     if (fisActive)
                         SendData("fis_announce_stop", null, "fis");
                     break;
 
-                case EBuLa.ButtonType.C:
+                case ButtonType.C:
                     FireReturnToLastControl();
                     break;
 
-                case EBuLa.ButtonType.ST:
+                case ButtonType.ST:
                     FirePerformActionEvent("SWITCH_TO_MODULE_" + typeof(BR145_146_StoerungListe).ToString(), true);
                     break;
-                case EBuLa.ButtonType.V_EQ_0:
+                case ButtonType.V_EQ_0:
                     FirePerformActionEvent("SWITCH_TO_MODULE_" + typeof(BR145_146_StoerungAbhilfe).ToString(), true, null, false);
                     break;
-                case EBuLa.ButtonType.V_GR_0:
+                case ButtonType.V_GR_0:
                     FirePerformActionEvent("SWITCH_TO_MODULE_" + typeof(BR145_146_StoerungAbhilfe).ToString(), true, null, true);
                     break;
 
-                case EBuLa.ButtonType.Inverse:
-                case EBuLa.ButtonType.Brightness:
+                case ButtonType.Inverse:
+                case ButtonType.Brightness:
                     FireFireButtonEvent(type);
                     break;
 

@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BuLaTools;
-using BuLaTools.ZusiBus;
 using EBuLaTools;
 using GALRAVIO.MVB;
-using ZusiDisplayBus;
 using Timer = System.Windows.Forms.Timer;
 
 namespace GALRAVIO.MMIBR185.Modules

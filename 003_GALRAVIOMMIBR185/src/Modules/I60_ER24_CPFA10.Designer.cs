@@ -1,5 +1,4 @@
 using GALRAVIO.MVB;
-using FIS;
 
 namespace GALRAVIO.MMIBR185.Modules
 {

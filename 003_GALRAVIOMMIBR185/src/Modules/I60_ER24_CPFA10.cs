@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using GALRAVIO.MVB;
-using FIS;
 
 namespace GALRAVIO.MMIBR185.Modules
 {
@@ -31,7 +30,7 @@ namespace GALRAVIO.MMIBR185.Modules
 		}
 
 
-        public I60_ER24_CPFA10(MVB.MVB mvb, FramePackage.DIAGNOSEState localstate, Color GALRAVIO_BLUE, Color GALRAVIO_ORANGE, Tuple<BR185Control, bool> data) : base(mvb, localstate)
+        public I60_ER24_CPFA10(MVB.MVB mvb, DIAGNOSEState localstate, Color GALRAVIO_BLUE, Color GALRAVIO_ORANGE, Tuple<BR185Control, bool> data) : base(mvb, localstate)
         {
             InitializeComponent();
             parent = data.Item1;

@@ -5,7 +5,6 @@ using System.Threading;
 using System.Timers;
 using System.Windows.Forms;
 using EBuLaTools;
-using GALRAVIO.MMIBR185.ModuleData;
 using GALRAVIO.MVB;
 
 namespace GALRAVIO.MMIBR185.Modules

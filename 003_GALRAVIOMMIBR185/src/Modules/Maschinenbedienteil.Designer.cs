@@ -1,4 +1,3 @@
-using FIS_Core.Classes;
 using GALRAVIO.MVB;
 
 namespace GALRAVIO.MMIBR185.Modules

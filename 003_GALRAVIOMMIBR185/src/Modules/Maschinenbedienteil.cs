@@ -1,5 +1,4 @@
 using EBuLaTools;
-using FIS_Core.Classes;
 using GALRAVIO.MMIBR185.Modules;
 using GALRAVIO.MVB;
 using System;

@@ -6,7 +6,6 @@ using WinFormsControls;
 using EBuLaTools;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
-using ZusiDisplayCore;
 
 namespace GALRAVIO.MMIBR185.Modules
 {

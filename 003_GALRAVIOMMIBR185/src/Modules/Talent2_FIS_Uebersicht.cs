@@ -28,43 +28,43 @@ namespace GALRAVIO.MMIBR185.Modules {
         private DisplayType tz1, tz2, tz3, tz4;
 
         private IContainer components;
-        private WinFormsControls.ValueBevel vBZug1Rahmen;
-        private WinFormsControls.ValueBevel vBZug1Text;
-        private WinFormsControls.ValueBevel vbZug1Nr;
-        private WinFormsControls.ValueBevel vbZug1Start;
-        private WinFormsControls.ValueBevel vbZug1Ziel;
-        private WinFormsControls.ValueBevel vbZug1Tage;
-        private WinFormsControls.ValueBevel vBZug1Trenner;
-        private WinFormsControls.ValueBevel vBZug2Trenner;
-        private WinFormsControls.ValueBevel vbZug2Tage;
-        private WinFormsControls.ValueBevel vbZug2Ziel;
-        private WinFormsControls.ValueBevel vbZug2Start;
-        private WinFormsControls.ValueBevel vbZug2Nr;
-        private WinFormsControls.ValueBevel vBZug2Text;
-        private WinFormsControls.ValueBevel vBZug2Rahmen;
-        private WinFormsControls.ValueBevel vBZug3Trenner;
-        private WinFormsControls.ValueBevel vbZug3Tage;
-        private WinFormsControls.ValueBevel vbZug3Ziel;
-        private WinFormsControls.ValueBevel vbZug3Start;
-        private WinFormsControls.ValueBevel vbZug3Nr;
-        private WinFormsControls.ValueBevel vBZug3Text;
-        private WinFormsControls.ValueBevel vBZug3Rahmen;
-        private WinFormsControls.ValueBevel vBZug4Trenner;
-        private WinFormsControls.ValueBevel vbZug4Tage;
-        private WinFormsControls.ValueBevel vbZug4Ziel;
-        private WinFormsControls.ValueBevel vbZug4Start;
-        private WinFormsControls.ValueBevel vbZug4Nr;
-        private WinFormsControls.ValueBevel vBZug4Text;
-        private WinFormsControls.ValueBevel vBZug4Rahmen;
-        private WinFormsControls.ValueBevel valueBevel29;
-        private WinFormsControls.ValueBevel vBNaechsterHalt;
-        private WinFormsControls.ValueBevel vBFIS;
-        private WinFormsControls.ValueBevel valueBevel32;
-        private WinFormsControls.ValueBevel vBGPS;
-        private WinFormsControls.ValueBevel valueBevel34;
-        private WinFormsControls.ValueBevel valueBevel36;
-        private WinFormsControls.ValueBevel valueBevel37;
-        private WinFormsControls.ValueBevel vBELA;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBZug1Rahmen;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBZug1Text;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZug1Nr;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZug1Start;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZug1Ziel;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZug1Tage;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBZug1Trenner;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBZug2Trenner;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZug2Tage;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZug2Ziel;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZug2Start;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZug2Nr;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBZug2Text;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBZug2Rahmen;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBZug3Trenner;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZug3Tage;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZug3Ziel;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZug3Start;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZug3Nr;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBZug3Text;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBZug3Rahmen;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBZug4Trenner;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZug4Tage;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZug4Ziel;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZug4Start;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZug4Nr;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBZug4Text;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBZug4Rahmen;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel29;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBNaechsterHalt;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBFIS;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel32;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBGPS;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel34;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel36;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel37;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBELA;
 
         public Talent2_FIS_Uebersicht(MVB.MVB mvb, DIAGNOSEState localstate, Color GALRAVIO_BLUE, Color GALRAVIO_ORANGE)
             : this(mvb, localstate, GALRAVIO_BLUE, GALRAVIO_ORANGE, null) {
@@ -341,43 +341,43 @@ namespace GALRAVIO.MMIBR185.Modules {
         #region Vom Designer generierter Code
 
         private void InitializeComponent() {
-            this.vBZug1Rahmen = new WinFormsControls.ValueBevel();
-            this.vBZug1Text = new WinFormsControls.ValueBevel();
-            this.vbZug1Nr = new WinFormsControls.ValueBevel();
-            this.vbZug1Start = new WinFormsControls.ValueBevel();
-            this.vbZug1Ziel = new WinFormsControls.ValueBevel();
-            this.vbZug1Tage = new WinFormsControls.ValueBevel();
-            this.vBZug1Trenner = new WinFormsControls.ValueBevel();
-            this.vBZug2Trenner = new WinFormsControls.ValueBevel();
-            this.vbZug2Tage = new WinFormsControls.ValueBevel();
-            this.vbZug2Ziel = new WinFormsControls.ValueBevel();
-            this.vbZug2Start = new WinFormsControls.ValueBevel();
-            this.vbZug2Nr = new WinFormsControls.ValueBevel();
-            this.vBZug2Text = new WinFormsControls.ValueBevel();
-            this.vBZug2Rahmen = new WinFormsControls.ValueBevel();
-            this.vBZug3Trenner = new WinFormsControls.ValueBevel();
-            this.vbZug3Tage = new WinFormsControls.ValueBevel();
-            this.vbZug3Ziel = new WinFormsControls.ValueBevel();
-            this.vbZug3Start = new WinFormsControls.ValueBevel();
-            this.vbZug3Nr = new WinFormsControls.ValueBevel();
-            this.vBZug3Text = new WinFormsControls.ValueBevel();
-            this.vBZug3Rahmen = new WinFormsControls.ValueBevel();
-            this.vBZug4Trenner = new WinFormsControls.ValueBevel();
-            this.vbZug4Tage = new WinFormsControls.ValueBevel();
-            this.vbZug4Ziel = new WinFormsControls.ValueBevel();
-            this.vbZug4Start = new WinFormsControls.ValueBevel();
-            this.vbZug4Nr = new WinFormsControls.ValueBevel();
-            this.vBZug4Text = new WinFormsControls.ValueBevel();
-            this.vBZug4Rahmen = new WinFormsControls.ValueBevel();
-            this.valueBevel29 = new WinFormsControls.ValueBevel();
-            this.vBNaechsterHalt = new WinFormsControls.ValueBevel();
-            this.vBFIS = new WinFormsControls.ValueBevel();
-            this.valueBevel32 = new WinFormsControls.ValueBevel();
-            this.vBGPS = new WinFormsControls.ValueBevel();
-            this.valueBevel34 = new WinFormsControls.ValueBevel();
-            this.vBELA = new WinFormsControls.ValueBevel();
-            this.valueBevel36 = new WinFormsControls.ValueBevel();
-            this.valueBevel37 = new WinFormsControls.ValueBevel();
+            this.vBZug1Rahmen = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZug1Text = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZug1Nr = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZug1Start = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZug1Ziel = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZug1Tage = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZug1Trenner = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZug2Trenner = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZug2Tage = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZug2Ziel = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZug2Start = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZug2Nr = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZug2Text = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZug2Rahmen = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZug3Trenner = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZug3Tage = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZug3Ziel = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZug3Start = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZug3Nr = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZug3Text = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZug3Rahmen = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZug4Trenner = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZug4Tage = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZug4Ziel = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZug4Start = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZug4Nr = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZug4Text = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZug4Rahmen = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel29 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBNaechsterHalt = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBFIS = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel32 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBGPS = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel34 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBELA = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel36 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel37 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.SuspendLayout();
             // 
             // vBZug1Rahmen
@@ -398,7 +398,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZug1Rahmen.TabIndex = 10;
             this.vBZug1Rahmen.Text = "valueBevel7";
             this.vBZug1Rahmen.Value = null;
-            this.vBZug1Rahmen.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZug1Rahmen.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBZug1Text
             // 
@@ -419,7 +419,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZug1Text.TabIndex = 12;
             this.vBZug1Text.Text = "valueBevel8";
             this.vBZug1Text.Value = "Zug 1";
-            this.vBZug1Text.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZug1Text.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbZug1Nr
             // 
@@ -440,7 +440,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vbZug1Nr.TabIndex = 13;
             this.vbZug1Nr.Text = "valueBevel1";
             this.vbZug1Nr.Value = "";
-            this.vbZug1Nr.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZug1Nr.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZug1Start
             // 
@@ -461,7 +461,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vbZug1Start.TabIndex = 14;
             this.vbZug1Start.Text = "valueBevel2";
             this.vbZug1Start.Value = "";
-            this.vbZug1Start.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZug1Start.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZug1Ziel
             // 
@@ -482,7 +482,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vbZug1Ziel.TabIndex = 15;
             this.vbZug1Ziel.Text = "valueBevel3";
             this.vbZug1Ziel.Value = "";
-            this.vbZug1Ziel.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZug1Ziel.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZug1Tage
             // 
@@ -503,7 +503,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vbZug1Tage.TabIndex = 16;
             this.vbZug1Tage.Text = "valueBevel5";
             this.vbZug1Tage.Value = "";
-            this.vbZug1Tage.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZug1Tage.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vBZug1Trenner
             // 
@@ -524,7 +524,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZug1Trenner.TabIndex = 17;
             this.vBZug1Trenner.Text = "valueBevel4";
             this.vBZug1Trenner.Value = "/";
-            this.vBZug1Trenner.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZug1Trenner.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBZug2Trenner
             // 
@@ -545,7 +545,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZug2Trenner.TabIndex = 24;
             this.vBZug2Trenner.Text = "valueBevel6";
             this.vBZug2Trenner.Value = "/";
-            this.vBZug2Trenner.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZug2Trenner.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbZug2Tage
             // 
@@ -566,7 +566,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vbZug2Tage.TabIndex = 23;
             this.vbZug2Tage.Text = "valueBevel9";
             this.vbZug2Tage.Value = null;
-            this.vbZug2Tage.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZug2Tage.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZug2Ziel
             // 
@@ -587,7 +587,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vbZug2Ziel.TabIndex = 22;
             this.vbZug2Ziel.Text = "valueBevel10";
             this.vbZug2Ziel.Value = null;
-            this.vbZug2Ziel.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZug2Ziel.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZug2Start
             // 
@@ -608,7 +608,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vbZug2Start.TabIndex = 21;
             this.vbZug2Start.Text = "valueBevel11";
             this.vbZug2Start.Value = null;
-            this.vbZug2Start.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZug2Start.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZug2Nr
             // 
@@ -629,7 +629,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vbZug2Nr.TabIndex = 20;
             this.vbZug2Nr.Text = "valueBevel12";
             this.vbZug2Nr.Value = null;
-            this.vbZug2Nr.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZug2Nr.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vBZug2Text
             // 
@@ -650,7 +650,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZug2Text.TabIndex = 19;
             this.vBZug2Text.Text = "valueBevel13";
             this.vBZug2Text.Value = "Zug 2";
-            this.vBZug2Text.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZug2Text.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBZug2Rahmen
             // 
@@ -670,7 +670,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZug2Rahmen.TabIndex = 18;
             this.vBZug2Rahmen.Text = "valueBevel14";
             this.vBZug2Rahmen.Value = null;
-            this.vBZug2Rahmen.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZug2Rahmen.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBZug3Trenner
             // 
@@ -691,7 +691,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZug3Trenner.TabIndex = 31;
             this.vBZug3Trenner.Text = "valueBevel15";
             this.vBZug3Trenner.Value = "/";
-            this.vBZug3Trenner.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZug3Trenner.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbZug3Tage
             // 
@@ -712,7 +712,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vbZug3Tage.TabIndex = 30;
             this.vbZug3Tage.Text = "valueBevel16";
             this.vbZug3Tage.Value = null;
-            this.vbZug3Tage.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZug3Tage.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZug3Ziel
             // 
@@ -733,7 +733,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vbZug3Ziel.TabIndex = 29;
             this.vbZug3Ziel.Text = "valueBevel17";
             this.vbZug3Ziel.Value = null;
-            this.vbZug3Ziel.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZug3Ziel.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZug3Start
             // 
@@ -754,7 +754,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vbZug3Start.TabIndex = 28;
             this.vbZug3Start.Text = "valueBevel18";
             this.vbZug3Start.Value = null;
-            this.vbZug3Start.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZug3Start.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZug3Nr
             // 
@@ -775,7 +775,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vbZug3Nr.TabIndex = 27;
             this.vbZug3Nr.Text = "valueBevel19";
             this.vbZug3Nr.Value = null;
-            this.vbZug3Nr.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZug3Nr.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vBZug3Text
             // 
@@ -796,7 +796,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZug3Text.TabIndex = 26;
             this.vBZug3Text.Text = "valueBevel20";
             this.vBZug3Text.Value = "Zug 3";
-            this.vBZug3Text.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZug3Text.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBZug3Rahmen
             // 
@@ -816,7 +816,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZug3Rahmen.TabIndex = 25;
             this.vBZug3Rahmen.Text = "valueBevel21";
             this.vBZug3Rahmen.Value = null;
-            this.vBZug3Rahmen.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZug3Rahmen.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBZug4Trenner
             // 
@@ -837,7 +837,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZug4Trenner.TabIndex = 38;
             this.vBZug4Trenner.Text = "valueBevel22";
             this.vBZug4Trenner.Value = "/";
-            this.vBZug4Trenner.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZug4Trenner.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbZug4Tage
             // 
@@ -858,7 +858,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vbZug4Tage.TabIndex = 37;
             this.vbZug4Tage.Text = "valueBevel23";
             this.vbZug4Tage.Value = null;
-            this.vbZug4Tage.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZug4Tage.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZug4Ziel
             // 
@@ -879,7 +879,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vbZug4Ziel.TabIndex = 36;
             this.vbZug4Ziel.Text = "valueBevel24";
             this.vbZug4Ziel.Value = null;
-            this.vbZug4Ziel.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZug4Ziel.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZug4Start
             // 
@@ -900,7 +900,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vbZug4Start.TabIndex = 35;
             this.vbZug4Start.Text = "valueBevel25";
             this.vbZug4Start.Value = null;
-            this.vbZug4Start.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZug4Start.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZug4Nr
             // 
@@ -921,7 +921,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vbZug4Nr.TabIndex = 34;
             this.vbZug4Nr.Text = "valueBevel26";
             this.vbZug4Nr.Value = null;
-            this.vbZug4Nr.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZug4Nr.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vBZug4Text
             // 
@@ -942,7 +942,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZug4Text.TabIndex = 33;
             this.vBZug4Text.Text = "valueBevel27";
             this.vBZug4Text.Value = "Zug 4";
-            this.vBZug4Text.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZug4Text.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBZug4Rahmen
             // 
@@ -962,7 +962,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBZug4Rahmen.TabIndex = 32;
             this.vBZug4Rahmen.Text = "valueBevel28";
             this.vBZug4Rahmen.Value = null;
-            this.vBZug4Rahmen.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZug4Rahmen.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel29
             // 
@@ -983,7 +983,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.valueBevel29.TabIndex = 39;
             this.valueBevel29.Text = "valueBevel29";
             this.valueBevel29.Value = "Nächster Halt:";
-            this.valueBevel29.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel29.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBNaechsterHalt
             // 
@@ -1004,7 +1004,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBNaechsterHalt.TabIndex = 40;
             this.vBNaechsterHalt.Text = "valueBevel30";
             this.vBNaechsterHalt.Value = "";
-            this.vBNaechsterHalt.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBNaechsterHalt.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBFIS
             // 
@@ -1025,7 +1025,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBFIS.TabIndex = 42;
             this.vBFIS.Text = "valueBevel31";
             this.vBFIS.Value = null;
-            this.vBFIS.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBFIS.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel32
             // 
@@ -1046,7 +1046,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.valueBevel32.TabIndex = 41;
             this.valueBevel32.Text = "valueBevel32";
             this.valueBevel32.Value = "FIS:";
-            this.valueBevel32.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel32.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBGPS
             // 
@@ -1067,7 +1067,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBGPS.TabIndex = 44;
             this.vBGPS.Text = "valueBevel33";
             this.vBGPS.Value = "AUS";
-            this.vBGPS.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBGPS.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel34
             // 
@@ -1088,7 +1088,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.valueBevel34.TabIndex = 43;
             this.valueBevel34.Text = "valueBevel34";
             this.valueBevel34.Value = "GPS:";
-            this.valueBevel34.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel34.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBELA
             // 
@@ -1109,7 +1109,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.vBELA.TabIndex = 46;
             this.vBELA.Text = "valueBevel35";
             this.vBELA.Value = "EIN";
-            this.vBELA.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBELA.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel36
             // 
@@ -1130,7 +1130,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.valueBevel36.TabIndex = 45;
             this.valueBevel36.Text = "valueBevel36";
             this.valueBevel36.Value = "ELA:";
-            this.valueBevel36.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel36.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel37
             // 
@@ -1150,7 +1150,7 @@ namespace GALRAVIO.MMIBR185.Modules {
             this.valueBevel37.TabIndex = 47;
             this.valueBevel37.Text = "valueBevel37";
             this.valueBevel37.Value = null;
-            this.valueBevel37.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel37.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // Talent2_FIS_Uebersicht
             // 

@@ -575,24 +575,24 @@ namespace GALRAVIO.MMIBR185.Modules
             this.et442_Kasten2 = new Talent2_Kasten_Zugkraft();
             this.et442_Kasten3 = new Talent2_Kasten_Zugkraft();
             this.et442_Kasten4 = new Talent2_Kasten_Zugkraft();
-            this.vBDateTime = new WinFormsControls.ValueBevel();
-            this.vbDatum = new WinFormsControls.ValueBevel();
-            this.vbUhrzeit = new WinFormsControls.ValueBevel();
-            this.vBTrainnumberBox = new WinFormsControls.ValueBevel();
-            this.vbZugnummerValue = new WinFormsControls.ValueBevel();
-            this.vbFISValue = new WinFormsControls.ValueBevel();
-            this.vBNextStop = new WinFormsControls.ValueBevel();
-            this.vBForce = new WinFormsControls.ValueBevel();
-            this.vbZugkraft = new WinFormsControls.ValueBevel();
-            this.vBForceBox = new WinFormsControls.ValueBevel();
-            this.vBEnergy = new WinFormsControls.ValueBevel();
-            this.vbEPoskWh = new WinFormsControls.ValueBevel();
-            this.vbEPosBG = new WinFormsControls.ValueBevel();
-            this.vbEPosValue = new WinFormsControls.ValueBevel();
-            this.vbENegValue = new WinFormsControls.ValueBevel();
-            this.vbENegkWh = new WinFormsControls.ValueBevel();
-            this.vbENegBG = new WinFormsControls.ValueBevel();
-            this.vbZugkraftValue = new WinFormsControls.ValueBevel();
+            this.vBDateTime = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbDatum = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbUhrzeit = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBTrainnumberBox = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZugnummerValue = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbFISValue = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBNextStop = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBForce = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZugkraft = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBForceBox = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBEnergy = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbEPoskWh = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbEPosBG = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbEPosValue = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbENegValue = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbENegkWh = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbENegBG = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZugkraftValue = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.SuspendLayout();
             // 
             // et442_Kasten1
@@ -669,7 +669,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBDateTime.TabIndex = 5;
             this.vBDateTime.Text = "valueBevel1";
             this.vBDateTime.Value = null;
-            this.vBDateTime.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBDateTime.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBDateTime.Visible = false;
             // 
             // vbDatum
@@ -691,7 +691,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbDatum.TabIndex = 6;
             this.vbDatum.Text = "valueBevel2";
             this.vbDatum.Value = "Di, 01.01.12";
-            this.vbDatum.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbDatum.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vbDatum.Visible = false;
             // 
             // vbUhrzeit
@@ -713,7 +713,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbUhrzeit.TabIndex = 7;
             this.vbUhrzeit.Text = "valueBevel3";
             this.vbUhrzeit.Value = "00:00:00";
-            this.vbUhrzeit.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbUhrzeit.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vbUhrzeit.Visible = false;
             // 
             // vBTrainnumberBox
@@ -734,7 +734,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBTrainnumberBox.TabIndex = 8;
             this.vBTrainnumberBox.Text = "valueBevel4";
             this.vBTrainnumberBox.Value = null;
-            this.vBTrainnumberBox.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBTrainnumberBox.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBTrainnumberBox.Visible = false;
             // 
             // vbZugnummerValue
@@ -756,7 +756,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZugnummerValue.TabIndex = 9;
             this.vbZugnummerValue.Text = "valueBevel5";
             this.vbZugnummerValue.Value = "";
-            this.vbZugnummerValue.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbZugnummerValue.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vbZugnummerValue.Visible = false;
             // 
             // vbFISValue
@@ -778,7 +778,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbFISValue.TabIndex = 10;
             this.vbFISValue.Text = "valueBevel7";
             this.vbFISValue.Value = null;
-            this.vbFISValue.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbFISValue.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vbFISValue.Visible = false;
             // 
             // vBNextStop
@@ -800,7 +800,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBNextStop.TabIndex = 12;
             this.vBNextStop.Text = "valueBevel8";
             this.vBNextStop.Value = "Nächster Halt";
-            this.vBNextStop.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBNextStop.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBNextStop.Visible = false;
             // 
             // vBForce
@@ -822,7 +822,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBForce.TabIndex = 15;
             this.vBForce.Text = "valueBevel9";
             this.vBForce.Value = "Gesamtkraft";
-            this.vBForce.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBForce.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBForce.Visible = false;
             // 
             // vbZugkraft
@@ -844,7 +844,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZugkraft.TabIndex = 14;
             this.vbZugkraft.Text = "valueBevel10";
             this.vbZugkraft.Value = "kN";
-            this.vbZugkraft.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Right;
+            this.vbZugkraft.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Right;
             this.vbZugkraft.Visible = false;
             // 
             // vBForceBox
@@ -865,7 +865,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBForceBox.TabIndex = 13;
             this.vBForceBox.Text = "valueBevel11";
             this.vBForceBox.Value = null;
-            this.vBForceBox.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBForceBox.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBForceBox.Visible = false;
             // 
             // vBEnergy
@@ -887,7 +887,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBEnergy.TabIndex = 18;
             this.vBEnergy.Text = "valueBevel12";
             this.vBEnergy.Value = "Energieverbrauch";
-            this.vBEnergy.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBEnergy.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vBEnergy.Visible = false;
             // 
             // vbEPoskWh
@@ -909,7 +909,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbEPoskWh.TabIndex = 17;
             this.vbEPoskWh.Text = "valueBevel13";
             this.vbEPoskWh.Value = "kWh";
-            this.vbEPoskWh.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbEPoskWh.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             this.vbEPoskWh.Visible = false;
             // 
             // vbEPosBG
@@ -930,7 +930,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbEPosBG.TabIndex = 16;
             this.vbEPosBG.Text = "valueBevel14";
             this.vbEPosBG.Value = null;
-            this.vbEPosBG.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbEPosBG.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vbEPosBG.Visible = false;
             // 
             // vbEPosValue
@@ -952,7 +952,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbEPosValue.TabIndex = 19;
             this.vbEPosValue.Text = "valueBevel15";
             this.vbEPosValue.Value = "0";
-            this.vbEPosValue.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Right;
+            this.vbEPosValue.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Right;
             this.vbEPosValue.Visible = false;
             // 
             // vbENegValue
@@ -974,7 +974,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbENegValue.TabIndex = 22;
             this.vbENegValue.Text = "valueBevel16";
             this.vbENegValue.Value = "0";
-            this.vbENegValue.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Right;
+            this.vbENegValue.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Right;
             this.vbENegValue.Visible = false;
             // 
             // vbENegkWh
@@ -996,7 +996,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbENegkWh.TabIndex = 21;
             this.vbENegkWh.Text = "valueBevel17";
             this.vbENegkWh.Value = "kWh";
-            this.vbENegkWh.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbENegkWh.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             this.vbENegkWh.Visible = false;
             // 
             // vbENegBG
@@ -1017,7 +1017,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbENegBG.TabIndex = 20;
             this.vbENegBG.Text = "valueBevel18";
             this.vbENegBG.Value = null;
-            this.vbENegBG.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbENegBG.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.vbENegBG.Visible = false;
             // 
             // vbZugkraftValue
@@ -1039,7 +1039,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZugkraftValue.TabIndex = 23;
             this.vbZugkraftValue.Text = "valueBevel10";
             this.vbZugkraftValue.Value = "0";
-            this.vbZugkraftValue.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Right;
+            this.vbZugkraftValue.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Right;
             this.vbZugkraftValue.Visible = false;
             // 
             // Talent2_Grundbild
@@ -1078,24 +1078,24 @@ namespace GALRAVIO.MMIBR185.Modules
         private Talent2_Kasten_Zugkraft et442_Kasten2;
         private Talent2_Kasten_Zugkraft et442_Kasten3;
         private Talent2_Kasten_Zugkraft et442_Kasten4;
-        private WinFormsControls.ValueBevel vBDateTime;
-        private WinFormsControls.ValueBevel vbDatum;
-        private WinFormsControls.ValueBevel vbUhrzeit;
-        private WinFormsControls.ValueBevel vBTrainnumberBox;
-        private WinFormsControls.ValueBevel vbZugnummerValue;
-        private WinFormsControls.ValueBevel vbFISValue;
-        private WinFormsControls.ValueBevel vBNextStop;
-        private WinFormsControls.ValueBevel vBForce;
-        private WinFormsControls.ValueBevel vbZugkraft;
-        private WinFormsControls.ValueBevel vBForceBox;
-        private WinFormsControls.ValueBevel vBEnergy;
-        private WinFormsControls.ValueBevel vbEPoskWh;
-        private WinFormsControls.ValueBevel vbEPosBG;
-        private WinFormsControls.ValueBevel vbEPosValue;
-        private WinFormsControls.ValueBevel vbENegValue;
-        private WinFormsControls.ValueBevel vbENegkWh;
-        private WinFormsControls.ValueBevel vbENegBG;
-        private WinFormsControls.ValueBevel vbZugkraftValue;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBDateTime;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbDatum;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbUhrzeit;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBTrainnumberBox;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZugnummerValue;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbFISValue;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBNextStop;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBForce;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZugkraft;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBForceBox;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vBEnergy;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbEPoskWh;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbEPosBG;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbEPosValue;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbENegValue;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbENegkWh;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbENegBG;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZugkraftValue;
 
         #endregion
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using ABMessage;
 using System.Drawing.Drawing2D;
 namespace GALRAVIO.MMIBR185.Modules
 {

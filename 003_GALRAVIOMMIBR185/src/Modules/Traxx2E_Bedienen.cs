@@ -1,6 +1,4 @@
 using GALRAVIO.EBuLa.Tools;
-using GALRAVIO.MMIBR185.Components;
-using GALRAVIO.MMIBR185.Traxx2;
 using GALRAVIO.MVB;
 using System;
 using System.Drawing;

@@ -774,7 +774,7 @@ namespace GALRAVIO.MMIBR185.Modules
             valueBevel15 = new ValueBevel();
             valueBevel1 = new ValueBevel();
             P_Cover = new System.Windows.Forms.Panel();
-            b_TextLine2 = new GALRAVIO.ValueBevel();
+            b_TextLine2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             SuspendLayout();
             // 
             // b_TextLine
@@ -800,7 +800,7 @@ namespace GALRAVIO.MMIBR185.Modules
             b_TextLine.TabIndex = 0;
             b_TextLine.Text = "valueBevel1";
             b_TextLine.Value = "Kontrollbild: LZB80/16";
-            b_TextLine.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Left;
+            b_TextLine.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // valueBevel4
             // 
@@ -825,7 +825,7 @@ namespace GALRAVIO.MMIBR185.Modules
             valueBevel4.TabIndex = 22;
             valueBevel4.Text = "valueBevel4";
             valueBevel4.Value = "wirksam";
-            valueBevel4.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            valueBevel4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_LZB_VMZ1
             // 
@@ -851,7 +851,7 @@ namespace GALRAVIO.MMIBR185.Modules
             b_LZB_VMZ1.TabIndex = 34;
             b_LZB_VMZ1.Text = "valueBevel17";
             b_LZB_VMZ1.Value = "?";
-            b_LZB_VMZ1.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            b_LZB_VMZ1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_LZB_VMZ2
             // 
@@ -877,7 +877,7 @@ namespace GALRAVIO.MMIBR185.Modules
             b_LZB_VMZ2.TabIndex = 37;
             b_LZB_VMZ2.Text = "valueBevel16";
             b_LZB_VMZ2.Value = "?";
-            b_LZB_VMZ2.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            b_LZB_VMZ2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_LZB_ZL2
             // 
@@ -903,7 +903,7 @@ namespace GALRAVIO.MMIBR185.Modules
             b_LZB_ZL2.TabIndex = 41;
             b_LZB_ZL2.Text = "valueBevel5";
             b_LZB_ZL2.Value = "?";
-            b_LZB_ZL2.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            b_LZB_ZL2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_LZB_ZL1
             // 
@@ -929,7 +929,7 @@ namespace GALRAVIO.MMIBR185.Modules
             b_LZB_ZL1.TabIndex = 39;
             b_LZB_ZL1.Text = "valueBevel7";
             b_LZB_ZL1.Value = "?";
-            b_LZB_ZL1.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            b_LZB_ZL1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_LZB_BRH2
             // 
@@ -955,7 +955,7 @@ namespace GALRAVIO.MMIBR185.Modules
             b_LZB_BRH2.TabIndex = 45;
             b_LZB_BRH2.Text = "valueBevel9";
             b_LZB_BRH2.Value = "?";
-            b_LZB_BRH2.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            b_LZB_BRH2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_LZB_BRH1
             // 
@@ -981,7 +981,7 @@ namespace GALRAVIO.MMIBR185.Modules
             b_LZB_BRH1.TabIndex = 43;
             b_LZB_BRH1.Text = "valueBevel11";
             b_LZB_BRH1.Value = "?";
-            b_LZB_BRH1.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            b_LZB_BRH1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_LZB_BRA
             // 
@@ -1007,7 +1007,7 @@ namespace GALRAVIO.MMIBR185.Modules
             b_LZB_BRA.TabIndex = 47;
             b_LZB_BRA.Text = "valueBevel19";
             b_LZB_BRA.Value = "?";
-            b_LZB_BRA.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            b_LZB_BRA.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel13
             // 
@@ -1032,7 +1032,7 @@ namespace GALRAVIO.MMIBR185.Modules
             valueBevel13.TabIndex = 48;
             valueBevel13.Text = "valueBevel13";
             valueBevel13.Value = "BRH";
-            valueBevel13.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Left;
+            valueBevel13.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // valueBevel14
             // 
@@ -1057,7 +1057,7 @@ namespace GALRAVIO.MMIBR185.Modules
             valueBevel14.TabIndex = 49;
             valueBevel14.Text = "valueBevel14";
             valueBevel14.Value = "ZL";
-            valueBevel14.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Left;
+            valueBevel14.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // valueBevel21
             // 
@@ -1082,7 +1082,7 @@ namespace GALRAVIO.MMIBR185.Modules
             valueBevel21.TabIndex = 50;
             valueBevel21.Text = "valueBevel21";
             valueBevel21.Value = "VMZ";
-            valueBevel21.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Left;
+            valueBevel21.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // valueBevel22
             // 
@@ -1107,7 +1107,7 @@ namespace GALRAVIO.MMIBR185.Modules
             valueBevel22.TabIndex = 51;
             valueBevel22.Text = "valueBevel22";
             valueBevel22.Value = "BRA";
-            valueBevel22.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Left;
+            valueBevel22.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // b_E_BRH2
             // 
@@ -1133,7 +1133,7 @@ namespace GALRAVIO.MMIBR185.Modules
             b_E_BRH2.TabIndex = 56;
             b_E_BRH2.Text = "valueBevel24";
             b_E_BRH2.Value = " ";
-            b_E_BRH2.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            b_E_BRH2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_E_BRH1
             // 
@@ -1159,7 +1159,7 @@ namespace GALRAVIO.MMIBR185.Modules
             b_E_BRH1.TabIndex = 54;
             b_E_BRH1.Text = "valueBevel26";
             b_E_BRH1.Value = " ";
-            b_E_BRH1.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            b_E_BRH1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_E_ZL2
             // 
@@ -1185,7 +1185,7 @@ namespace GALRAVIO.MMIBR185.Modules
             b_E_ZL2.TabIndex = 60;
             b_E_ZL2.Text = "valueBevel28";
             b_E_ZL2.Value = " ";
-            b_E_ZL2.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            b_E_ZL2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_E_ZL1
             // 
@@ -1211,7 +1211,7 @@ namespace GALRAVIO.MMIBR185.Modules
             b_E_ZL1.TabIndex = 58;
             b_E_ZL1.Text = "valueBevel30";
             b_E_ZL1.Value = " ";
-            b_E_ZL1.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            b_E_ZL1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_E_VMZ2
             // 
@@ -1237,7 +1237,7 @@ namespace GALRAVIO.MMIBR185.Modules
             b_E_VMZ2.TabIndex = 64;
             b_E_VMZ2.Text = "valueBevel32";
             b_E_VMZ2.Value = " ";
-            b_E_VMZ2.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            b_E_VMZ2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_E_VMZ1
             // 
@@ -1263,7 +1263,7 @@ namespace GALRAVIO.MMIBR185.Modules
             b_E_VMZ1.TabIndex = 62;
             b_E_VMZ1.Text = "valueBevel34";
             b_E_VMZ1.Value = " ";
-            b_E_VMZ1.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            b_E_VMZ1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_E_BRA
             // 
@@ -1289,7 +1289,7 @@ namespace GALRAVIO.MMIBR185.Modules
             b_E_BRA.TabIndex = 66;
             b_E_BRA.Text = "valueBevel36";
             b_E_BRA.Value = "";
-            b_E_BRA.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            b_E_BRA.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel11
             // 
@@ -1314,7 +1314,7 @@ namespace GALRAVIO.MMIBR185.Modules
             valueBevel11.TabIndex = 71;
             valueBevel11.Text = "valueBevel11";
             valueBevel11.Value = null;
-            valueBevel11.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            valueBevel11.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vb_Heading
             // 
@@ -1339,7 +1339,7 @@ namespace GALRAVIO.MMIBR185.Modules
             vb_Heading.TabIndex = 72;
             vb_Heading.Text = "valueBevel1";
             vb_Heading.Value = "LZB Zugdaten";
-            vb_Heading.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            vb_Heading.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel2
             // 
@@ -1365,7 +1365,7 @@ namespace GALRAVIO.MMIBR185.Modules
             valueBevel2.TabIndex = 75;
             valueBevel2.Text = "valueBevel32";
             valueBevel2.Value = " 0";
-            valueBevel2.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            valueBevel2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel3
             // 
@@ -1391,7 +1391,7 @@ namespace GALRAVIO.MMIBR185.Modules
             valueBevel3.TabIndex = 74;
             valueBevel3.Text = "valueBevel28";
             valueBevel3.Value = " 0";
-            valueBevel3.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            valueBevel3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel5
             // 
@@ -1417,7 +1417,7 @@ namespace GALRAVIO.MMIBR185.Modules
             valueBevel5.TabIndex = 73;
             valueBevel5.Text = "valueBevel24";
             valueBevel5.Value = " 0";
-            valueBevel5.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            valueBevel5.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel6
             // 
@@ -1443,7 +1443,7 @@ namespace GALRAVIO.MMIBR185.Modules
             valueBevel6.TabIndex = 78;
             valueBevel6.Text = "valueBevel32";
             valueBevel6.Value = " 0";
-            valueBevel6.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            valueBevel6.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel7
             // 
@@ -1469,7 +1469,7 @@ namespace GALRAVIO.MMIBR185.Modules
             valueBevel7.TabIndex = 77;
             valueBevel7.Text = "valueBevel28";
             valueBevel7.Value = " 0";
-            valueBevel7.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            valueBevel7.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel8
             // 
@@ -1495,7 +1495,7 @@ namespace GALRAVIO.MMIBR185.Modules
             valueBevel8.TabIndex = 76;
             valueBevel8.Text = "valueBevel24";
             valueBevel8.Value = " 0";
-            valueBevel8.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            valueBevel8.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel9
             // 
@@ -1520,7 +1520,7 @@ namespace GALRAVIO.MMIBR185.Modules
             valueBevel9.TabIndex = 81;
             valueBevel9.Text = "valueBevel9";
             valueBevel9.Value = "Up";
-            valueBevel9.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            valueBevel9.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel10
             // 
@@ -1545,7 +1545,7 @@ namespace GALRAVIO.MMIBR185.Modules
             valueBevel10.TabIndex = 80;
             valueBevel10.Text = "valueBevel10";
             valueBevel10.Value = "Do";
-            valueBevel10.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            valueBevel10.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vB_Button_E
             // 
@@ -1570,7 +1570,7 @@ namespace GALRAVIO.MMIBR185.Modules
             vB_Button_E.TabIndex = 79;
             vB_Button_E.Text = "valueBevel12";
             vB_Button_E.Value = "E";
-            vB_Button_E.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            vB_Button_E.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel15
             // 
@@ -1595,7 +1595,7 @@ namespace GALRAVIO.MMIBR185.Modules
             valueBevel15.TabIndex = 82;
             valueBevel15.Text = "valueBevel15";
             valueBevel15.Value = "C";
-            valueBevel15.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            valueBevel15.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel1
             // 
@@ -1620,7 +1620,7 @@ namespace GALRAVIO.MMIBR185.Modules
             valueBevel1.TabIndex = 83;
             valueBevel1.Text = "valueBevel1";
             valueBevel1.Value = "eingestellt";
-            valueBevel1.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            valueBevel1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // P_Cover
             // 
@@ -1652,7 +1652,7 @@ namespace GALRAVIO.MMIBR185.Modules
             b_TextLine2.TabIndex = 85;
             b_TextLine2.Text = "valueBevel1";
             b_TextLine2.Value = "XXX";
-            b_TextLine2.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Left;
+            b_TextLine2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // Traxx2E_LZB_Zugdateneingabe_Klein
             // 

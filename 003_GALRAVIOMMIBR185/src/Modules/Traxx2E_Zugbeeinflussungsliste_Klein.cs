@@ -4,13 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using GALRAVIO.EBuLa.Tools;
-using GALRAVIO.EBuLa.Tools.ETCS_Scene;
-using GALRAVIO.EBuLa.Tools.Specter;
-using GALRAVIO.EBuLa.Tools.TrackPlan;
-using GALRAVIO.EBuLa.Zusi;
 using GALRAVIO.MVB;
-using GALRAVIO.MVB.GALRAVIO_Daten_Ausgabe;
-using ZusiTools.Tools;
 
 namespace GALRAVIO.MMIBR185.Modules
 {

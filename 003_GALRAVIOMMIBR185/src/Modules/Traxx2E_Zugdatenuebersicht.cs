@@ -1,5 +1,4 @@
 using EBuLaTools;
-using GALRAVIO.MMIBR185.Presets;
 using GALRAVIO.MVB;
 using System;
 using System.Collections.Generic;
@@ -451,14 +450,14 @@ namespace GALRAVIO.MMIBR185.Modules {
         /// the contents of this method with the code editor.
         /// </summary>
         private void InitializeComponent() {
-            this.heading1 = new GALRAVIO.MMIBR185.Presets.Heading_Traxx2();
+            this.heading1 = new GALRAVIO.MMIBR185.Modules.Heading_Traxx2();
             this.rightSoftKeyButtons1 = new GALRAVIO.MMIBR185.Modules.RightSoftKeyButtons_Traxx2();
             this.bevel1 = new WinFormsControls.Bevel();
-            this.cL_ETCS = new GALRAVIO.MMIBR185.Presets.ControlLine_Traxx();
-            this.cL_LZB_PZB = new GALRAVIO.MMIBR185.Presets.ControlLine_Traxx();
+            this.cL_ETCS = new GALRAVIO.MMIBR185.Modules.ControlLine_Traxx();
+            this.cL_LZB_PZB = new GALRAVIO.MMIBR185.Modules.ControlLine_Traxx();
             this.bevel2 = new WinFormsControls.Bevel();
-            this.cL_Integra = new GALRAVIO.MMIBR185.Presets.ControlLine_Traxx();
-            this.cL_Zub122 = new GALRAVIO.MMIBR185.Presets.ControlLine_Traxx();
+            this.cL_Integra = new GALRAVIO.MMIBR185.Modules.ControlLine_Traxx();
+            this.cL_Zub122 = new GALRAVIO.MMIBR185.Modules.ControlLine_Traxx();
             this.traxx2E_Zugdaten_ETCS = new GALRAVIO.MMIBR185.Modules.Traxx2E_Zugdaten_Daten();
             this.traxx2E_Zugdaten_LZB_PZB = new GALRAVIO.MMIBR185.Modules.Traxx2E_Zugdaten_Daten();
             this.traxx2E_Zugdaten_INTEGRA = new GALRAVIO.MMIBR185.Modules.Traxx2E_Zugdaten_Daten();

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using GALRAVIO.MVB;
 using GALRAVIO.MVBDevice;
-using ZusiDisplayBusDevice.Zusi;
 
 namespace GALRAVIO.MMIBR185.Modules
 {

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using GALRAVIO.MVB;
-using GALRAVIO.MMIBR185.CE;
 using GALRAVIO.MMIBR185.Properties;
 
 namespace GALRAVIO.MMIBR185.Modules

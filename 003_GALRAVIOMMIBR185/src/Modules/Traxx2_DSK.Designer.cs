@@ -24,17 +24,17 @@ namespace GALRAVIO.MMIBR185.Modules
 
         private void InitializeComponent()
         {
-            this.valueBevel1 = new GALRAVIO.MMIBR185.ValueBevel();
-            this.vb_DSK4 = new GALRAVIO.MMIBR185.ValueBevel();
-            this.vb_DSK3 = new GALRAVIO.MMIBR185.ValueBevel();
-            this.vb_DSK2 = new GALRAVIO.MMIBR185.ValueBevel();
-            this.vb_DSK1 = new GALRAVIO.MMIBR185.ValueBevel();
+            this.valueBevel1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vb_DSK4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vb_DSK3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vb_DSK2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vb_DSK1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.bevel1 = new WinFormsControls.Bevel();
-            this.heading1 = new GALRAVIO.MMIBR185.Heading_Traxx2();
-            this.rightSoftKeyButtons1 = new GALRAVIO.MMIBR185.RightSoftKeyButtons_Traxx2();
-            this.valueBevel2 = new GALRAVIO.MMIBR185.ValueBevel();
-            this.valueBevel3 = new GALRAVIO.MMIBR185.ValueBevel();
-            this.valueBevel4 = new GALRAVIO.MMIBR185.ValueBevel();
+            this.heading1 = new GALRAVIO.MMIBR185.Modules.Heading_Traxx2();
+            this.rightSoftKeyButtons1 = new GALRAVIO.MMIBR185.Modules.RightSoftKeyButtons_Traxx2();
+            this.valueBevel2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.SuspendLayout();
             // 
             // valueBevel1
@@ -52,7 +52,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel1.Style = WinFormsControls.BevelStyle.Flat;
             this.valueBevel1.TabIndex = 42;
             this.valueBevel1.Value = "Sperren und Sichern des";
-            this.valueBevel1.ValueAlignment = GALRAVIO.MMIBR185.ValueBevelTextAlignment.Center;
+            this.valueBevel1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vb_DSK4
             // 
@@ -71,7 +71,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vb_DSK4.TabIndex = 41;
             this.vb_DSK4.Text = "valueBevel5";
             this.vb_DSK4.Value = "0";
-            this.vb_DSK4.ValueAlignment = GALRAVIO.MMIBR185.ValueBevelTextAlignment.Center;
+            this.vb_DSK4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vb_DSK3
             // 
@@ -90,7 +90,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vb_DSK3.TabIndex = 40;
             this.vb_DSK3.Text = "valueBevel4";
             this.vb_DSK3.Value = "0";
-            this.vb_DSK3.ValueAlignment = GALRAVIO.MMIBR185.ValueBevelTextAlignment.Center;
+            this.vb_DSK3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vb_DSK2
             // 
@@ -109,7 +109,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vb_DSK2.TabIndex = 39;
             this.vb_DSK2.Text = "valueBevel3";
             this.vb_DSK2.Value = "0";
-            this.vb_DSK2.ValueAlignment = GALRAVIO.MMIBR185.ValueBevelTextAlignment.Center;
+            this.vb_DSK2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vb_DSK1
             // 
@@ -128,7 +128,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vb_DSK1.TabIndex = 38;
             this.vb_DSK1.Text = "valueBevel1";
             this.vb_DSK1.Value = "0";
-            this.vb_DSK1.ValueAlignment = GALRAVIO.MMIBR185.ValueBevelTextAlignment.Center;
+            this.vb_DSK1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // bevel1
             // 
@@ -173,7 +173,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel2.Style = WinFormsControls.BevelStyle.Flat;
             this.valueBevel2.TabIndex = 43;
             this.valueBevel2.Value = "Kurzzeitspeichers durch Eingabe";
-            this.valueBevel2.ValueAlignment = GALRAVIO.MMIBR185.ValueBevelTextAlignment.Center;
+            this.valueBevel2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel3
             // 
@@ -190,7 +190,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel3.Style = WinFormsControls.BevelStyle.Flat;
             this.valueBevel3.TabIndex = 44;
             this.valueBevel3.Value = "von 1-2-3-4";
-            this.valueBevel3.ValueAlignment = GALRAVIO.MMIBR185.ValueBevelTextAlignment.Center;
+            this.valueBevel3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel4
             // 
@@ -207,7 +207,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel4.Style = WinFormsControls.BevelStyle.Flat;
             this.valueBevel4.TabIndex = 45;
             this.valueBevel4.Value = "Abschließen mit Taste E";
-            this.valueBevel4.ValueAlignment = GALRAVIO.MMIBR185.ValueBevelTextAlignment.Center;
+            this.valueBevel4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // Traxx2_DSK
             // 
@@ -228,16 +228,16 @@ namespace GALRAVIO.MMIBR185.Modules
 
         #endregion
 
-        private GALRAVIO.MMIBR185.ValueBevel valueBevel1;
-        private GALRAVIO.MMIBR185.ValueBevel vb_DSK4;
-        private GALRAVIO.MMIBR185.ValueBevel vb_DSK3;
-        private GALRAVIO.MMIBR185.ValueBevel vb_DSK2;
-        private GALRAVIO.MMIBR185.ValueBevel vb_DSK1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vb_DSK4;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vb_DSK3;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vb_DSK2;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vb_DSK1;
         private WinFormsControls.Bevel bevel1;
-        private GALRAVIO.MMIBR185.Heading_Traxx2 heading1;
-        private GALRAVIO.MMIBR185.RightSoftKeyButtons_Traxx2 rightSoftKeyButtons1;
-        private GALRAVIO.MMIBR185.ValueBevel valueBevel2;
-        private GALRAVIO.MMIBR185.ValueBevel valueBevel3;
-        private GALRAVIO.MMIBR185.ValueBevel valueBevel4;
+        private GALRAVIO.MMIBR185.Modules.Heading_Traxx2 heading1;
+        private GALRAVIO.MMIBR185.Modules.RightSoftKeyButtons_Traxx2 rightSoftKeyButtons1;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel2;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel3;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel valueBevel4;
     }
 }

@@ -273,21 +273,21 @@ namespace GALRAVIO.MMIBR185.Modules
         private void InitializeComponent()
         {
             this.b_Daten = new WinFormsControls.Bevel();
-            this.b_Status = new GALRAVIO.ValueBevel();
-            this.b_DSK = new GALRAVIO.ValueBevel();
-            this.valueBevel1 = new GALRAVIO.ValueBevel();
-            this.b_BRA = new GALRAVIO.ValueBevel();
-            this.valueBevel2 = new GALRAVIO.ValueBevel();
-            this.valueBevel3 = new GALRAVIO.ValueBevel();
-            this.b_BRH = new GALRAVIO.ValueBevel();
-            this.valueBevel4 = new GALRAVIO.ValueBevel();
-            this.b_ZL = new GALRAVIO.ValueBevel();
-            this.valueBevel5 = new GALRAVIO.ValueBevel();
-            this.b_VMZ = new GALRAVIO.ValueBevel();
-            this.b_Zugdatenquelle = new GALRAVIO.ValueBevel();
-            this.valueBevel6 = new GALRAVIO.ValueBevel();
-            this.valueBevel7 = new GALRAVIO.ValueBevel();
-            this.valueBevel8 = new GALRAVIO.ValueBevel();
+            this.b_Status = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.b_DSK = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.b_BRA = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.b_BRH = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.b_ZL = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel5 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.b_VMZ = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.b_Zugdatenquelle = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel6 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel7 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel8 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.SuspendLayout();
             // 
             // b_Daten
@@ -318,7 +318,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_Status.TabIndex = 1;
             this.b_Status.Text = "bevel2";
             this.b_Status.Value = "?";
-            this.b_Status.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.b_Status.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_DSK
             // 
@@ -336,7 +336,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_DSK.TabIndex = 2;
             this.b_DSK.Text = "bevel2";
             this.b_DSK.Value = "DSK gesperrt";
-            this.b_DSK.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.b_DSK.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             this.b_DSK.Visible = false;
             // 
             // valueBevel1
@@ -354,7 +354,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel1.TabIndex = 3;
             this.valueBevel1.Text = "valueBevel1";
             this.valueBevel1.Value = "Wirksame Zugdaten:";
-            this.valueBevel1.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_BRA
             // 
@@ -371,7 +371,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_BRA.TabIndex = 4;
             this.b_BRA.Text = "bevel1";
             this.b_BRA.Value = "?";
-            this.b_BRA.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.b_BRA.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel2
             // 
@@ -388,7 +388,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel2.TabIndex = 5;
             this.valueBevel2.Text = "valueBevel2";
             this.valueBevel2.Value = "BRA";
-            this.valueBevel2.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel3
             // 
@@ -405,7 +405,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel3.TabIndex = 7;
             this.valueBevel3.Text = "valueBevel3";
             this.valueBevel3.Value = "BRH";
-            this.valueBevel3.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_BRH
             // 
@@ -422,7 +422,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_BRH.TabIndex = 6;
             this.b_BRH.Text = "bevel2";
             this.b_BRH.Value = "?";
-            this.b_BRH.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.b_BRH.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel4
             // 
@@ -439,7 +439,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel4.TabIndex = 9;
             this.valueBevel4.Text = "valueBevel4";
             this.valueBevel4.Value = "ZL";
-            this.valueBevel4.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_ZL
             // 
@@ -456,7 +456,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_ZL.TabIndex = 8;
             this.b_ZL.Text = "bevel3";
             this.b_ZL.Value = "?";
-            this.b_ZL.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.b_ZL.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel5
             // 
@@ -473,7 +473,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel5.TabIndex = 11;
             this.valueBevel5.Text = "valueBevel5";
             this.valueBevel5.Value = "VMZ";
-            this.valueBevel5.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel5.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_VMZ
             // 
@@ -490,7 +490,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_VMZ.TabIndex = 10;
             this.b_VMZ.Text = "bevel4";
             this.b_VMZ.Value = "?";
-            this.b_VMZ.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.b_VMZ.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // b_Zugdatenquelle
             // 
@@ -507,7 +507,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.b_Zugdatenquelle.TabIndex = 12;
             this.b_Zugdatenquelle.Text = "valueBevel6";
             this.b_Zugdatenquelle.Value = "Zugdaten aus Grunddaten";
-            this.b_Zugdatenquelle.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.b_Zugdatenquelle.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel6
             // 
@@ -524,7 +524,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel6.TabIndex = 13;
             this.valueBevel6.Text = "valueBevel6";
             this.valueBevel6.Value = "Zugbeein-";
-            this.valueBevel6.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel6.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel7
             // 
@@ -541,7 +541,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel7.TabIndex = 14;
             this.valueBevel7.Text = "valueBevel7";
             this.valueBevel7.Value = "flussungs-";
-            this.valueBevel7.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel7.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel8
             // 
@@ -558,7 +558,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel8.TabIndex = 15;
             this.valueBevel8.Text = "valueBevel8";
             this.valueBevel8.Value = "systeme";
-            this.valueBevel8.ValueAlignment = GALRAVIO.ValueBevelTextAlignment.Center;
+            this.valueBevel8.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // Traxx2_LZB_Zugdaten
             // 

@@ -1,7 +1,4 @@
 using EBuLaTools;
-using GALRAVIO.MMIBR185.BR185Control;
-using GALRAVIO.MMIBR185.Devices;
-using GALRAVIO.MMIBR185.Models;
 using GALRAVIO.MVB;
 using System;
 using System.Collections.Generic;

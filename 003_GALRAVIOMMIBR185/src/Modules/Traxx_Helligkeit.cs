@@ -6,7 +6,6 @@ using System.Drawing;
 using WinFormsControls;
 using GALRAVIO.MVB;
 using GALRAVIO.MVBDevice;
-using GALRAVIO.MMIBR185.Forms;
 using GALRAVIO.MMIBR185.Properties;
 
 namespace GALRAVIO.MMIBR185.Modules

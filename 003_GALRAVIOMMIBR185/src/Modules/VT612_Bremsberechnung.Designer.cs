@@ -30,92 +30,92 @@ namespace GALRAVIO.MMIBR185.Modules
     /// </summary>
     private void InitializeComponent()
     {
-      this.vbFrame = new WinFormsControls.ValueBevel();
-      this.valueBevel66 = new WinFormsControls.ValueBevel();
-      this.valueBevel1 = new WinFormsControls.ValueBevel();
-      this.vBIndicator = new WinFormsControls.ValueBevel();
-      this.valueBevel3 = new WinFormsControls.ValueBevel();
-      this.valueBevel4 = new WinFormsControls.ValueBevel();
-      this.valueBevel5 = new WinFormsControls.ValueBevel();
-      this.valueBevel6 = new WinFormsControls.ValueBevel();
-      this.valueBevel7 = new WinFormsControls.ValueBevel();
-      this.valueBevel8 = new WinFormsControls.ValueBevel();
-      this.valueBevel9 = new WinFormsControls.ValueBevel();
-      this.valueBevel10 = new WinFormsControls.ValueBevel();
-      this.valueBevel11 = new WinFormsControls.ValueBevel();
-      this.valueBevel12 = new WinFormsControls.ValueBevel();
-      this.valueBevel13 = new WinFormsControls.ValueBevel();
-      this.valueBevel14 = new WinFormsControls.ValueBevel();
-      this.valueBevel15 = new WinFormsControls.ValueBevel();
-      this.valueBevel16 = new WinFormsControls.ValueBevel();
-      this.valueBevel17 = new WinFormsControls.ValueBevel();
-      this.valueBevel18 = new WinFormsControls.ValueBevel();
-      this.valueBevel19 = new WinFormsControls.ValueBevel();
-      this.valueBevel20 = new WinFormsControls.ValueBevel();
-      this.valueBevel21 = new WinFormsControls.ValueBevel();
-      this.valueBevel23 = new WinFormsControls.ValueBevel();
-      this.valueBevel24 = new WinFormsControls.ValueBevel();
-      this.valueBevel25 = new WinFormsControls.ValueBevel();
-      this.valueBevel27 = new WinFormsControls.ValueBevel();
-      this.valueBevel28 = new WinFormsControls.ValueBevel();
-      this.valueBevel29 = new WinFormsControls.ValueBevel();
-      this.valueBevel31 = new WinFormsControls.ValueBevel();
-      this.valueBevel32 = new WinFormsControls.ValueBevel();
-      this.valueBevel33 = new WinFormsControls.ValueBevel();
-      this.valueBevel35 = new WinFormsControls.ValueBevel();
-      this.valueBevel36 = new WinFormsControls.ValueBevel();
-      this.valueBevel37 = new WinFormsControls.ValueBevel();
-      this.valueBevel38 = new WinFormsControls.ValueBevel();
-      this.valueBevel39 = new WinFormsControls.ValueBevel();
-      this.valueBevel40 = new WinFormsControls.ValueBevel();
-      this.valueBevel41 = new WinFormsControls.ValueBevel();
-      this.valueBevel42 = new WinFormsControls.ValueBevel();
-      this.valueBevel43 = new WinFormsControls.ValueBevel();
-      this.valueBevel44 = new WinFormsControls.ValueBevel();
-      this.valueBevel45 = new WinFormsControls.ValueBevel();
-      this.valueBevel46 = new WinFormsControls.ValueBevel();
-      this.valueBevel47 = new WinFormsControls.ValueBevel();
-      this.valueBevel48 = new WinFormsControls.ValueBevel();
-      this.valueBevel49 = new WinFormsControls.ValueBevel();
-      this.valueBevel50 = new WinFormsControls.ValueBevel();
-      this.valueBevel51 = new WinFormsControls.ValueBevel();
-      this.valueBevel52 = new WinFormsControls.ValueBevel();
-      this.valueBevel53 = new WinFormsControls.ValueBevel();
-      this.valueBevel54 = new WinFormsControls.ValueBevel();
-      this.valueBevel55 = new WinFormsControls.ValueBevel();
-      this.valueBevel56 = new WinFormsControls.ValueBevel();
-      this.valueBevel57 = new WinFormsControls.ValueBevel();
-      this.valueBevel58 = new WinFormsControls.ValueBevel();
-      this.valueBevel59 = new WinFormsControls.ValueBevel();
-      this.valueBevel60 = new WinFormsControls.ValueBevel();
-      this.valueBevel61 = new WinFormsControls.ValueBevel();
-      this.valueBevel62 = new WinFormsControls.ValueBevel();
-      this.valueBevel63 = new WinFormsControls.ValueBevel();
-      this.valueBevel64 = new WinFormsControls.ValueBevel();
-      this.valueBevel65 = new WinFormsControls.ValueBevel();
-      this.valueBevel67 = new WinFormsControls.ValueBevel();
-      this.valueBevel68 = new WinFormsControls.ValueBevel();
-      this.valueBevel69 = new WinFormsControls.ValueBevel();
-      this.valueBevel70 = new WinFormsControls.ValueBevel();
-      this.valueBevel71 = new WinFormsControls.ValueBevel();
-      this.valueBevel72 = new WinFormsControls.ValueBevel();
-      this.vbFzg4 = new WinFormsControls.ValueBevel();
-      this.vbFzg3 = new WinFormsControls.ValueBevel();
-      this.vbFzg2 = new WinFormsControls.ValueBevel();
-      this.vbFzg1 = new WinFormsControls.ValueBevel();
-      this.vbDate = new WinFormsControls.ValueBevel();
-      this.valueBevel74 = new WinFormsControls.ValueBevel();
-      this.vbTime = new WinFormsControls.ValueBevel();
-      this.valueBevel77 = new WinFormsControls.ValueBevel();
-      this.valueBevel78 = new WinFormsControls.ValueBevel();
-      this.valueBevel79 = new WinFormsControls.ValueBevel();
-      this.valueBevel81 = new WinFormsControls.ValueBevel();
-      this.vBZuggewicht = new WinFormsControls.ValueBevel();
-      this.vBBremsgewicht = new WinFormsControls.ValueBevel();
-      this.vBBRH = new WinFormsControls.ValueBevel();
-      this.valueBevel22 = new WinFormsControls.ValueBevel();
-      this.valueBevel26 = new WinFormsControls.ValueBevel();
-      this.valueBevel30 = new WinFormsControls.ValueBevel();
+      this.vbFrame = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel66 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.vBIndicator = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel5 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel6 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel7 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel8 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel9 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel10 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel11 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel12 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel13 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel14 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel15 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel16 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel17 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel18 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel19 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel20 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel21 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel23 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel24 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel25 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel27 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel28 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel29 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel31 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel32 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel33 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel35 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel36 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel37 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel38 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel39 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel40 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel41 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel42 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel43 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel44 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel45 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel46 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel47 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel48 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel49 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel50 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel51 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel52 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel53 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel54 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel55 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel56 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel57 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel58 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel59 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel60 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel61 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel62 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel63 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel64 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel65 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel67 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel68 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel69 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel70 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel71 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel72 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.vbFzg4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.vbFzg3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.vbFzg2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.vbFzg1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.vbDate = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel74 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.vbTime = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel77 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel78 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel79 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel81 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.vBZuggewicht = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.vBBremsgewicht = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.vBBRH = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel22 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel26 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+      this.valueBevel30 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
       this.SuspendLayout();
       // 
       // vBHeader1
@@ -148,7 +148,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.vbFrame.TabIndex = 79;
       this.vbFrame.Text = "vbZ1V";
       this.vbFrame.Value = "";
-      this.vbFrame.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.vbFrame.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel66
       // 
@@ -172,7 +172,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel66.TabIndex = 145;
       this.valueBevel66.Text = "valueBevel66";
       this.valueBevel66.Value = "Ergebnis der Bremsberechnung vom";
-      this.valueBevel66.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+      this.valueBevel66.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
       // 
       // valueBevel1
       // 
@@ -196,7 +196,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel1.TabIndex = 146;
       this.valueBevel1.Text = "valueBevel1";
       this.valueBevel1.Value = "Bremsen, die nicht angerechnet werden";
-      this.valueBevel1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+      this.valueBevel1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
       // 
       // vBIndicator
       // 
@@ -220,7 +220,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.vBIndicator.TabIndex = 147;
       this.vBIndicator.Text = "valueBevel2";
       this.vBIndicator.Value = "";
-      this.vBIndicator.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.vBIndicator.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel3
       // 
@@ -244,7 +244,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel3.TabIndex = 148;
       this.valueBevel3.Text = "valueBevel3";
       this.valueBevel3.Value = "-";
-      this.valueBevel3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel4
       // 
@@ -268,7 +268,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel4.TabIndex = 149;
       this.valueBevel4.Text = "valueBevel4";
       this.valueBevel4.Value = "";
-      this.valueBevel4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel5
       // 
@@ -292,7 +292,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel5.TabIndex = 151;
       this.valueBevel5.Text = "valueBevel5";
       this.valueBevel5.Value = "-";
-      this.valueBevel5.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel5.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel6
       // 
@@ -316,7 +316,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel6.TabIndex = 150;
       this.valueBevel6.Text = "valueBevel6";
       this.valueBevel6.Value = "";
-      this.valueBevel6.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel6.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel7
       // 
@@ -340,7 +340,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel7.TabIndex = 155;
       this.valueBevel7.Text = "valueBevel7";
       this.valueBevel7.Value = "-";
-      this.valueBevel7.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel7.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel8
       // 
@@ -364,7 +364,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel8.TabIndex = 154;
       this.valueBevel8.Text = "valueBevel8";
       this.valueBevel8.Value = "";
-      this.valueBevel8.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel8.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel9
       // 
@@ -388,7 +388,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel9.TabIndex = 153;
       this.valueBevel9.Text = "valueBevel9";
       this.valueBevel9.Value = "";
-      this.valueBevel9.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel9.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel10
       // 
@@ -412,7 +412,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel10.TabIndex = 152;
       this.valueBevel10.Text = "valueBevel10";
       this.valueBevel10.Value = "-";
-      this.valueBevel10.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel10.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel11
       // 
@@ -436,7 +436,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel11.TabIndex = 163;
       this.valueBevel11.Text = "valueBevel11";
       this.valueBevel11.Value = "-";
-      this.valueBevel11.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel11.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel12
       // 
@@ -460,7 +460,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel12.TabIndex = 162;
       this.valueBevel12.Text = "valueBevel12";
       this.valueBevel12.Value = "";
-      this.valueBevel12.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel12.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel13
       // 
@@ -484,7 +484,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel13.TabIndex = 161;
       this.valueBevel13.Text = "valueBevel13";
       this.valueBevel13.Value = "";
-      this.valueBevel13.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel13.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel14
       // 
@@ -508,7 +508,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel14.TabIndex = 160;
       this.valueBevel14.Text = "valueBevel14";
       this.valueBevel14.Value = "-";
-      this.valueBevel14.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel14.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel15
       // 
@@ -532,7 +532,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel15.TabIndex = 159;
       this.valueBevel15.Text = "valueBevel15";
       this.valueBevel15.Value = "-";
-      this.valueBevel15.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel15.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel16
       // 
@@ -556,7 +556,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel16.TabIndex = 158;
       this.valueBevel16.Text = "valueBevel16";
       this.valueBevel16.Value = "";
-      this.valueBevel16.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel16.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel17
       // 
@@ -580,7 +580,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel17.TabIndex = 157;
       this.valueBevel17.Text = "valueBevel17";
       this.valueBevel17.Value = "";
-      this.valueBevel17.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel17.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel18
       // 
@@ -604,7 +604,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel18.TabIndex = 156;
       this.valueBevel18.Text = "valueBevel18";
       this.valueBevel18.Value = "-";
-      this.valueBevel18.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel18.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel19
       // 
@@ -628,7 +628,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel19.TabIndex = 164;
       this.valueBevel19.Text = "valueBevel19";
       this.valueBevel19.Value = "H-Bremse";
-      this.valueBevel19.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+      this.valueBevel19.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
       // 
       // valueBevel20
       // 
@@ -652,7 +652,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel20.TabIndex = 181;
       this.valueBevel20.Text = "valueBevel20";
       this.valueBevel20.Value = "Mg-Bremse";
-      this.valueBevel20.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+      this.valueBevel20.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
       // 
       // valueBevel21
       // 
@@ -676,7 +676,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel21.TabIndex = 180;
       this.valueBevel21.Text = "valueBevel21";
       this.valueBevel21.Value = "";
-      this.valueBevel21.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel21.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel23
       // 
@@ -700,7 +700,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel23.TabIndex = 178;
       this.valueBevel23.Text = "valueBevel23";
       this.valueBevel23.Value = "-";
-      this.valueBevel23.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel23.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel24
       // 
@@ -724,7 +724,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel24.TabIndex = 177;
       this.valueBevel24.Text = "valueBevel24";
       this.valueBevel24.Value = "";
-      this.valueBevel24.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel24.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel25
       // 
@@ -748,7 +748,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel25.TabIndex = 176;
       this.valueBevel25.Text = "valueBevel25";
       this.valueBevel25.Value = "";
-      this.valueBevel25.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel25.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel27
       // 
@@ -772,7 +772,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel27.TabIndex = 174;
       this.valueBevel27.Text = "valueBevel27";
       this.valueBevel27.Value = "-";
-      this.valueBevel27.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel27.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel28
       // 
@@ -796,7 +796,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel28.TabIndex = 173;
       this.valueBevel28.Text = "valueBevel28";
       this.valueBevel28.Value = "";
-      this.valueBevel28.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel28.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel29
       // 
@@ -820,7 +820,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel29.TabIndex = 172;
       this.valueBevel29.Text = "valueBevel29";
       this.valueBevel29.Value = "";
-      this.valueBevel29.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel29.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel31
       // 
@@ -844,7 +844,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel31.TabIndex = 170;
       this.valueBevel31.Text = "valueBevel31";
       this.valueBevel31.Value = "-";
-      this.valueBevel31.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel31.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel32
       // 
@@ -868,7 +868,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel32.TabIndex = 169;
       this.valueBevel32.Text = "valueBevel32";
       this.valueBevel32.Value = "";
-      this.valueBevel32.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel32.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel33
       // 
@@ -892,7 +892,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel33.TabIndex = 168;
       this.valueBevel33.Text = "valueBevel33";
       this.valueBevel33.Value = "";
-      this.valueBevel33.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel33.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel35
       // 
@@ -916,7 +916,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel35.TabIndex = 166;
       this.valueBevel35.Text = "valueBevel35";
       this.valueBevel35.Value = "-";
-      this.valueBevel35.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel35.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel36
       // 
@@ -940,7 +940,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel36.TabIndex = 165;
       this.valueBevel36.Text = "valueBevel36";
       this.valueBevel36.Value = "";
-      this.valueBevel36.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel36.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel37
       // 
@@ -964,7 +964,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel37.TabIndex = 215;
       this.valueBevel37.Text = "valueBevel37";
       this.valueBevel37.Value = "Drehgestell";
-      this.valueBevel37.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+      this.valueBevel37.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
       // 
       // valueBevel38
       // 
@@ -988,7 +988,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel38.TabIndex = 214;
       this.valueBevel38.Text = "valueBevel38";
       this.valueBevel38.Value = "2";
-      this.valueBevel38.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel38.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel39
       // 
@@ -1012,7 +1012,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel39.TabIndex = 213;
       this.valueBevel39.Text = "valueBevel39";
       this.valueBevel39.Value = "1";
-      this.valueBevel39.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel39.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel40
       // 
@@ -1036,7 +1036,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel40.TabIndex = 212;
       this.valueBevel40.Text = "valueBevel40";
       this.valueBevel40.Value = "2";
-      this.valueBevel40.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel40.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel41
       // 
@@ -1060,7 +1060,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel41.TabIndex = 211;
       this.valueBevel41.Text = "valueBevel41";
       this.valueBevel41.Value = "1";
-      this.valueBevel41.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel41.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel42
       // 
@@ -1084,7 +1084,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel42.TabIndex = 210;
       this.valueBevel42.Text = "valueBevel42";
       this.valueBevel42.Value = "2";
-      this.valueBevel42.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel42.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel43
       // 
@@ -1108,7 +1108,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel43.TabIndex = 209;
       this.valueBevel43.Text = "valueBevel43";
       this.valueBevel43.Value = "1";
-      this.valueBevel43.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel43.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel44
       // 
@@ -1132,7 +1132,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel44.TabIndex = 208;
       this.valueBevel44.Text = "valueBevel44";
       this.valueBevel44.Value = "2";
-      this.valueBevel44.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel44.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel45
       // 
@@ -1156,7 +1156,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel45.TabIndex = 207;
       this.valueBevel45.Text = "valueBevel45";
       this.valueBevel45.Value = "1";
-      this.valueBevel45.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel45.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel46
       // 
@@ -1180,7 +1180,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel46.TabIndex = 206;
       this.valueBevel46.Text = "valueBevel46";
       this.valueBevel46.Value = "2";
-      this.valueBevel46.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel46.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel47
       // 
@@ -1204,7 +1204,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel47.TabIndex = 205;
       this.valueBevel47.Text = "valueBevel47";
       this.valueBevel47.Value = "1";
-      this.valueBevel47.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel47.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel48
       // 
@@ -1228,7 +1228,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel48.TabIndex = 204;
       this.valueBevel48.Text = "valueBevel48";
       this.valueBevel48.Value = "2";
-      this.valueBevel48.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel48.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel49
       // 
@@ -1252,7 +1252,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel49.TabIndex = 203;
       this.valueBevel49.Text = "valueBevel49";
       this.valueBevel49.Value = "1";
-      this.valueBevel49.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel49.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel50
       // 
@@ -1276,7 +1276,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel50.TabIndex = 202;
       this.valueBevel50.Text = "valueBevel50";
       this.valueBevel50.Value = "2";
-      this.valueBevel50.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel50.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel51
       // 
@@ -1300,7 +1300,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel51.TabIndex = 201;
       this.valueBevel51.Text = "valueBevel51";
       this.valueBevel51.Value = "1";
-      this.valueBevel51.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel51.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel52
       // 
@@ -1324,7 +1324,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel52.TabIndex = 200;
       this.valueBevel52.Text = "valueBevel52";
       this.valueBevel52.Value = "2";
-      this.valueBevel52.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel52.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel53
       // 
@@ -1348,7 +1348,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel53.TabIndex = 199;
       this.valueBevel53.Text = "valueBevel53";
       this.valueBevel53.Value = "1";
-      this.valueBevel53.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel53.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel54
       // 
@@ -1372,7 +1372,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel54.TabIndex = 198;
       this.valueBevel54.Text = "valueBevel54";
       this.valueBevel54.Value = "Druckluftbremse";
-      this.valueBevel54.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+      this.valueBevel54.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
       // 
       // valueBevel55
       // 
@@ -1396,7 +1396,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel55.TabIndex = 197;
       this.valueBevel55.Text = "valueBevel55";
       this.valueBevel55.Value = "";
-      this.valueBevel55.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel55.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel56
       // 
@@ -1420,7 +1420,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel56.TabIndex = 196;
       this.valueBevel56.Text = "valueBevel56";
       this.valueBevel56.Value = "";
-      this.valueBevel56.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel56.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel57
       // 
@@ -1444,7 +1444,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel57.TabIndex = 195;
       this.valueBevel57.Text = "valueBevel57";
       this.valueBevel57.Value = "";
-      this.valueBevel57.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel57.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel58
       // 
@@ -1468,7 +1468,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel58.TabIndex = 194;
       this.valueBevel58.Text = "valueBevel58";
       this.valueBevel58.Value = "";
-      this.valueBevel58.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel58.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel59
       // 
@@ -1492,7 +1492,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel59.TabIndex = 193;
       this.valueBevel59.Text = "valueBevel59";
       this.valueBevel59.Value = "";
-      this.valueBevel59.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel59.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel60
       // 
@@ -1516,7 +1516,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel60.TabIndex = 192;
       this.valueBevel60.Text = "valueBevel60";
       this.valueBevel60.Value = "";
-      this.valueBevel60.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel60.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel61
       // 
@@ -1540,7 +1540,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel61.TabIndex = 191;
       this.valueBevel61.Text = "valueBevel61";
       this.valueBevel61.Value = "";
-      this.valueBevel61.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel61.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel62
       // 
@@ -1564,7 +1564,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel62.TabIndex = 190;
       this.valueBevel62.Text = "valueBevel62";
       this.valueBevel62.Value = "";
-      this.valueBevel62.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel62.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel63
       // 
@@ -1588,7 +1588,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel63.TabIndex = 189;
       this.valueBevel63.Text = "valueBevel63";
       this.valueBevel63.Value = "";
-      this.valueBevel63.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel63.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel64
       // 
@@ -1612,7 +1612,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel64.TabIndex = 188;
       this.valueBevel64.Text = "valueBevel64";
       this.valueBevel64.Value = "";
-      this.valueBevel64.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel64.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel65
       // 
@@ -1636,7 +1636,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel65.TabIndex = 187;
       this.valueBevel65.Text = "valueBevel65";
       this.valueBevel65.Value = "";
-      this.valueBevel65.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel65.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel67
       // 
@@ -1660,7 +1660,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel67.TabIndex = 186;
       this.valueBevel67.Text = "valueBevel67";
       this.valueBevel67.Value = "";
-      this.valueBevel67.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel67.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel68
       // 
@@ -1684,7 +1684,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel68.TabIndex = 185;
       this.valueBevel68.Text = "valueBevel68";
       this.valueBevel68.Value = "";
-      this.valueBevel68.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel68.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel69
       // 
@@ -1708,7 +1708,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel69.TabIndex = 184;
       this.valueBevel69.Text = "valueBevel69";
       this.valueBevel69.Value = "";
-      this.valueBevel69.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel69.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel70
       // 
@@ -1732,7 +1732,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel70.TabIndex = 183;
       this.valueBevel70.Text = "valueBevel70";
       this.valueBevel70.Value = "";
-      this.valueBevel70.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel70.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel71
       // 
@@ -1756,7 +1756,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel71.TabIndex = 182;
       this.valueBevel71.Text = "valueBevel71";
       this.valueBevel71.Value = "";
-      this.valueBevel71.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.valueBevel71.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // valueBevel72
       // 
@@ -1780,7 +1780,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel72.TabIndex = 232;
       this.valueBevel72.Text = "valueBevel72";
       this.valueBevel72.Value = "Fahrzeug";
-      this.valueBevel72.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+      this.valueBevel72.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
       // 
       // vbFzg4
       // 
@@ -1804,7 +1804,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.vbFzg4.TabIndex = 228;
       this.vbFzg4.Text = "valueBevel76";
       this.vbFzg4.Value = "";
-      this.vbFzg4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.vbFzg4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // vbFzg3
       // 
@@ -1828,7 +1828,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.vbFzg3.TabIndex = 224;
       this.vbFzg3.Text = "valueBevel80";
       this.vbFzg3.Value = "";
-      this.vbFzg3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.vbFzg3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // vbFzg2
       // 
@@ -1852,7 +1852,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.vbFzg2.TabIndex = 220;
       this.vbFzg2.Text = "valueBevel84";
       this.vbFzg2.Value = "";
-      this.vbFzg2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.vbFzg2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // vbFzg1
       // 
@@ -1876,7 +1876,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.vbFzg1.TabIndex = 216;
       this.vbFzg1.Text = "valueBevel88";
       this.vbFzg1.Value = "";
-      this.vbFzg1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+      this.vbFzg1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
       // 
       // vbDate
       // 
@@ -1900,7 +1900,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.vbDate.TabIndex = 233;
       this.vbDate.Text = "valueBevel73";
       this.vbDate.Value = "01.01.13";
-      this.vbDate.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+      this.vbDate.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
       // 
       // valueBevel74
       // 
@@ -1924,7 +1924,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel74.TabIndex = 234;
       this.valueBevel74.Text = "valueBevel74";
       this.valueBevel74.Value = "um";
-      this.valueBevel74.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+      this.valueBevel74.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
       // 
       // vbTime
       // 
@@ -1948,7 +1948,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.vbTime.TabIndex = 235;
       this.vbTime.Text = "valueBevel75";
       this.vbTime.Value = "11:39";
-      this.vbTime.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+      this.vbTime.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
       // 
       // valueBevel77
       // 
@@ -1972,7 +1972,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel77.TabIndex = 236;
       this.valueBevel77.Text = "valueBevel77";
       this.valueBevel77.Value = "BRH =";
-      this.valueBevel77.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+      this.valueBevel77.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
       // 
       // valueBevel78
       // 
@@ -1996,7 +1996,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel78.TabIndex = 237;
       this.valueBevel78.Text = "valueBevel78";
       this.valueBevel78.Value = "Gesamtbremsgew. (t)";
-      this.valueBevel78.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+      this.valueBevel78.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
       // 
       // valueBevel79
       // 
@@ -2020,7 +2020,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel79.TabIndex = 238;
       this.valueBevel79.Text = "valueBevel79";
       this.valueBevel79.Value = "Gesamtzuggew. (t)";
-      this.valueBevel79.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+      this.valueBevel79.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
       // 
       // valueBevel81
       // 
@@ -2044,7 +2044,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel81.TabIndex = 239;
       this.valueBevel81.Text = "valueBevel81";
       this.valueBevel81.Value = "x 100 =";
-      this.valueBevel81.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+      this.valueBevel81.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
       // 
       // vBZuggewicht
       // 
@@ -2068,7 +2068,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.vBZuggewicht.TabIndex = 241;
       this.vBZuggewicht.Text = "valueBevel82";
       this.vBZuggewicht.Value = "408";
-      this.vBZuggewicht.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+      this.vBZuggewicht.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
       // 
       // vBBremsgewicht
       // 
@@ -2092,7 +2092,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.vBBremsgewicht.TabIndex = 240;
       this.vBBremsgewicht.Text = "valueBevel83";
       this.vBBremsgewicht.Value = "785";
-      this.vBBremsgewicht.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+      this.vBBremsgewicht.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
       // 
       // vBBRH
       // 
@@ -2116,7 +2116,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.vBBRH.TabIndex = 242;
       this.vBBRH.Text = "valueBevel85";
       this.vBBRH.Value = "x 100 = 192 %";
-      this.vBBRH.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+      this.vBBRH.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
       // 
       // valueBevel22
       // 
@@ -2140,7 +2140,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel22.TabIndex = 243;
       this.valueBevel22.Text = "valueBevel22";
       this.valueBevel22.Value = "";
-      this.valueBevel22.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+      this.valueBevel22.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
       // 
       // valueBevel26
       // 
@@ -2164,7 +2164,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel26.TabIndex = 244;
       this.valueBevel26.Text = "valueBevel26";
       this.valueBevel26.Value = "";
-      this.valueBevel26.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+      this.valueBevel26.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
       // 
       // valueBevel30
       // 
@@ -2188,7 +2188,7 @@ namespace GALRAVIO.MMIBR185.Modules
       this.valueBevel30.TabIndex = 245;
       this.valueBevel30.Text = "valueBevel75";
       this.valueBevel30.Value = "Uhr";
-      this.valueBevel30.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+      this.valueBevel30.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
       // 
       // VT612_Bremsberechnung
       // 

@@ -41,8 +41,8 @@ namespace GALRAVIO.MMIBR185.Modules
         protected ArrayList uhrAußenList, uhrInnenklList, uhrInnengrList, uhrminList, uhrstdList, uhrsecList, uhrrestList;
 
         private System.ComponentModel.IContainer components;
-        protected WinFormsControls.ValueBevel vBHeader1;
-        protected WinFormsControls.ValueBevel vBHeader2;
+        protected GALRAVIO.MMIBR185.Modules.ValueBevel vBHeader1;
+        protected GALRAVIO.MMIBR185.Modules.ValueBevel vBHeader2;
         #endregion
 
         /// <summary>
@@ -229,8 +229,8 @@ namespace GALRAVIO.MMIBR185.Modules
         }
         private void InitializeComponent()
         {
-            this.vBHeader1 = new WinFormsControls.ValueBevel();
-            this.vBHeader2 = new WinFormsControls.ValueBevel();
+            this.vBHeader1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBHeader2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.SuspendLayout();
             // 
             // vBHeader1
@@ -255,7 +255,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBHeader1.TabIndex = 247;
             this.vBHeader1.Text = "valueBevel2";
             this.vBHeader1.Value = "XXX";
-            this.vBHeader1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vBHeader1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vBHeader2
             // 
@@ -279,7 +279,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBHeader2.TabIndex = 246;
             this.vBHeader2.Text = "valueBevel34";
             this.vBHeader2.Value = "YYY";
-            this.vBHeader2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vBHeader2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // VT612_Template
             // 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using GALRAVIO.EBuLa.Tools;
 using GALRAVIO.MVB;
-using GALRAVIO.MVB.ZSG;
 using GALRAVIO.MVBDevice;
 
 namespace GALRAVIO.MMIBR185.Modules
@@ -151,7 +150,7 @@ namespace GALRAVIO.MMIBR185.Modules
             });
         }
 
-        public override void Button_Pressed(GALRAVIO.MVBDevice.ButtonType type)
+        public override void Button_Pressed(ButtonType type)
         {
             switch (type)
             {
@@ -330,10 +329,10 @@ namespace GALRAVIO.MMIBR185.Modules
             base.Dispose(disposing);
         }
         private System.ComponentModel.IContainer components;
-        private WinFormsControls.ValueBevel vbFrame;
-        private WinFormsControls.ValueBevel vbZugNrV;
-        private WinFormsControls.ValueBevel vbZugNr;
-        private WinFormsControls.ValueBevel vbText;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbFrame;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZugNrV;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbZugNr;
+        private GALRAVIO.MMIBR185.Modules.ValueBevel vbText;
 
 
 
@@ -343,10 +342,10 @@ namespace GALRAVIO.MMIBR185.Modules
         /// </summary>
         private void InitializeComponent()
         {
-            this.vbFrame = new WinFormsControls.ValueBevel();
-            this.vbZugNrV = new WinFormsControls.ValueBevel();
-            this.vbZugNr = new WinFormsControls.ValueBevel();
-            this.vbText = new WinFormsControls.ValueBevel();
+            this.vbFrame = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZugNrV = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZugNr = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbText = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.SuspendLayout();
             // 
             // vBHeader1
@@ -382,7 +381,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbFrame.TabIndex = 79;
             this.vbFrame.Text = "vbZ1V";
             this.vbFrame.Value = "";
-            this.vbFrame.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbFrame.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             
             // vbZugNrV
             // 
@@ -406,7 +405,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZugNrV.TabIndex = 159;
             this.vbZugNrV.Text = "valueBevel14";
             this.vbZugNrV.Value = "123456";
-            this.vbZugNrV.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbZugNrV.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbZugNr
             // 
@@ -430,7 +429,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZugNr.TabIndex = 158;
             this.vbZugNr.Text = "valueBevel15";
             this.vbZugNr.Value = "Zugnummer:";
-            this.vbZugNr.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Right;
+            this.vbZugNr.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Right;
             // 
             // vbText
             // 
@@ -454,7 +453,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbText.TabIndex = 161;
             this.vbText.Text = "valueBevel16";
             this.vbText.Value = "TEXT";
-            this.vbText.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbText.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
 
             // VT612_Zugnummer
             // 

@@ -9,8 +9,6 @@ using GALRAVIO.MVB;
 using GALRAVIO.MVBDevice;
 using NLog;
 using WinFormsControls;
-using ZusiTCPInterface.DisplayBus;
-using ZusiTCPInterface.ZusiClient;
 
 namespace GALRAVIO.MMIBR185.Modules
 {
@@ -52,7 +50,7 @@ namespace GALRAVIO.MMIBR185.Modules
         /// <summary>
         /// Overload for callers without extra arguments; it forwards null as args.
         /// </summary>
-        public VT612_Zugziel(MVB mvb, DIAGNOSEState localstate, Color GALRAVIO_BLUE, Color GALRAVIO_ORANGE)
+        public VT612_Zugziel(MVB.MVB mvb, DIAGNOSEState localstate, Color GALRAVIO_BLUE, Color GALRAVIO_ORANGE)
             : this(mvb, localstate, GALRAVIO_BLUE, GALRAVIO_ORANGE, null)
         {
         }
@@ -60,7 +58,7 @@ namespace GALRAVIO.MMIBR185.Modules
         /// <summary>
         /// Konstruktor.
         /// </summary>
-        public VT612_Zugziel(MVB mvb, DIAGNOSEState localstate, Color GALRAVIO_BLUE, Color GALRAVIO_ORANGE, object args)
+        public VT612_Zugziel(MVB.MVB mvb, DIAGNOSEState localstate, Color GALRAVIO_BLUE, Color GALRAVIO_ORANGE, object args)
             : base(mvb, localstate, GALRAVIO_BLUE, GALRAVIO_ORANGE, args)
         {
             // InitializeComponent must run first: the handlers hooked and the UpdateText call
@@ -554,24 +552,24 @@ namespace GALRAVIO.MMIBR185.Modules
         /// </summary>
         private void InitializeComponent()
         {
-            this.vbFrame = new WinFormsControls.ValueBevel();
-            this.valueBevel66 = new WinFormsControls.ValueBevel();
-            this.valueBevel1 = new WinFormsControls.ValueBevel();
-            this.valueBevel2 = new WinFormsControls.ValueBevel();
-            this.valueBevel3 = new WinFormsControls.ValueBevel();
-            this.vBZiel1 = new WinFormsControls.ValueBevel();
-            this.vBZielNr1 = new WinFormsControls.ValueBevel();
-            this.vBFzgNr1 = new WinFormsControls.ValueBevel();
-            this.vBZiel2 = new WinFormsControls.ValueBevel();
-            this.vBZielNr2 = new WinFormsControls.ValueBevel();
-            this.vBFzgNr2 = new WinFormsControls.ValueBevel();
-            this.vBZiel3 = new WinFormsControls.ValueBevel();
-            this.vBZielNr3 = new WinFormsControls.ValueBevel();
-            this.vBFzgNr3 = new WinFormsControls.ValueBevel();
-            this.vBZiel4 = new WinFormsControls.ValueBevel();
-            this.vBZielNr4 = new WinFormsControls.ValueBevel();
-            this.vBFzgNr4 = new WinFormsControls.ValueBevel();
-            this.vbText = new WinFormsControls.ValueBevel();
+            this.vbFrame = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel66 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZiel1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZielNr1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBFzgNr1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZiel2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZielNr2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBFzgNr2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZiel3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZielNr3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBFzgNr3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZiel4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBZielNr4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vBFzgNr4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbText = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.SuspendLayout();
             // 
             // vBHeader1
@@ -605,7 +603,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbFrame.TabIndex = 79;
             this.vbFrame.Text = "vbZ1V";
             this.vbFrame.Value = "";
-            this.vbFrame.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbFrame.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel66
             // 
@@ -629,7 +627,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel66.TabIndex = 145;
             this.valueBevel66.Text = "valueBevel66";
             this.valueBevel66.Value = "Fz.-Nr.";
-            this.valueBevel66.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel66.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel1
             // 
@@ -653,7 +651,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel1.TabIndex = 146;
             this.valueBevel1.Text = "valueBevel1";
             this.valueBevel1.Value = "Ziel-Nr.";
-            this.valueBevel1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel2
             // 
@@ -677,7 +675,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel2.TabIndex = 147;
             this.valueBevel2.Text = "valueBevel2";
             this.valueBevel2.Value = "Zugziel";
-            this.valueBevel2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel3
             // 
@@ -701,7 +699,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel3.TabIndex = 148;
             this.valueBevel3.Text = "valueBevel3";
             this.valueBevel3.Value = "";
-            this.valueBevel3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBZiel1
             // 
@@ -725,7 +723,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZiel1.TabIndex = 151;
             this.vBZiel1.Text = "valueBevel4";
             this.vBZiel1.Value = "";
-            this.vBZiel1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZiel1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBZielNr1
             // 
@@ -749,7 +747,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZielNr1.TabIndex = 150;
             this.vBZielNr1.Text = "valueBevel5";
             this.vBZielNr1.Value = "----";
-            this.vBZielNr1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZielNr1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBFzgNr1
             // 
@@ -773,7 +771,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBFzgNr1.TabIndex = 149;
             this.vBFzgNr1.Text = "valueBevel6";
             this.vBFzgNr1.Value = "---/---";
-            this.vBFzgNr1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBFzgNr1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBZiel2
             // 
@@ -797,7 +795,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZiel2.TabIndex = 154;
             this.vBZiel2.Text = "valueBevel7";
             this.vBZiel2.Value = "";
-            this.vBZiel2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZiel2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBZielNr2
             // 
@@ -821,7 +819,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZielNr2.TabIndex = 153;
             this.vBZielNr2.Text = "valueBevel8";
             this.vBZielNr2.Value = "----";
-            this.vBZielNr2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZielNr2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBFzgNr2
             // 
@@ -845,7 +843,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBFzgNr2.TabIndex = 152;
             this.vBFzgNr2.Text = "valueBevel9";
             this.vBFzgNr2.Value = "---/---";
-            this.vBFzgNr2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBFzgNr2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBZiel3
             // 
@@ -869,7 +867,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZiel3.TabIndex = 157;
             this.vBZiel3.Text = "valueBevel10";
             this.vBZiel3.Value = "";
-            this.vBZiel3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZiel3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBZielNr3
             // 
@@ -893,7 +891,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZielNr3.TabIndex = 156;
             this.vBZielNr3.Text = "valueBevel11";
             this.vBZielNr3.Value = "----";
-            this.vBZielNr3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZielNr3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBFzgNr3
             // 
@@ -917,7 +915,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBFzgNr3.TabIndex = 155;
             this.vBFzgNr3.Text = "valueBevel12";
             this.vBFzgNr3.Value = "---/---";
-            this.vBFzgNr3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBFzgNr3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBZiel4
             // 
@@ -941,7 +939,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZiel4.TabIndex = 160;
             this.vBZiel4.Text = "valueBevel13";
             this.vBZiel4.Value = "";
-            this.vBZiel4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZiel4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBZielNr4
             // 
@@ -965,7 +963,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBZielNr4.TabIndex = 159;
             this.vBZielNr4.Text = "valueBevel14";
             this.vBZielNr4.Value = "----";
-            this.vBZielNr4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBZielNr4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vBFzgNr4
             // 
@@ -989,7 +987,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vBFzgNr4.TabIndex = 158;
             this.vBFzgNr4.Text = "valueBevel15";
             this.vBFzgNr4.Value = "---/---";
-            this.vBFzgNr4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vBFzgNr4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbText
             // 
@@ -1013,7 +1011,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbText.TabIndex = 161;
             this.vbText.Text = "valueBevel16";
             this.vbText.Value = "TEXT";
-            this.vbText.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbText.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // VT612_Zugziel
             // 

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using WinFormsControls;
 using EBuLaTools;
-using EBuLaExtensions;
 using GALRAVIO.MVB;
 using GALRAVIO.MVBDevice;
 using NLog;
@@ -429,22 +428,22 @@ namespace GALRAVIO.MMIBR185.Modules
         private void InitializeComponent()
         {
             this.heading = new GALRAVIO.MMIBR185.Modules.Heading_Br145_146();
-            this.vB_10 = new WinFormsControls.ValueBevel();
-            this.valueBevel1 = new WinFormsControls.ValueBevel();
-            this.valueBevel2 = new WinFormsControls.ValueBevel();
-            this.valueBevel4 = new WinFormsControls.ValueBevel();
-            this.vbZ1 = new WinFormsControls.ValueBevel();
-            this.vbZ2 = new WinFormsControls.ValueBevel();
-            this.vbZ3 = new WinFormsControls.ValueBevel();
-            this.vbZ4 = new WinFormsControls.ValueBevel();
-            this.vbZ1V = new WinFormsControls.ValueBevel();
-            this.vbZ2V = new WinFormsControls.ValueBevel();
-            this.vbZ3V = new WinFormsControls.ValueBevel();
-            this.vbZ4V = new WinFormsControls.ValueBevel();
-            this.vbStatusV = new WinFormsControls.ValueBevel();
-            this.vbHaltV = new WinFormsControls.ValueBevel();
-            this.valueBevel14 = new WinFormsControls.ValueBevel();
-            this.valueBevel15 = new WinFormsControls.ValueBevel();
+            this.vB_10 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ1V = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ2V = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ3V = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbZ4V = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbStatusV = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.vbHaltV = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel14 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+            this.valueBevel15 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
             this.SuspendLayout();
             // 
             // heading
@@ -475,7 +474,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vB_10.TabIndex = 70;
             this.vB_10.Text = "valueBevel4";
             this.vB_10.Value = "";
-            this.vB_10.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vB_10.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel1
             // 
@@ -496,7 +495,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel1.TabIndex = 71;
             this.valueBevel1.Text = "valueBevel4";
             this.valueBevel1.Value = "";
-            this.valueBevel1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel2
             // 
@@ -517,7 +516,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel2.TabIndex = 72;
             this.valueBevel2.Text = "valueBevel4";
             this.valueBevel2.Value = "";
-            this.valueBevel2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel4
             // 
@@ -538,7 +537,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel4.TabIndex = 73;
             this.valueBevel4.Text = "valueBevel4";
             this.valueBevel4.Value = "Eingestellte Routen:";
-            this.valueBevel4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.valueBevel4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZ1
             // 
@@ -559,7 +558,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ1.TabIndex = 74;
             this.vbZ1.Text = "vbZ1";
             this.vbZ1.Value = "Zug 1";
-            this.vbZ1.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZ1.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZ2
             // 
@@ -580,7 +579,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ2.TabIndex = 75;
             this.vbZ2.Text = "vbZ2";
             this.vbZ2.Value = "Zug 2";
-            this.vbZ2.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZ2.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZ3
             // 
@@ -601,7 +600,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ3.TabIndex = 76;
             this.vbZ3.Text = "vbZ3";
             this.vbZ3.Value = "Zug 3";
-            this.vbZ3.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZ3.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZ4
             // 
@@ -622,7 +621,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ4.TabIndex = 77;
             this.vbZ4.Text = "vbZ4";
             this.vbZ4.Value = "Zug 4";
-            this.vbZ4.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Left;
+            this.vbZ4.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Left;
             // 
             // vbZ1V
             // 
@@ -642,7 +641,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ1V.TabIndex = 78;
             this.vbZ1V.Text = "vbZ1V";
             this.vbZ1V.Value = "?";
-            this.vbZ1V.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbZ1V.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbZ2V
             // 
@@ -662,7 +661,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ2V.TabIndex = 79;
             this.vbZ2V.Text = "vbZ2V";
             this.vbZ2V.Value = "?";
-            this.vbZ2V.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbZ2V.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbZ3V
             // 
@@ -682,7 +681,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ3V.TabIndex = 80;
             this.vbZ3V.Text = "vbZ3V";
             this.vbZ3V.Value = "?";
-            this.vbZ3V.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbZ3V.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbZ4V
             // 
@@ -702,7 +701,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbZ4V.TabIndex = 81;
             this.vbZ4V.Text = "vbZ4V";
             this.vbZ4V.Value = "?";
-            this.vbZ4V.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbZ4V.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbStatusV
             // 
@@ -722,7 +721,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbStatusV.TabIndex = 82;
             this.vbStatusV.Text = "vbZ2V";
             this.vbStatusV.Value = "?";
-            this.vbStatusV.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbStatusV.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // vbHaltV
             // 
@@ -742,7 +741,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.vbHaltV.TabIndex = 83;
             this.vbHaltV.Text = "vbZ2V";
             this.vbHaltV.Value = "?";
-            this.vbHaltV.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.vbHaltV.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel14
             // 
@@ -763,7 +762,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel14.TabIndex = 84;
             this.valueBevel14.Text = "vbZ1";
             this.valueBevel14.Value = "FIS Status:";
-            this.valueBevel14.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel14.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // valueBevel15
             // 
@@ -784,7 +783,7 @@ namespace GALRAVIO.MMIBR185.Modules
             this.valueBevel15.TabIndex = 85;
             this.valueBevel15.Text = "vbZ1";
             this.valueBevel15.Value = "Nächster Halt:";
-            this.valueBevel15.ValueAlignment = WinFormsControls.ValueBevelTextAlignment.Center;
+            this.valueBevel15.ValueAlignment = GALRAVIO.MMIBR185.Modules.ValueBevelTextAlignment.Center;
             // 
             // ET_42x_FIS_Uebersicht
             // 

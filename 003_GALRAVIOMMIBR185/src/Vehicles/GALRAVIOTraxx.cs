@@ -1,9 +1,6 @@
 using System;
-using BuchfahrplanTools.VirtuelleLoks;
 using EBuLaTools;
-using FISDB;
-using GALRAVIO.DisplayBus;
-using BR185Control = GALRAVIO.MMIBR185.EBuLaGALRAVIO185Control;
+using BR185Control = GALRAVIO.MMIBR185.Modules.BR185Control;
 
 namespace GALRAVIO.MMIBR185.Vehicles
 {

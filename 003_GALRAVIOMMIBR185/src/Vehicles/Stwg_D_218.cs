@@ -1,7 +1,6 @@
 using System;
 using GALRAVIO;
 using GALRAVIO.MMIBR185;
-using GALRAVIO.MMIBR185.Displays;
 
 namespace GALRAVIO.MMIBR185.Vehicles
 {

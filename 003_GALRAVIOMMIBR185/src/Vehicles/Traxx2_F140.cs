@@ -1,6 +1,5 @@
 using System;
 using GALRAVIO;
-using GALRAVIO.MMIBR185.Displays;
 
 namespace GALRAVIO.MMIBR185.Vehicles
 {

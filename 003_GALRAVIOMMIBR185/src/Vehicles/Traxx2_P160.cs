@@ -1,5 +1,4 @@
 using EBuLaTools;
-using BuchfahrplanTools.VirtuelleLoks;
 namespace GALRAVIO.MMIBR185.Vehicles
 {
     /// <summary>P160 AC</summary>

@@ -1,3 +1,4 @@
+using GALRAVIO.MMIBR185;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;

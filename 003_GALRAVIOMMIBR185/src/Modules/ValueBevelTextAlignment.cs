@@ -1,0 +1,4 @@
+namespace GALRAVIO.MMIBR185.Modules
+{
+    public enum ValueBevelTextAlignment { Left, Center, Right }
+}
