@@ -30,6 +30,7 @@ namespace GALRAVIO.MVB
     public class MVB : IReceiverCallback
     {
         public static Logger LOGGER = NLog.LogManager.GetCurrentClassLogger();
+        public const string BROADCAST = MVB_VALUES.BROADCAST;
 
         public delegate void MVBEventHandler(MVBPackage package);
         public delegate void MVBInitializationCompletedHandler();

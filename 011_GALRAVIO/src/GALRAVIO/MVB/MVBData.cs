@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.ServiceModel;
-using MVB_Gateway;
 using NLog;
 
 

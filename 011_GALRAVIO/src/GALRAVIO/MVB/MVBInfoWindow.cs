@@ -8,7 +8,6 @@ using System.Security;
 using System.Security.Permissions;
 using System.Windows.Forms;
 using EBuLaTools;
-using EBuLaTools.Tools;
 
 namespace GALRAVIO.MVB
 {

@@ -196,7 +196,14 @@ namespace GALRAVIO.EBuLa.Tools
         /// <summary>Server-Only-Modus</summary>
         MasterOnly = 2,
         /// <summary>Starrer Client-Only-Modus</summary>
-        FixedClient = 3
+        FixedClient = 3,
+        // Namen der Aufrufer (005, 008, 011)
+        Auto = Automatic,
+        Client = ClientOnly,
+        SERVER = MasterOnly,
+        CLIENT_ONLY = FixedClient,
+        Error_Standby_Client = 4,
+        FlexDisplayClient = 5
     }
 
     #endregion
