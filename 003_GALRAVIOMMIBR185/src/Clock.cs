@@ -1,3 +1,4 @@
+using GALRAVIO.MMIBR185.Modules;
 using System;
 using System.Collections;
 using System.Drawing;

@@ -1,5 +1,6 @@
 #region
 
+using GALRAVIO.MMIBR185.Modules;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -5,6 +5,9 @@ namespace GALRAVIO
 {
     static class Program
     {
+        /// <summary>Bus message IDs to case numbers, built once by VT612_Grundbild.</summary>
+        public static System.Collections.Generic.Dictionary<string, int> ls;
+
         /// <summary>
         /// Starts the launcher, or the module named by the first argument
         /// (ZusiDisplay.exe [module] [-fullscreen] [module arguments]).

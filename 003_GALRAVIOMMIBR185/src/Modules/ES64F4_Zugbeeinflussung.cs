@@ -538,7 +538,7 @@ namespace GALRAVIO.MMIBR185.Modules
         {
             // The drawing uses unscaled design coordinates. The scale is undone at the end so
             // later painting on the same Graphics is not scaled twice.
-            e.Graphics.ScaleTransform(m_ScaleFactorX, m_ScaleFactorY);
+            e.Graphics.ScaleTransform(cf, cg);
 
             // Covers the right part of the 190-pixel bevel, from x 110, to place the STM level
             // symbol next to the "ETCS-Level" label.
@@ -547,7 +547,7 @@ namespace GALRAVIO.MMIBR185.Modules
 
             BR185Control.DrawETCSLevel(e.Graphics, "STM", false, ETCSLevelSymbol.Intermittent, backColor, 110, 8);
 
-            e.Graphics.ScaleTransform(1 / m_ScaleFactorX, 1 / m_ScaleFactorY);
+            e.Graphics.ScaleTransform(1 / cf, 1 / cg);
         }
 
     }

@@ -260,7 +260,7 @@ namespace GALRAVIO.MMIBR185.Modules
 
             // Scaling comes first so that the fixed coordinates below follow the current screen
             // size.
-            e.Graphics.ScaleTransform(scaleFactorX, scaleFactorY);
+            e.Graphics.ScaleTransform(cf, cg);
 
             e.Graphics.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAliasGridFit;
             

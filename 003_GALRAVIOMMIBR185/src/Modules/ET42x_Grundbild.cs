@@ -128,7 +128,7 @@ namespace GALRAVIO.MMIBR185.Modules
 
             // All coordinates below are in unscaled layout units. This transform maps them to the
             // current size.
-            e.Graphics.ScaleTransform(scaleX, scaleY);
+            e.Graphics.ScaleTransform(cf, cg);
             Clock.DrawAnalogUhrET42x(e.Graphics, vtime, textColor, localstate.Type, new Point(400, 0), textColor, Color.WhiteSmoke, inverse);
 
             Font fontZugParameter = new Font("Arial", 13f, FontStyle.Bold);

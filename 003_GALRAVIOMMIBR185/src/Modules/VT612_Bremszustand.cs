@@ -236,7 +236,7 @@ namespace GALRAVIO.MMIBR185.Modules
                     if (force1 < 0)
                     {
                         vb_H11.Selected = vb_H12.Selected = true;
-                        vb_H11.OverrideSelectedColor = vb_H12.OverrideSelectedColor = BRH_Bremsdruck.BRAKE_COLOR;
+                        vb_H11.OverrideSelectedColor = vb_H12.OverrideSelectedColor = VT612_Grundbild.BRAKE_COLOR;
                     }
                     else
                     {
@@ -249,7 +249,7 @@ namespace GALRAVIO.MMIBR185.Modules
                     if (force2 < 0)
                     {
                         vb_H21.Selected = vb_H22.Selected = true;
-                        vb_H21.OverrideSelectedColor = vb_H22.OverrideSelectedColor = BRH_Bremsdruck.BRAKE_COLOR;
+                        vb_H21.OverrideSelectedColor = vb_H22.OverrideSelectedColor = VT612_Grundbild.BRAKE_COLOR;
                     }
                     else
                     {
@@ -263,7 +263,7 @@ namespace GALRAVIO.MMIBR185.Modules
                     if (force3 < 0)
                     {
                         vb_H31.Selected = vb_H32.Selected = true;
-                        vb_H31.OverrideSelectedColor = vb_H32.OverrideSelectedColor = BRH_Bremsdruck.BRAKE_COLOR;
+                        vb_H31.OverrideSelectedColor = vb_H32.OverrideSelectedColor = VT612_Grundbild.BRAKE_COLOR;
                     }
                     else
                     {
@@ -277,7 +277,7 @@ namespace GALRAVIO.MMIBR185.Modules
                     if (force4 < 0)
                     {
                         vb_H41.Selected = vb_H42.Selected = true;
-                        vb_H41.OverrideSelectedColor = vb_H42.OverrideSelectedColor = BRH_Bremsdruck.BRAKE_COLOR;
+                        vb_H41.OverrideSelectedColor = vb_H42.OverrideSelectedColor = VT612_Grundbild.BRAKE_COLOR;
                     }
                     else
                     {

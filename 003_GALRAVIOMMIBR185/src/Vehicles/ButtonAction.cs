@@ -14,13 +14,15 @@ namespace GALRAVIO.MMIBR185.Vehicles
         /// <param name="alsoClose">true, if the display should also be closed</param>
         /// <param name="action">System.Action</param>
         /// <param name="arg">argument for System.Action</param>
-        public ButtonAction(string type, bool alsoClose, System.Action action, object arg)
+        /// <param name="current_Lokdaten">Lokdaten passed to the page (used as arg)</param>
+        /// <param name="extraParameters">argument passed to the page (used as arg)</param>
+        public ButtonAction(string type, bool alsoClose = false, System.Action action = null, object arg = null, Lokdaten current_Lokdaten = null, object extraParameters = null)
         {
             // Only stores the values. Building and handling the action is up to the callers.
             this.Type = type;
             this.AlsoClose = alsoClose;
             this.Action = action;
-            this.Arg = arg;
+            this.Arg = arg ?? current_Lokdaten ?? extraParameters;
         }
 
         /// <summary>

@@ -150,7 +150,20 @@ namespace GALRAVIO.EBuLa.Tools
         /// <summary>Bremsstellung R-Mg</summary>
         R_Mg = 5,
         /// <summary>Bremsstellung P-Mg</summary>
-        P_Mg = 6
+        P_Mg = 6,
+        // used by 003 (MMIBR185)
+        Betriebsstellung__Fahrstellung = 14,
+        Bremsstellung_of_P_und_R_nicht_vorhanden = 15,
+        Löse = 16,
+        Löse_Überstellung = 17,
+        Lösestellung = 18,
+        Mittelstellung = 19,
+        k_Al_P = 20,
+        k_Al_R = 21,
+        k_Ehemstellg = 22,
+        k_G = 23,
+        k_P2 = 24,
+        k_P2_R = 25,
     }
 
     /// <summary>
