@@ -100,7 +100,8 @@ namespace GALRAVIO.MVBDevice
         PZB_Restricted_Release_Possible = 10,
         PZB_Trip = 11,
         PZB_NoHLL = 12,
-        PZB_Staff = 13
+        PZB_Staff = 13,
+        NONE = 14
 
     };
 
@@ -124,7 +125,8 @@ namespace GALRAVIO.MVBDevice
         LZB_Overspeed = 10,
         LZB_Trip = 11,
         LZB_NoHLL = 12,
-        LZB_Halt_ueberfahren = 13
+        LZB_Halt_ueberfahren = 13,
+        NONE = 14
     };
 
     /// <summary>
@@ -148,7 +150,8 @@ namespace GALRAVIO.MVBDevice
     {
         Begin,
         HL_Entlueftet,
-        LM_Pruefen
+        LM_Pruefen,
+        Inaktiv
     }
 
     [Serializable]
@@ -184,7 +187,8 @@ namespace GALRAVIO.MVBDevice
         LZB80_I80,
         LZB80_PZB90_16,
         SIGNUM,
-        NONE
+        NONE,
+        ZBS
     }
 
     /// <summary>
@@ -203,7 +207,8 @@ namespace GALRAVIO.MVBDevice
         EBICAB500,
         EBICAB2000,
         I60R,
-        UNKNOWN
+        UNKNOWN,
+        UNDEFINIERT = UNKNOWN
     }
 
     [Serializable]

@@ -1,9 +1,5 @@
 using System;
 using System.Text;
-using ZusiDisplayBus;
-using ZusiDisplayBus.ET;
-using ZusiDisplayBus.ZusiDatenBusClient;
-using ZusiDisplayBus.ZusiDatenBus;
 
 namespace GALRAVIO.MVBDevice
 {

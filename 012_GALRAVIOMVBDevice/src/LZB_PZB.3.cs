@@ -8,7 +8,6 @@ namespace GALRAVIO.MVBDevice
     using System.Linq;
     using Zusi3TcpNodeFahrpult_101_IndusiAndLZBOpsData = global::GALRAVIO.EBuLa.Tools.Zusi3TcpNodeFahrpult_101_IndusiAndLZBOpsData;
     using Zusi3TcpNodeFahrpult_101_IndusiInitData = global::GALRAVIO.EBuLa.Tools.Zusi3TcpNodeFahrpult_101_IndusiInitData;
-    using ZusiDisplayBus;
 
     /// <summary>
     /// <para>Implements a device of type 'LZB'.</para>

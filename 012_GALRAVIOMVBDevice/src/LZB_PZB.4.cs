@@ -250,7 +250,7 @@ namespace GALRAVIO.MVBDevice
         /// Entfernt die Zugart-Meldungen der PZB aus den LMs.
         /// </summary>
         /// <param name="LMs">Die LMs, die erzeugt werden sollen.</param>
-        private static void RemovePZBLMs(List<LMType> LMs)
+        private void RemovePZBLMs(List<LMType> LMs)
         {
             // List.Remove deletes only the first matching entry and ignores entries that are
             // absent. A message that was added twice therefore keeps one copy.
@@ -696,7 +696,7 @@ namespace GALRAVIO.MVBDevice
         /// <param name="indusiStoer">Sammelstörung Indusi</param>
         /// <param name="lzbStoer">Sammelstörung LZB</param>
         /// <param name="indusiAbsp">Akustische Kurzbeschreibung Indusi</param>
-        private void SendSchalterToZusi3(Zusi3TcpNodeFahrpult_101_IndusiInitData.SchalterStellung? indusiHS, Zusi3TcpNodeFahrpult_101_IndusiInitData.SchalterStellung? indusiStoer, Zusi3TcpNodeFahrpult_101_IndusiInitData.SchalterStellung? lzbStoer, Zusi3TcpNodeFahrpult_101_IndusiInitData.SchalterStellung? indusiAbsp, Zusi3TcpNodeFahrpult_101_IndusiInitData.SchalterStellung? lzb_ZDE)
+        private void SendSchalterToZusi3(Zusi3TcpNodeFahrpult_101_IndusiInitData.SchalterStellung? indusiHS = null, Zusi3TcpNodeFahrpult_101_IndusiInitData.SchalterStellung? indusiStoer = null, Zusi3TcpNodeFahrpult_101_IndusiInitData.SchalterStellung? lzbStoer = null, Zusi3TcpNodeFahrpult_101_IndusiInitData.SchalterStellung? indusiAbsp = null, Zusi3TcpNodeFahrpult_101_IndusiInitData.SchalterStellung? lzb_ZDE = null)
         {
             // The casts keep null, so a switch passed as null reaches CreateNode as null rather
             // than 0.

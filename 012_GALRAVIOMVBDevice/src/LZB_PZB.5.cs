@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using GALRAVIO.EBuLa.Tools;
 using GALRAVIO.MVB;
-using BuchfahrplanTools;
 using NLog;
 using System.Timers;
 using System.Threading;

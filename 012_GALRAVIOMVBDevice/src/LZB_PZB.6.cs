@@ -1,15 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using BuchfahrplanTools;
 using System.Timers;
 using GALRAVIO.MVB;
 using System.Threading;
-using BuchfahrplanTools.DisplayTrains;
 using GALRAVIO;
-using ZusiDisplayBus;
 
-using ZDBRelayTarget = ZusiDisplayBus.TrainPackage.RelayTarget;
 
 namespace GALRAVIO.MVBDevice
 {
@@ -772,7 +768,7 @@ namespace GALRAVIO.MVBDevice
         /// Sends one package per lamp to the etcs target. The ID is "-lm" to remove a lamp and "lm"
         /// to add one. An empty list sends nothing.
         /// </summary>
-        private void SendLMList(List<LMType> lmArray, bool remove)
+        private void SendLMList(List<LMType> lmArray, bool remove = false)
         {
             foreach (LMType lm in lmArray)
             {
@@ -852,7 +848,7 @@ namespace GALRAVIO.MVBDevice
         /// <summary>
         /// When ShowEnhancedClearTextMessages is off, nothing is sent, including removals.
         /// </summary>
-        private void SendLineList(List<TextType> lineArray, bool remove)
+        private void SendLineList(List<TextType> lineArray, bool remove = false)
         {
             if (!ShowEnhancedClearTextMessages)
                 return;

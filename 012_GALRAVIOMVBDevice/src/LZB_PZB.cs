@@ -12,7 +12,6 @@ using NLog;
 
 using GALRAVIO.MVB;
 using GALRAVIO.EBuLa.Tools;
-using GALRAVIO.EBuLa.Tools.Base.Entity;
 
 namespace GALRAVIO.MVBDevice
 {
@@ -462,6 +461,11 @@ namespace GALRAVIO.MVBDevice
             specialText.FlashingSpeed = flashingSpeed;
             SendLineSpecial(specialText, false);
             specialTextLineDic.Add(new KeyValuePair<SpecialTextLine, int>(specialText, removeInSecs));
+        }
+
+        private void sendSpecialTextLine(string text, Color color)
+        {
+            sendSpecialTextLine(text, color, false, false, 0, 5000);
         }
 
         void m_data_ZugartEvent(object sender, EventArgs e)

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ZusiDisplayBus;
 
 namespace GALRAVIO.MVBDevice
 {

@@ -3,7 +3,6 @@ using System.Collections;
 using System.IO;
 using GALRAVIO.EBuLa.Tools;
 using System.Net.Sockets;
-using GALRAVIO.EBuLa.Data;
 using System.Windows.Forms;
 using NLog;
 

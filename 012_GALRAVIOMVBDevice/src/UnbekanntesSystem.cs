@@ -1,5 +1,4 @@
 using System;
-using ZusiDisplayBus;
 
 namespace GALRAVIO.MVBDevice
 {

@@ -1,5 +1,4 @@
 using GALRAVIO.MVB;
-using GALRAVIO.MVBDevice.Diverses;
 using System;
 using System.Collections.Generic;
 

@@ -114,7 +114,11 @@ namespace GALRAVIO.EBuLa.Tools
         /// <summary>Talent</summary>
         SAT = 4,
         /// <summary>TAV</summary>
-        TAV = 5
+        TAV = 5,
+        // used by 012 (MVBDevice)
+        TÜRSCHLIESSUNG_TAV = TAV,
+        TÜRSCHLIESSUNG_SELBSTFERTIGUNG_SAT = SAT,
+        TÜRSCHLIESSUNG_ELEKTRONISCH = 6
     }
 
     /// <summary>
@@ -150,7 +154,15 @@ namespace GALRAVIO.EBuLa.Tools
         /// <summary>Bremsstellung R-Mg</summary>
         R_Mg = 5,
         /// <summary>Bremsstellung P-Mg</summary>
-        P_Mg = 6
+        P_Mg = 6,
+        // used by 012 (MVBDevice)
+        Ue = 7,
+        Z = 8,
+        Ge_GP = 9,
+        Ge_REISE = 10,
+        Bremse = 11,
+        RANGIERBREMSEINSTELLUNG = 12,
+        SCHNELLBREMSEINSTELLUNG = 13
     }
 
     /// <summary>

@@ -100,7 +100,14 @@ namespace GALRAVIO.EBuLa.Tools
 			HL_unter_2bar = 3,
 			ZugdateneingabeErwartet = 4,
 			Normalbetrieb = 5,
-			Funktionsprüfung = 6
+			Funktionsprüfung = 6,
+			// used by 012 (MVBDevice)
+			Alles_i_O = Ausgeschaltet,
+			Quittierung = Gestoert,
+			GeschwZuHoch = HL_unter_2bar,
+			Zugdateneingabe = ZugdateneingabeErwartet,
+			Induktion_Aktiv = Normalbetrieb,
+			Funktionspruefung_Induktionsueberwachung = Funktionsprüfung
 		}
 
 		/// <summary>
@@ -137,7 +144,21 @@ namespace GALRAVIO.EBuLa.Tools
 			ZB_LZB_Halt_ueberfahren = 9,
 			ZB_LZB_Rechnerausfall = 10,
 			ZB_LZB_Nothalt_ueberfahren = 11,
-			ZB_LZB_Ue_Aufall_verdeckte_Aufnahme = 12
+			ZB_LZB_Ue_Aufall_verdeckte_Aufnahme = 12,
+			// used by 012 (MVBDevice)
+			Keine = KeineZwangsbremsung,
+			Zielgeschwindigkeit_überschritten = 13,
+			Grenzgeschwindigkeit_überschritten = 14,
+			Endegeschwindigkeit_überschritten = 15,
+			Endegeschw_Ueberschr_Ende_Ablehnung = 16,
+			Zielentfernung_unbestimmt = 17,
+			Zielgeschw_berschrittenbung_angezeigte_Entfernung = 18,
+			Folge_von_95_zu_80 = 19,
+			Folge_von_95_zu_80_Ablehnung = 20,
+			Folge_von_95_zu_80_Auftrag = 21,
+			Folge_von_UntlVZ = 22,
+			Unvereinb_Geschw_vor_Beg_AG_nach_AB_Befoerd = 23,
+			Zwangsbremsung_ohne_Anzeige = 24
 		}
 
 		/// <summary>
@@ -398,7 +419,14 @@ namespace GALRAVIO.EBuLa.Tools
 			Nothalt = 2,
 			LZB_Halt_Ueberfahren = 3,
 			Rechnerausfall = 4,
-			Nachfahrauftrag = 5
+			Nachfahrauftrag = 5,
+			// used by 012 (MVBDevice)
+			Aus = KeineLZBFuehrung,
+			LZB_Fuehrung = NormaleFahrt,
+			LZB_Nothalt = Nothalt,
+			LZB_Zwangsbremsung = LZB_Halt_Ueberfahren,
+			LZB_Ersatzbetrieb = Rechnerausfall,
+			LZB_Gefuehrter_Betrieb = Nachfahrauftrag
 		}
 
 		/// <summary>
@@ -425,7 +453,10 @@ namespace GALRAVIO.EBuLa.Tools
 		{
 			NA = 0,
 			Quittiert = 1,
-			Eingeleitet = 2
+			Eingeleitet = 2,
+			// used by 012 (MVBDevice)
+			Ende_Aktiv = Quittiert,
+			Fuehrung_Aktiv = Eingeleitet
 		}
 
 		/// <summary>
@@ -469,7 +500,11 @@ namespace GALRAVIO.EBuLa.Tools
 			NA = 0,
 			Eingeleitet = 1,
 			Quittiert = 2,
-			Dunkelschaltung = 3
+			Dunkelschaltung = 3,
+			// used by 012 (MVBDevice)
+			Aus = NA,
+			Anfang = Eingeleitet,
+			Ende = Quittiert
 		}
 		
 		/// <summary>
@@ -551,6 +586,20 @@ namespace GALRAVIO.EBuLa.Tools
 			Zweite_Quittierung_erfolgt = 5,
 			Ausfall_bei_verdeckter_Uebertragung_ZB = 6,
 			Ausfall_bei_verdeckter_Uebertragung_Befehl = 7,
+			// used by 012 (MVBDevice)
+			PZB_Uebertragungsausfall = 8,
+			LZB_Uebertragungsausfall_mit_FDL = 9,
+			LZB_Uebertragungsausfall_mit_Fuehrerstandsabschaltung = 10,
+			LZB_Uebertragungsausfall_mit_Zusatzbremse = 11,
+			LZB_Uebertragungsausfall_nur_PZB_Bremskurven = 12,
+			LZB_Uebertragungsausfall_mit_Auffahren_auf_CE = 13,
+			PZB_Uebertragungsausfall_mit_Auffahren_auf_CE = 14,
+			Kein_Empfang = 15,
+			Kein_Empfang_Richtung_Streckenanfang = 16,
+			Kein_Empfang_Richtung_Streckenende = 17,
+			Gleisfreimeldeanlage_nicht_frei = 18,
+			Streckeninfo_unbekannt = 19,
+			Streckeninfo_ungültig = 20
 		}
 
 		/// <summary>
@@ -593,6 +642,10 @@ namespace GALRAVIO.EBuLa.Tools
 			NothaltEmpfangen = 1,
 			NothaltUeberfahren = 2,
 			NothaltAufgehoben = 3,
+			// used by 012 (MVBDevice)
+			Initiierter_Nothalt = NothaltEmpfangen,
+			Nothalt_ohne_Bremsung = NothaltUeberfahren,
+			Nothalt_Aktiv = 4
 		}
 		
 		/// <summary>
@@ -636,7 +689,10 @@ namespace GALRAVIO.EBuLa.Tools
 		{
 			Unbekannt = 0,
 			AllesAus = 1,
-			BefehlBlinkt = 2
+			BefehlBlinkt = 2,
+			// used by 012 (MVBDevice)
+			FührerstandA_Aus = AllesAus,
+			FührerstandA_Abgeschlossen = BefehlBlinkt
 		}
 		
 		/// <summary>
@@ -661,7 +717,10 @@ namespace GALRAVIO.EBuLa.Tools
 		{
 			Aus = 0,
 			An = 1,
-			Blinkt = 2
+			Blinkt = 2,
+			// used by 012 (MVBDevice)
+			Anfang = An,
+			Ende = Blinkt
 		}
 
 		/// <summary>
@@ -896,7 +955,9 @@ namespace GALRAVIO.EBuLa.Tools
 		public enum LZBModus : int
 		{
 			L72 = 0,
-			CE = 1
+			CE = 1,
+			// used by 012 (MVBDevice)
+			W = CE
 		}
 
 		#endregion

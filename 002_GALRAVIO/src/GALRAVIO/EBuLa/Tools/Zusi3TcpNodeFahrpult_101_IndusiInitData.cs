@@ -84,6 +84,8 @@ namespace GALRAVIO.EBuLa.Tools
 			U = 2,
 			M = 3,
 			O = 4,
+			// used by 012 (MVBDevice)
+			NONE = NULL
 		}
 
 		#endregion
@@ -101,7 +103,11 @@ namespace GALRAVIO.EBuLa.Tools
 			NA3 = 3,
 			Grunddaten = 4,
 			Ersatzdaten = 5,
-			Normalbetrieb = 6
+			Normalbetrieb = 6,
+			// used by 012 (MVBDevice)
+			EbulaZugdatenEingabe = Normalbetrieb,
+			TfGrunddatenEinlesung = Grunddaten,
+			TfErsatzdaten = Ersatzdaten
 		}
 		#endregion
 
@@ -247,7 +253,12 @@ namespace GALRAVIO.EBuLa.Tools
 		{
 			NULL = 0,
 			Aus = 1,
-			Ein = 2
+			Ein = 2,
+			// used by 012 (MVBDevice)
+			pos1 = Aus,
+			pos2 = Ein,
+			Stellung1 = Aus,
+			Stellung2 = Ein
 		}
 
 		/// <summary>

@@ -94,7 +94,12 @@ namespace GALRAVIO.EBuLa.Tools
             /// <summary>
             /// Türen schliessend
             /// </summary>
-            Schliessend = 4
+            Schliessend = 4,
+            // used by 012 (MVBDevice)
+            ZU = Zu,
+            OEFFNET_EINSEITIG = Oeffnend,
+            OEFFNET_ZWEISEITIG = Offen,
+            SCHLIESST = Schliessend
         }
 
         /// <summary>
@@ -136,7 +141,11 @@ namespace GALRAVIO.EBuLa.Tools
             /// <summary>
             /// Blinkend
             /// </summary>
-            Blinked = 2
+            Blinked = 2,
+            // used by 012 (MVBDevice)
+            RUHE = Aus,
+            AKTIV = An,
+            UNBEKANNT = 3
         }
         #endregion
     }
