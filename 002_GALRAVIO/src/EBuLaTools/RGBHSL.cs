@@ -9,7 +9,7 @@ namespace EBuLaTools
     {
         /// <summary>
         /// Scales the luminance of a colour by brightness (1 = unchanged, 0 = black); hue,
-        /// saturation and alpha stay.
+        /// saturation stay; the result is opaque.
         /// </summary>
         public static Color ModifyBrightness(Color c, double brightness)
         {
@@ -24,7 +24,7 @@ namespace EBuLaTools
                 g = Hue(p, q, h);
                 b = Hue(p, q, h - 1.0 / 3);
             }
-            return Color.FromArgb(c.A, (int)(r * 255 + 0.5), (int)(g * 255 + 0.5), (int)(b * 255 + 0.5));
+            return Color.FromArgb((int)(r * 255 + 0.5), (int)(g * 255 + 0.5), (int)(b * 255 + 0.5));
         }
 
         private static double Hue(double p, double q, double t)
