@@ -31,6 +31,8 @@ namespace GALRAVIO.MVB_WCF_Gateway {
 
         public IReceiverCallback CallBack { get { return callBack; } }
 
+        public string SessionId { get; } = System.ServiceModel.OperationContext.Current?.SessionId;
+
         public IPHostEntry HostEntry { get { return hostEntry; } }
 
         public IPAddress[] IPAddresses { get { return ipAddresses; } }

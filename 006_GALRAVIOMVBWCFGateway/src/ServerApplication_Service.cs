@@ -107,7 +107,7 @@ namespace GALRAVIO.MVB_WCF_Gateway {
                 IReceiverCallback iCb = OperationContext.Current.GetCallbackChannel<IReceiverCallback>();
                 var copy = new List<RegisteredClientData>();
                 foreach (var cb in callBacks) {
-                    if (cb.CallBack == iCb) {
+                    if (cb.SessionId == OperationContext.Current.SessionId) { // Mono: Callback-Proxy bei jedem Aufruf neu
                         copy.Add(cb);
                     } else if (isMaster) {
                         try {

@@ -31,6 +31,8 @@ namespace GALRAVIO.MVB
     {
         public static Logger LOGGER = NLog.LogManager.GetCurrentClassLogger();
         public const string BROADCAST = MVB_VALUES.BROADCAST;
+        // Mono kennt weder Named Pipes noch UDP-Discovery: dort nur der net.tcp-Endpunkt (63477).
+        internal static readonly bool MONO = Type.GetType("Mono.Runtime") != null;
 
         public delegate void MVBEventHandler(MVBPackage package);
         public delegate void MVBInitializationCompletedHandler();
@@ -229,7 +231,8 @@ namespace GALRAVIO.MVB
                 createWCFHost();
 
                 MVB.LOGGER.Info(() => "Verbinde mit WCF-Host (via localhost).");
-                CreateClient(new EndpointAddress("net.pipe://localhost/zusidisplay"), MVB.CreateNetNamedPipeBinding());
+                if (MONO) CreateClient(new EndpointAddress("net.tcp://" + Dns.GetHostName() + ":63477/zusidisplay"), MVB.CreateNetTcpBinding());
+                else CreateClient(new EndpointAddress("net.pipe://localhost/zusidisplay"), MVB.CreateNetNamedPipeBinding());
 
                 SoundConnected(@"Sounds\MVBMaster.wav");
 
@@ -301,14 +304,14 @@ namespace GALRAVIO.MVB
             if (m_conf.MVBMode == MVBMode.CLIENT_ONLY)
             {
                 MVB.LOGGER.Info(() => "ZusiDisplay-Bus-Master wurde vorgegeben: '" + m_conf.MVBClientHost + "'");
-                if (m_conf.MVBClientHost == "localhost")
+                if (m_conf.MVBClientHost == "localhost" && !MONO)
                 {
                     address = new EndpointAddress("net.pipe://" + Dns.GetHostName() + "/zusidisplay");
                     binding = MVB.CreateNetNamedPipeBinding();
                 }
                 else
                 {
-                    address = new EndpointAddress("net.tcp://" + m_conf.MVBClientHost + "/zusidisplay");
+                    address = new EndpointAddress("net.tcp://" + (m_conf.MVBClientHost == "localhost" ? Dns.GetHostName() : m_conf.MVBClientHost) + ":63477/zusidisplay");
                     binding = MVB.CreateNetTcpBinding();
                 }                
                 return;
@@ -316,7 +319,9 @@ namespace GALRAVIO.MVB
 
             MVB.LOGGER.Info(() => "Suche nach ZusiDisplay-Bus-Master.");
 
-            FindResponse findResponse = this.CreateDiscoverClientAndDiscover();
+            FindResponse findResponse;
+            try { findResponse = this.CreateDiscoverClientAndDiscover(); }
+            catch (EndpointNotFoundException) { return; } // Mono: niemand antwortet
             foreach (EndpointDiscoveryMetadata edm in findResponse.Endpoints)
             {
                 MVB.LOGGER.Info(() => "Möglicher Endpunkt gefunden '" + edm.Address.Uri.Host + "'.");
@@ -347,9 +352,10 @@ namespace GALRAVIO.MVB
             MVB.LOGGER.Info(() => "Client wird erstellt.");
             MVB.factory = new DuplexChannelFactory<IMVBSenderService>(context, binding, epAddress);
 
-            IMVBSenderService service = MVB.factory.CreateChannel();
+            IMVBSenderService service = null;
             try
             {
+                service = MVB.factory.CreateChannel(); // Mono verbindet schon hier
                 MVB.LOGGER.Info(() => "Registriere am Master.");
                 service.Register(guid.ToString(), GetIPHostEntry(), GetIPAddresses());
                 MVB.LOGGER.Info(() => "Registrierung abgeschlossen.");
@@ -425,19 +431,19 @@ namespace GALRAVIO.MVB
             discoveryBehavior.AnnouncementEndpoints.Add(new UdpAnnouncementEndpoint());
             
             host = new ServiceHost(typeof(MVBService));
-            host.Description.Behaviors.Add(discoveryBehavior);
+            if (!MONO) host.Description.Behaviors.Add(discoveryBehavior);
             host.Description.Behaviors.Add(throttle);
 
-            host.AddServiceEndpoint(new UdpDiscoveryEndpoint());
+            if (!MONO) host.AddServiceEndpoint(new UdpDiscoveryEndpoint());
 
-            NetNamedPipeBinding binding = MVB.CreateNetNamedPipeBinding();
+            NetNamedPipeBinding binding = MONO ? null : MVB.CreateNetNamedPipeBinding();
             NetTcpBinding tcpBinding = MVB.CreateNetTcpBinding();
 
             try
             {
                 string netPipe = "net.pipe://" + Dns.GetHostName() + "/zusidisplay";
                 MVB.LOGGER.Info(() => "WCF-Host: " + netPipe);
-                host.AddServiceEndpoint(typeof(IMVBSenderService), binding, netPipe);
+                if (!MONO) host.AddServiceEndpoint(typeof(IMVBSenderService), binding, netPipe);
                 string netTCP = "net.tcp://" + Dns.GetHostName() + ":63477/zusidisplay";
                 MVB.LOGGER.Info(() => "WCF-Host: " + netTCP);
                 host.AddServiceEndpoint(typeof(IMVBSenderService), tcpBinding, netTCP);

@@ -54,13 +54,13 @@ namespace GALRAVIO.MVB
       EBuLaTools.Utils.ExecuteThreadSafe(this, () => {
         try
         {
-          LockWindowUpdate(textBox.Handle);
+          if (!MVB.MONO) LockWindowUpdate(textBox.Handle);
           this.textBox.Clear();          
           UpdateData();
         }
         finally
         {
-          LockWindowUpdate(IntPtr.Zero);
+          if (!MVB.MONO) LockWindowUpdate(IntPtr.Zero);
         }
         
       });
