@@ -21,70 +21,105 @@ namespace CabDisplays.Tests
     [Collection("Bus master")]
     public class SimulatorLinkTests
     {
-        /// <summary>The master's module creates ZSG once the bus is up and connects it to the simulator
-        /// stand-in; the Diagnose module's ETCS (with LZB_PZB) hears the values as tcp packages and
-        /// answers with its lamp packages to the display.</summary>
-        [Fact]
-        public void SimulatorValuesReachLzbPzbThroughTheBusAndLightItsLamps()
+        /// <summary>What the modules do: the master's module creates ZSG once the bus is up and connects it
+        /// to the simulator (here the stand-in on a free loopback port); the Diagnose module creates ETCS.</summary>
+        class Link : IDisposable
         {
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
-            // PZB system 7 (an integer in the float's bits), main pipe 4.9 bar, train type O lamp,
-            // speed, 1000 Hz lamp.
-            string values = Path.GetTempFileName();
-            File.WriteAllText(values, "89 9.809089E-45\n2 4.9\n25 1\n1 120.5\n20 1\n");
-            string config = Path.GetTempFileName();
-            File.WriteAllText(config, "<Config><Host>127.0.0.1</Host><Port>" + port + "</Port><MVBMode>SERVER</MVBMode><Sound>1</Sound></Config>");
-            Process simulator = Process.Start(new ProcessStartInfo("mono", "SimulatorServer.exe " + port + " \"" + values + "\"")
-            {
-                WorkingDirectory = StartTests.BinDir, UseShellExecute = false, RedirectStandardOutput = true
-            });
-            Assert.Contains("listening", simulator.StandardOutput.ReadLine());
+            public readonly int Port;
+            public Process Simulator;
+            public readonly ConcurrentQueue<MVBPackage> Got = new ConcurrentQueue<MVBPackage>();
+            readonly Form form = new Form();
+            ZSG zsg;
 
-            XMLLoader conf = new XMLLoader(config);
-            Form form = new Form();
-            form.Show();
-            MVB mvb = new MVB(conf) { ShowProgressDialog = false };
-            ConcurrentQueue<MVBPackage> got = new ConcurrentQueue<MVBPackage>();
-            mvb.MVBEvent += got.Enqueue;
-            ZSG zsg = null;
-            mvb.MVBInitializationCompleted += () =>
+            public Link(string values)
             {
-                if (mvb.IsServer)
+                TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+                free.Start();
+                Port = ((IPEndPoint)free.LocalEndpoint).Port;
+                free.Stop();
+                StartSimulator(values);
+                string config = Path.GetTempFileName();
+                File.WriteAllText(config, "<Config><Host>127.0.0.1</Host><Port>" + Port + "</Port><MVBMode>SERVER</MVBMode><Sound>1</Sound></Config>");
+                XMLLoader conf = new XMLLoader(config);
+                form.Show();
+                MVB mvb = new MVB(conf) { ShowProgressDialog = false };
+                mvb.MVBEvent += Got.Enqueue;
+                mvb.MVBInitializationCompleted += () =>
                 {
-                    zsg = new ZSG(conf, mvb);
-                    zsg.EnableTCPConnection("ZD Diagnosedisplay");
-                }
-            };
-            SuperNetwork.STOP = false;
-            new Thread(mvb.InitializeMVB).Start();
-            new ETCS(mvb, 0);
-            Func<string, string, string, string, bool> seen = (source, target, id, data) =>
-                got.Any(p => p.Source == source && p.Target == target && p.ID == id && "" + p.Data == data);
-            try
-            {
-                DateTime end = DateTime.Now.AddSeconds(40);
-                while (DateTime.Now < end && !(seen("lzb_pzb", "mfd", "lm", "ZB1000") && seen("lzb_pzb", "mfd", "lm", "PZBActive")))
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(20);
-                }
-                Assert.True(seen("zsg", "mfd", "connected", "True"));
-                Assert.True(seen("tcp", "broadcast", "1", "120.5"));
-                Assert.True(seen("tcp", "broadcast", "20", "True"));
-                Assert.True(seen("lzb_pzb", "etcs", "lm", "PZBActive"));
-                Assert.True(seen("lzb_pzb", "etcs", "lm", "ZB1000"));
-                Assert.True(seen("lzb_pzb", "mfd", "lm", "ZB1000"));
+                    if (mvb.IsServer)
+                    {
+                        zsg = new ZSG(conf, mvb);
+                        zsg.EnableTCPConnection("ZD Diagnosedisplay");
+                    }
+                };
+                SuperNetwork.STOP = false;
+                new Thread(mvb.InitializeMVB).Start();
+                new ETCS(mvb, 0);
             }
-            finally
+
+            public void StartSimulator(string values)
+            {
+                string file = Path.GetTempFileName();
+                File.WriteAllText(file, values);
+                Simulator = Process.Start(new ProcessStartInfo("mono", "SimulatorServer.exe " + Port + " \"" + file + "\"")
+                {
+                    WorkingDirectory = StartTests.BinDir, UseShellExecute = false, RedirectStandardOutput = true
+                });
+                Assert.Contains("listening", Simulator.StandardOutput.ReadLine());
+            }
+
+            public int Count(string source, string target, string id, string data)
+            {
+                return Got.Count(p => p.Source == source && p.Target == target && p.ID == id && "" + p.Data == data);
+            }
+
+            public bool WaitFor(Func<bool> done)
+            {
+                for (DateTime end = DateTime.Now.AddSeconds(40); DateTime.Now < end && !done(); Thread.Sleep(20))
+                    Application.DoEvents();
+                return done();
+            }
+
+            public void Dispose()
             {
                 SuperNetwork.STOP = true;
                 if (zsg != null) zsg.DisableTCPConnection();
-                simulator.Kill();
+                Simulator.Kill();
                 MVB.Disconnect();
                 form.Close();
+            }
+        }
+
+        /// <summary>A speed and the PZB lamps from the simulator arrive as tcp packages on the bus; ETCS
+        /// (via the PZB system id 89) and LZB_PZB answer with their lamp packages to the display.</summary>
+        [Fact]
+        public void SimulatorValuesReachLzbPzbThroughTheBusAndLightItsLamps()
+        {
+            // PZB system 7 (an integer in the float's bits), main pipe 4.9 bar, train type O lamp,
+            // speed, 1000 Hz lamp.
+            using (Link link = new Link("89 9.809089E-45\n2 4.9\n25 1\n1 120.5\n20 1\n"))
+            {
+                Assert.True(link.WaitFor(() => link.Count("lzb_pzb", "mfd", "lm", "ZB1000") > 0 && link.Count("lzb_pzb", "mfd", "lm", "PZBActive") > 0));
+                Assert.NotEqual(0, link.Count("zsg", "mfd", "connected", "True"));
+                Assert.Equal(1, link.Count("tcp", "broadcast", "1", "120.5"));
+                Assert.Equal(1, link.Count("tcp", "broadcast", "20", "True"));
+                Assert.Equal(1, link.Count("lzb_pzb", "etcs", "lm", "PZBActive"));
+                Assert.Equal(1, link.Count("lzb_pzb", "etcs", "lm", "ZB1000"));
+            }
+        }
+
+        /// <summary>When the simulator goes away the link reports it and connects again once it is back.</summary>
+        [Fact]
+        public void LinkReconnectsWhenTheSimulatorComesBack()
+        {
+            using (Link link = new Link("1 50\n"))
+            {
+                Assert.True(link.WaitFor(() => link.Count("tcp", "broadcast", "1", "50") == 1));
+                int lost = link.Count("zsg", "mfd", "connected", "False");
+                link.Simulator.Kill();
+                Assert.True(link.WaitFor(() => link.Count("zsg", "mfd", "connected", "False") > lost));
+                link.StartSimulator("1 80\n");
+                Assert.True(link.WaitFor(() => link.Count("tcp", "broadcast", "1", "80") == 1));
             }
         }
     }
