@@ -5,12 +5,8 @@ using System.Threading;
 using System.Drawing;
 using System.Net.Sockets;
 using System.Runtime.Remoting;
-using ZusiDisplayBusDevice;
 using NLog;
 using NLog.Config;
-using EBuLaInterface;
-using GALRAVIO.EBuLa.UsedFiles;
-using GALRAVIO.EBuLa.TrainInfos;
 
 namespace GALRAVIO.EBuLa {
 	public class AlternativeRouteSwitch : Form {

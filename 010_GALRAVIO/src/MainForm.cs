@@ -126,6 +126,8 @@ namespace GALRAVIO
         {
             switch (module)
             {
+                case Module.EBuLa:
+                    return new EBuLa.EbulaControl(conf);
                 default:
                     return null;
             }

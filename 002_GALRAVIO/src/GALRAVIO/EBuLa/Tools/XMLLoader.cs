@@ -43,6 +43,8 @@ namespace GALRAVIO.EBuLa.Tools
         public string Host_Zusi3 { get { return GetString("Host_Zusi3", "127.0.0.1"); } }
         public int Port_Zusi3 { get { return GetInt("Port_Zusi3", 1436); } }
         public string Path { get { return GetString("Path", ""); } }
+        /// <summary>Folder of the EBuLa timetables, relative to the program's folder.</summary>
+        public string TimetablePath { get { return GetString("TimetablePath", "Fahrplaene"); } }
         public string FunkGSHost { get { return GetString("FunkGSHost", "127.0.0.1"); } }
         public string DefaultTrainRadioEVU { get { return GetString("DefaultTrainRadioEVU", ""); } }
         public int MicBufferMillseconds { get { return GetInt("MicBufferMillseconds", 100); } }
