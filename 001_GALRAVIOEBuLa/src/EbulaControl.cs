@@ -151,6 +151,9 @@ namespace GALRAVIO.EBuLa
         {
             Form owner = FindForm();
             dialog.Location = new Point(owner.Left + Math.Max(0, (owner.Width - dialog.Width) / 2), owner.Top + Math.Max(0, (owner.Height - dialog.Height) / 2));
+            // Keys pressed on the display before are not meant for the dialog.
+            foreach (string key in new[] { "key_E", "key_C", "key_Up", "key_Down", "key_0", "key_1", "key_2", "key_3", "key_4", "key_5", "key_6", "key_7", "key_8", "key_9" })
+                CompKey(key);
             openDialog = dialog;
             try
             {
