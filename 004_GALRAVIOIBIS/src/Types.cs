@@ -41,6 +41,12 @@ namespace GALRAVIO.IBIS
         VT628,
         IBIS,
         ET481,
+        // Namen des Fahrgastinformations-Terminals (005)
+        FIS_DT7_NORMAL = DoSto,
+        FIS_DT7_NORMAL_VT64X = VT64x,
+        BEV = IBIS,
+        B64 = VT64x,
+        B75 = DoSto,
     }
 
     /// <summary>
@@ -53,7 +59,10 @@ namespace GALRAVIO.IBIS
         /// </summary>
         GSP_FT95,
         IBIS_MDT,
-        RAILVOX
+        RAILVOX,
+        // Namen des Fahrgastinformations-Terminals (005)
+        URE423 = GSP_FT95,
+        IFIS = IBIS_MDT
     }
 
     /// <summary>
@@ -80,6 +89,8 @@ namespace GALRAVIO.IBIS
         /// <summary>
         /// Embedded track.
         /// </summary>
-        embed
+        embed,
+        Links = left,
+        Rechts = right
     }
 }

@@ -7,7 +7,8 @@ namespace GALRAVIO_FIS
     public enum AnsageTyp
     {
         NACH_ABFAHRT,
-        VOR_ANKUNFT
+        VOR_ANKUNFT,
+        NORMAL = VOR_ANKUNFT
     };
 
     /// <summary>

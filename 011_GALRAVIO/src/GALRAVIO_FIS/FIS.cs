@@ -10,7 +10,6 @@ using System.Timers;
 using System.Threading;
 using Microsoft.Win32;
 using System.Windows.Forms;
-using BuchfahrplanTools;
 
 namespace GALRAVIO_FIS
 {
@@ -110,7 +109,7 @@ namespace GALRAVIO_FIS
         /// state machine. Loading errors are swallowed, so construction succeeds even with no
         /// routes.
         /// </summary>
-        public FIS(SoundInterface sound, MVB mvb, XMLLoader conf, AnsageTyp typ, int announcementBeforeStation, int announcementAfterStation, int halfMaxStationLength, FISType fisType = FISType.Dosto)
+        public FIS(SoundInterface sound, MVB mvb, XMLLoader conf, AnsageTyp typ = AnsageTyp.NORMAL, int announcementBeforeStation = 900, int announcementAfterStation = 65, int halfMaxStationLength = 250, FISType fisType = FISType.Dosto)
         {
             HALF_MAX_STATION_LENGTH = halfMaxStationLength;
             ANNOUNCEMENT_BEFORE_STATION = announcementBeforeStation;
@@ -2042,7 +2041,7 @@ namespace GALRAVIO_FIS
                     return Ausstiegsseite.Links;
                 case GALRAVIO.EBuLa.Tools.Zusi3TcpNodeFahrpult_102_Tueren.TuerFreigabe.Rechts:
                     return Ausstiegsseite.Rechts;
-                case GALRAVIO.EBuLa.Tools.Zusi3TcpNodeFahrpult_102_Tueren.TuerFreigabe.Beide:
+                case GALRAVIO.EBuLa.Tools.Zusi3TcpNodeFahrpult_102_Tueren.TuerFreigabe.LinksUndRechts:
                     return Ausstiegsseite.Beide;
                 default:
                     return Ausstiegsseite.Keine;

@@ -2,7 +2,7 @@ using System.Xml.Serialization;
 
 namespace GALRAVIO_FIS
 {
-    public enum FISType { Dosto, ET42x, Talent2, VT61x };
+    public enum FISType { Dosto, ET42x, Talent2, VT61x, GT6N };
 
     public enum Zustand { AM_BAHNHOF, UNTERWEGS_ZIELANZEIGE, UNTERWEGS_NAECHSTESTATION, ANSAGE_ABGESPIELT };
 

@@ -14,7 +14,11 @@ namespace GALRAVIO_FIS
         Undefiniert,
         S_Bahn,
         U_Bahn,
-        Bus
+        Bus,
+        // Schreibweisen der Anzeigen (004)
+        BUS = Bus,
+        SBAHN = S_Bahn,
+        UBAHN = U_Bahn
     }
 
     /// <summary>
