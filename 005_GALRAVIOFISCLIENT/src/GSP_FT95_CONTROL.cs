@@ -46,7 +46,7 @@ namespace GALRAVIO.FIS_CLIENT
 	  private FISDisplay fisDisplay;
 	  private FIS_Inside_TFT fisTFT;
 	  private IBIS_MFD fisIBIS_MFD;
-    private FIS m_fis;
+    private GALRAVIO_FIS.FIS m_fis;
     private MVB.MVB m_mvb;
     private PointF scaleControlValue = new PointF(1f, 1f);
     private string Start = "";
@@ -306,7 +306,7 @@ namespace GALRAVIO.FIS_CLIENT
         System.Threading.Thread.Sleep(2000);
         if (!this.fisAvailable)
         {
-          m_fis = new FIS(this.Sound, this.m_mvb, this.m_conf, AnsageTyp.NORMAL, 900, 65, 250, FISType.GT6N);
+          m_fis = new GALRAVIO_FIS.FIS(this.Sound, this.m_mvb, this.m_conf, AnsageTyp.NORMAL, 900, 65, 250, FISType.GT6N);
         }
       })).Start();
 

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Drawing.Text;
 using System.Drawing.Drawing2D;
-using FIS_Core.XML;
 
 
 namespace GALRAVIO.FIS_CLIENT

@@ -128,6 +128,12 @@ namespace GALRAVIO
             {
                 case Module.EBuLa:
                     return new EBuLa.EbulaControl(conf);
+                case Module.FIS:
+                    // Terminal: FT95 (URE423), or the one named after the module (e.g. "FIS IFIS").
+                    GALRAVIO.IBIS.FIS_MANUFACTURER fisType = GALRAVIO.IBIS.FIS_MANUFACTURER.URE423;
+                    if (args.Count > 0 && Enum.TryParse(args.Peek(), true, out fisType))
+                        args.Dequeue();
+                    return new GALRAVIO.FIS_CLIENT.ControlContainer(conf, fisType, Handle.ToInt32(), maximized, false);
                 default:
                     return null;
             }

@@ -78,7 +78,8 @@ namespace GALRAVIO.MVBDevice
     // StoerMeldung - ZUSI-Err!
     [Serializable]
     public enum ENUMStoerung
-    { UNDEF, NONE, S01_ZUSIKomm, S02_Trennschütz, S11_ZUSIKomm };
+    { UNDEF, NONE, S01_ZUSIKomm, S02_Trennschütz, S11_ZUSIKomm,
+      KeineStoerung = NONE };
 
     /// <summary>
     /// Explicit numbers fix each state's value independent of declaration order, so renaming or

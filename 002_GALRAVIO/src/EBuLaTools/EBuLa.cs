@@ -64,6 +64,11 @@ namespace EBuLaTools
         Durchsage = 39,
         SOS = 40,
         R = 41,
+        // IBIS-MDT-Tastenfeld (005): Ziffern, rechte (N11-N14) und untere Tasten (N21-N25)
+        Key_1 = N1, Key_2 = N2, Key_3 = N3, Key_4 = N4, Key_5 = N5,
+        Key_6 = N6, Key_7 = N7, Key_8 = N8, Key_9 = N9, Key_0 = N0,
+        Button_Right1 = N11, Button_Right2 = N12, Button_Right3 = N13, Button_Right4 = N14,
+        Button_Lower1 = N21, Button_Lower2 = N22, Button_Lower3 = N23, Button_Lower4 = N24, Button_Lower5 = N25,
     }
 
     public enum CompressionType
@@ -91,6 +96,7 @@ namespace EBuLaTools
         EUDD = 11,
         TALENT2 = 12,
         IBIS_MDT = 13,
+        FIS_wm = IBIS_MDT,
     }
 
     public interface IUpdateWatcherButton
