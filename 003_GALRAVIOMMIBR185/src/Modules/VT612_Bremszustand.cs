@@ -4,12 +4,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using ZusiDisplayBus.ZMIMessages;
 using NLog;
-using GALRAVIO.MMIBR185.Components;
-using GALRAVIO.MMIBR185.Classes;
 
-using ZusiDisplayBus;
 using EBuLaTools;
 
 namespace GALRAVIO.MMIBR185.Modules
@@ -240,7 +236,7 @@ namespace GALRAVIO.MMIBR185.Modules
                     if (force1 < 0)
                     {
                         vb_H11.Selected = vb_H12.Selected = true;
-                        vb_H11.OverrideSelectedColor = vb_H12.OverrideSelectedColor = BRH_Bremsdruck.BRAKE_COLOR;
+                        vb_H11.OverrideSelectedColor = vb_H12.OverrideSelectedColor = VT612_Grundbild.BRAKE_COLOR;
                     }
                     else
                     {
@@ -253,7 +249,7 @@ namespace GALRAVIO.MMIBR185.Modules
                     if (force2 < 0)
                     {
                         vb_H21.Selected = vb_H22.Selected = true;
-                        vb_H21.OverrideSelectedColor = vb_H22.OverrideSelectedColor = BRH_Bremsdruck.BRAKE_COLOR;
+                        vb_H21.OverrideSelectedColor = vb_H22.OverrideSelectedColor = VT612_Grundbild.BRAKE_COLOR;
                     }
                     else
                     {
@@ -267,7 +263,7 @@ namespace GALRAVIO.MMIBR185.Modules
                     if (force3 < 0)
                     {
                         vb_H31.Selected = vb_H32.Selected = true;
-                        vb_H31.OverrideSelectedColor = vb_H32.OverrideSelectedColor = BRH_Bremsdruck.BRAKE_COLOR;
+                        vb_H31.OverrideSelectedColor = vb_H32.OverrideSelectedColor = VT612_Grundbild.BRAKE_COLOR;
                     }
                     else
                     {
@@ -281,7 +277,7 @@ namespace GALRAVIO.MMIBR185.Modules
                     if (force4 < 0)
                     {
                         vb_H41.Selected = vb_H42.Selected = true;
-                        vb_H41.OverrideSelectedColor = vb_H42.OverrideSelectedColor = BRH_Bremsdruck.BRAKE_COLOR;
+                        vb_H41.OverrideSelectedColor = vb_H42.OverrideSelectedColor = VT612_Grundbild.BRAKE_COLOR;
                     }
                     else
                     {
@@ -527,78 +523,78 @@ namespace GALRAVIO.MMIBR185.Modules
         #region Vom Designer generierter Code
 
 		private void InitializeComponent() {
-			this.vbFrame = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_KanalV = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_Kanal = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_Hl_Gr0 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_C12 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_C13 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_C14 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_C11 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_C21 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_C24 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_C23 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_C22 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_C31 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_C34 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_C33 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_C32 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_C41 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_C44 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_C43 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_C42 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_Fsp11 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_Fsp12 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_Fsp21 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_Fsp22 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_Fsp31 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_Fsp32 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_Fsp41 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_Fsp42 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_Mg42 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_Mg41 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_Mg32 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_Mg31 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_Mg22 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_Mg21 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_Mg12 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_Mg11 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_H42 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_H41 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_H32 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_H31 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_H22 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_H21 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_H12 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_H11 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_Not42 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_Not41 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_Not32 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_Not31 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_Not22 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_Not21 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_Not12 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_Not11 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_MgB42 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_MgB41 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_MgB32 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_MgB31 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_MgB22 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_MgB21 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_MgB12 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vb_MgB11 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.valueBevel61 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.valueBevel62 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.valueBevel63 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.valueBevel64 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.valueBevel65 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.valueBevel66 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vbFzg1 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vbFzg2 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vbFzg3 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.vbFzg4 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.valueBevel1 = new GALRAVIO.MMIBR185.Components.ValueBevel();
-			this.valueBevel2 = new GALRAVIO.MMIBR185.Components.ValueBevel();
+			this.vbFrame = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_KanalV = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_Kanal = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_Hl_Gr0 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_C12 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_C13 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_C14 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_C11 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_C21 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_C24 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_C23 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_C22 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_C31 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_C34 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_C33 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_C32 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_C41 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_C44 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_C43 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_C42 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_Fsp11 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_Fsp12 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_Fsp21 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_Fsp22 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_Fsp31 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_Fsp32 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_Fsp41 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_Fsp42 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_Mg42 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_Mg41 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_Mg32 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_Mg31 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_Mg22 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_Mg21 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_Mg12 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_Mg11 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_H42 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_H41 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_H32 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_H31 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_H22 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_H21 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_H12 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_H11 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_Not42 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_Not41 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_Not32 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_Not31 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_Not22 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_Not21 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_Not12 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_Not11 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_MgB42 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_MgB41 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_MgB32 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_MgB31 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_MgB22 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_MgB21 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_MgB12 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vb_MgB11 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.valueBevel61 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.valueBevel62 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.valueBevel63 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.valueBevel64 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.valueBevel65 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.valueBevel66 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vbFzg1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vbFzg2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vbFzg3 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.vbFzg4 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.valueBevel1 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
+			this.valueBevel2 = new GALRAVIO.MMIBR185.Modules.ValueBevel();
 			this.SuspendLayout();
 			// 
 			// vBHeader1
