@@ -46,7 +46,7 @@ namespace GALRAVIO.FIS_CLIENT
 	  private FISDisplay fisDisplay;
 	  private FIS_Inside_TFT fisTFT;
 	  private IBIS_MFD fisIBIS_MFD;
-    private FIS m_fis;
+    private GALRAVIO_FIS.FIS m_fis;
     private MVB.MVB m_mvb;
     private PointF scaleControlValue = new PointF(1f, 1f);
     private string Start = "";
@@ -142,7 +142,7 @@ namespace GALRAVIO.FIS_CLIENT
       localstate = new ET42XState(ref conf, ref Sound);
 
       string log_fis = "";
-      log_fis = EBuLa.Tools.Utils.getProgramm_Versions_Information();
+      log_fis = EBuLa.Tools.ProgrammInfo.getProgramm_Versions_Information();
       EBuLa.Tools.Trace.WriteLine(log_fis);
 
       m_mvb = new MVB.MVB(m_conf);
@@ -306,7 +306,7 @@ namespace GALRAVIO.FIS_CLIENT
         System.Threading.Thread.Sleep(2000);
         if (!this.fisAvailable)
         {
-          m_fis = new FIS(this.Sound, this.m_mvb, this.m_conf, AnsageTyp.NORMAL, 900, 65, 250, FISType.GT6N);
+          m_fis = new GALRAVIO_FIS.FIS(this.Sound, this.m_mvb, this.m_conf, AnsageTyp.NORMAL, 900, 65, 250, FISType.GT6N);
         }
       })).Start();
 
