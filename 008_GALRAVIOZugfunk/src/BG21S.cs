@@ -277,6 +277,11 @@ namespace GALRAVIO.Zugfunk
             SetModeMainScreen(symbol, blinkingSymbol, kanal, hgKanal, kanalFreizeichen, senderEin, empfBelegt, mode, null);
         }
 
+        public void SetModeMainScreen(Symbol symbol, bool blinkingSymbol, string kanal, string hgKanal, bool kanalFreizeichen, bool senderEin, bool empfBelegt)
+        {
+            SetModeMainScreen(symbol, blinkingSymbol, kanal, hgKanal, kanalFreizeichen, senderEin, empfBelegt, 0);
+        }
+
         
         int analogMode = 0; //particular analog functions 0 main, 1 anmelden, 2 kanal, 3 abmelden, 4 settings
         /// <summary>
@@ -344,6 +349,11 @@ namespace GALRAVIO.Zugfunk
             // Resetting to -1 means all ten digit keys are shown for input without a limit.
             maxKeyValue = -1;
             m_innerForm.SetDataInput(header, null, -1, -1);
+        }
+
+        public void SetDataInput(string header, string defaultData, int maxLength)
+        {
+            SetDataInput(header, defaultData, maxLength, -1);
         }
 
 

@@ -76,6 +76,7 @@ namespace GALRAVIO.Zugfunk
         CallAnalog,
         OutgoingSOSConnectionAnalog,
         StartOutgoingCall,
+        Unknown,
     }
 
     /// <summary>
@@ -142,6 +143,7 @@ namespace GALRAVIO.Zugfunk
         A_BL,
         A_NOTRUF,
         RGR,
+        NoSymbol = KEIN,
     }
     
 
@@ -185,6 +187,7 @@ namespace GALRAVIO.Zugfunk
         Back_Call,
         Default,
         AnalogKanal,
+        Hang_Up,
     }
 
     /// <summary>

@@ -1,4 +1,3 @@
-using ZusiDisplayBus.Device;
 
 namespace GALRAVIO.Zugfunk
 {

@@ -6,8 +6,6 @@ using System.Drawing;
 using System.ServiceModel;
 using GALRAVIO.EBuLa.Tools;
 using GALRAVIO.MVBDevice;
-using DiagnoseDisplay.Zusi3DiagService;
-using ZusiDisplayBus.Zusi;
 using DiagnoseDisplay;
 
 namespace GALRAVIO.Zugfunk
@@ -788,20 +786,20 @@ namespace GALRAVIO.Zugfunk
                         return;
                     switch (richtung)
                     {
-                        case Fahrtrichtung.Vorwaerts:
-                        case Fahrtrichtung.Rueckwaerts:
+                        case Fahrtrichtung.VOR:
+                        case Fahrtrichtung.ZURUECK:
                             // The device is switched on only when moving from standstill/unknown
                             // to forward/backward, and off only on the reverse change. Switching
                             // between forward and backward, or between standstill and unknown,
                             // leaves it as it is.
-                            if (riScha != Fahrtrichtung.Rueckwaerts && 
-                                riScha != Fahrtrichtung.Vorwaerts)
+                            if (riScha != Fahrtrichtung.ZURUECK && 
+                                riScha != Fahrtrichtung.VOR)
                                 EnableDevice();
                             break;
-                        case Fahrtrichtung.Stillstand:
-                        case Fahrtrichtung.Unbekannt:
-                            if (riScha != Fahrtrichtung.Stillstand && 
-                                riScha != Fahrtrichtung.Unbekannt)
+                        case Fahrtrichtung.KEIN:
+                        case Fahrtrichtung.UNBEKANNT:
+                            if (riScha != Fahrtrichtung.KEIN && 
+                                riScha != Fahrtrichtung.UNBEKANNT)
                                 DisableDevice();
                             break;
                         default:

@@ -64,12 +64,18 @@ namespace EBuLaTools
         Durchsage = 39,
         SOS = 40,
         R = 41,
+
+        // names of the radio (008)
+        ArrowUp = UP,
+        ArrowDown = DOWN,
     }
 
     public enum CompressionType
     {
         GZIP = 0,
         LZMA = 1,
+        Zip = GZIP,
+        GZip = GZIP,
     }
 
     /// <summary>
@@ -91,6 +97,9 @@ namespace EBuLaTools
         EUDD = 11,
         TALENT2 = 12,
         IBIS_MDT = 13,
+
+        // the radio (008) has the MESA_23 keys
+        ZusiDisplay = MESA_23,
     }
 
     public interface IUpdateWatcherButton

@@ -256,6 +256,9 @@ namespace GALRAVIO.Zugfunk
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         NotRegistered = 4,
+
+        // names of the radio (008); without EnumMember, so they travel under the names above
+        Failed = Error,
     }
 
     /// <summary>
@@ -271,6 +274,8 @@ namespace GALRAVIO.Zugfunk
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Failed = 1,
+
+        OK = Ok,
     }
 
     [System.Runtime.Serialization.DataContractAttribute(Name = "Vocoder")]
@@ -299,6 +304,8 @@ namespace GALRAVIO.Zugfunk
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Mobile = 2,
+
+        EBuLa = Car,
     }
 
     /// <summary>
@@ -355,6 +362,22 @@ namespace GALRAVIO.Zugfunk
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         COMMING = 4,
+
+        ForerunsVehicle = LEADING,
+        SecondVehicle = SECONDARY,
+        PusherVehicle = PUSHING,
+        ExtraVehicleTransfer = COMMING,
+        ExtraVehicleSlowdown = LEAVING,
+        Allgemein = LEADING,
+        TfTFix = SECONDARY,
+        TfTWechselwei = PUSHING,
+        TwTFix = COMMING,
+        TwTWechselwei = LEAVING,
+        Streckengebunden = LEADING,
+        Zielgebunden = SECONDARY,
+        Zielgebunden_WR = PUSHING,
+        Verkehrslenkung = COMMING,
+        Verkehrslenkung_WR = LEAVING,
     }
 
     [System.Runtime.Serialization.DataContractAttribute(Name = "AnalogTarget")]
@@ -366,6 +389,9 @@ namespace GALRAVIO.Zugfunk
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Client = 1,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Group = 2,
     }
 
     /// <summary>
@@ -430,6 +456,26 @@ namespace GALRAVIO.Zugfunk
         /// </summary>
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Quitt = 99,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NTsignal = 100,
+
+        Kommando_001_Sprechen = Call,
+        Kommando_002_Fz_kuerzen = ReduceJourneyTime,
+        Kommando_003_Fz_verlaengern = SlowDown,
+        Kommando_004_Bremse_loesen = ReleaseBrake,
+        Kommando_006_ZS_erwarten_BA_a = ExpectZsSignal_A,
+        Kommando_007_ZS_erwarten_BA_e = ExpectZsSignal_E,
+        Kommando_008_Nothalt = EmergencyStop,
+        Kommando_009_Sprechen_ZUB = CallZub,
+        Kommando_020_Sprechen_ohne_Zuordnung = RequestCall,
+        Kommando_021_Sprechen_Vermittung = RequestRelay,
+        Kommando_022_Sprechen_ZUB_ohne_Zuordnung = RequestZubCall,
+        Kommando_023_Annullieren = Cancel,
+        Kommando_024_Test = Test,
+        Kommando_025_Anmelden_Zielkennzahl = Register,
+        Kommando_026_Bei_Halt_bei_FD_melden = CallFDLOnHold,
+        Kommando_099_Quittieren = Quitt,
     }
 
     /// <summary>
@@ -456,6 +502,12 @@ namespace GALRAVIO.Zugfunk
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         B = 5,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        b1 = 6,
+
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        t = 7,
     }
 
     /// <summary>

@@ -17,8 +17,7 @@ namespace GALRAVIO.Zugfunk
 
         /// <summary>
         /// Both sides must have a non-null AudioSocketEP. Addresses are compared as text and the
-        /// callback by reference, so two registrations match only when they share the same callback
-        /// object.
+        /// callback by session.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -32,7 +31,16 @@ namespace GALRAVIO.Zugfunk
                 clientB.AudioSocketEP.Port == this.AudioSocketEP.Port &&
                 clientB.Vocoder == this.Vocoder &&
                 clientB.EndpointType == this.EndpointType &&
-                clientB.ZugfunkServiceCallBack == this.ZugfunkServiceCallBack);
+                SameClient(clientB.ZugfunkServiceCallBack, this.ZugfunkServiceCallBack));
+        }
+
+        /// <summary>
+        /// Mono makes a new callback proxy on every call, so clients are compared by session.
+        /// </summary>
+        public static bool SameClient(IZugfunkServiceCallBack a, IZugfunkServiceCallBack b)
+        {
+            return a == b || (a as System.ServiceModel.IContextChannel)?.SessionId != null &&
+                (a as System.ServiceModel.IContextChannel).SessionId == (b as System.ServiceModel.IContextChannel)?.SessionId;
         }
 
         /// <summary>

@@ -1032,7 +1032,7 @@ namespace GALRAVIO.Zugfunk
                     RegisterClientData callerRCD = null;
                     foreach (RegisterClientData rcd in this.registeredClientsDigital)
                     {
-                        if (rcd.ZugfunkServiceCallBack == callerCB)
+                        if (RegisterClientData.SameClient(rcd.ZugfunkServiceCallBack, callerCB))
                         {
                             callerRCD = rcd;
                             break;
@@ -1041,7 +1041,7 @@ namespace GALRAVIO.Zugfunk
 
                     foreach (RegisterClientData rcd in this.registeredClientsDigital)
                     {
-                        if (rcd.ZugfunkServiceCallBack != callerCB)
+                        if (!RegisterClientData.SameClient(rcd.ZugfunkServiceCallBack, callerCB))
                         {
                             try
                             {
@@ -1786,7 +1786,7 @@ namespace GALRAVIO.Zugfunk
         {
             foreach (RegisterClientData rcd in this.registeredClientsDigital)
             {
-                if ((rcd.AudioSocketEP == audioSocketEP) && (rcd.ZugfunkServiceCallBack == endpoint))
+                if ((rcd.AudioSocketEP == audioSocketEP) && (RegisterClientData.SameClient(rcd.ZugfunkServiceCallBack, endpoint)))
                 {
                     return rcd;
                 }
@@ -1804,7 +1804,7 @@ namespace GALRAVIO.Zugfunk
         {
             foreach (RegisterClientData rcd in this.registeredClientsDigital)
             {
-                if (rcd.ZugfunkServiceCallBack == endpoint)
+                if (RegisterClientData.SameClient(rcd.ZugfunkServiceCallBack, endpoint))
                 {
                     return rcd;
                 }
@@ -1822,7 +1822,7 @@ namespace GALRAVIO.Zugfunk
         {
             foreach (RegisterClientData rcd in this.registeredClientsAnalog)
             {
-                if (rcd.ZugfunkServiceCallBack == endpoint)
+                if (RegisterClientData.SameClient(rcd.ZugfunkServiceCallBack, endpoint))
                 {
                     return rcd;
                 }
@@ -1844,7 +1844,7 @@ namespace GALRAVIO.Zugfunk
                 RegisterClientData crcd = null;
                 this.telephoneBook.TryGetValue(phoneNumber, out crcd);
 
-                if (rcd.ZugfunkServiceCallBack == endpoint && crcd!=null && crcd == rcd)
+                if (RegisterClientData.SameClient(rcd.ZugfunkServiceCallBack, endpoint) && crcd!=null && crcd == rcd)
                 {
                     return rcd;
                 }
