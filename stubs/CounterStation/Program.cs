@@ -3,6 +3,7 @@
 // numbers FDL, BZ, ZES and TP, accepts every incoming call, and prints what it receives.
 // Usage: mono CounterStation.exe [exchange host, default 127.0.0.1]
 using System;
+using System.Collections.Generic;
 using System.Net;
 using System.ServiceModel;
 using System.Threading;
@@ -14,6 +15,14 @@ namespace CounterStation
     public class Station : IZugfunkServiceCallBack
     {
         public IZugfunkService Exchange;
+        public readonly List<string> Log = new List<string>();
+
+        private void Print(string line)
+        {
+            lock (Log)
+                Log.Add(line);
+            Console.WriteLine(line);
+        }
 
         public static Station Connect(string host)
         {
@@ -22,9 +31,9 @@ namespace CounterStation
                 GALRAVIO.MVB.MVB.CreateNetTcpBinding(), "net.tcp://" + host + ":" + ZugfunkSwitch.Tools.FUNK_WCF_PORT + "/zusidisplay/zugfunk/");
             station.Exchange = factory.CreateChannel();
             IPEndPoint audioEP = new IPEndPoint(Dns.GetHostAddresses(host)[0], ZugfunkSwitch.Tools.FUNK_AUDIO_PORT_GEGENSTELLE);
-            Console.WriteLine("Anmeldung: " + station.Exchange.Register(audioEP, Vocoder.ALaw, EndpointType.Stationary));
+            station.Print("Anmeldung: " + station.Exchange.Register(audioEP, Vocoder.ALaw, EndpointType.Stationary));
             foreach (CallID id in new[] { CallID.FDL, CallID.BZ, CallID.ZES, CallID.TP })
-                Console.WriteLine("Kurzwahl " + id + ": " + station.Exchange.RegisterWithSpeedCalling(id));
+                station.Print("Kurzwahl " + id + ": " + station.Exchange.RegisterWithSpeedCalling(id));
             return station;
         }
 
@@ -36,19 +45,19 @@ namespace CounterStation
 
         public void IncommingCall(IPEndPoint callerEP, string callerPhoneNumber, string calleePhoneNumber)
         {
-            Console.WriteLine("Anruf von " + callerPhoneNumber + " an " + calleePhoneNumber + ", angenommen");
+            Print("Anruf von " + callerPhoneNumber + " an " + calleePhoneNumber + ", angenommen");
             ThreadPool.QueueUserWorkItem(o => Exchange.AcceptIncommingCall(callerPhoneNumber, false));
         }
 
-        public void IncommingCallCanceled(IPEndPoint calleeEP, string calleePhoneNumber) { Console.WriteLine("Anruf abgebrochen: " + calleePhoneNumber); }
-        public void OngoingCallCanceled(IPEndPoint remoteStation, string phoneNumber) { Console.WriteLine("Gespräch beendet: " + phoneNumber); }
-        public void OutgoingCallCanceled(IPEndPoint remoteStation, string phoneNumber, CancelReason reason) { Console.WriteLine("Ruf beendet: " + phoneNumber + " " + reason); }
-        public void IncommingShortMessage(string calleePhoneNumber, string callerPhoneNumber, string message) { Console.WriteLine("SMS von " + callerPhoneNumber + " an " + calleePhoneNumber + ": " + message); }
-        public void IncommingSOSCall(IPEndPoint[] endPoint, string callerNumber) { Console.WriteLine("Notruf von " + callerNumber); }
-        public void SOSCallCanceled() { Console.WriteLine("Notruf beendet"); }
-        public void ReceiveClientData(string phonenumber, string trainnumber, TrainRelationType relationType, string provider) { Console.WriteLine("Zugdaten " + phonenumber + ": " + trainnumber + " " + relationType + " " + provider); }
-        public void TelephoneBookChanged(IPEndPoint endpoint, EndpointType endpointType, string evu, string phoneNumer, bool appeared) { Console.WriteLine((appeared ? "Angemeldet: " : "Abgemeldet: ") + phoneNumer + " " + endpointType + " " + evu); }
-        public void OutgoingCallAccepted(IPEndPoint calleeEP, string calleePhoneNumber, bool muted) { }
+        public void IncommingCallCanceled(IPEndPoint calleeEP, string calleePhoneNumber) { Print("Anruf abgebrochen: " + calleePhoneNumber); }
+        public void OngoingCallCanceled(IPEndPoint remoteStation, string phoneNumber) { Print("Gespräch beendet: " + phoneNumber); }
+        public void OutgoingCallCanceled(IPEndPoint remoteStation, string phoneNumber, CancelReason reason) { Print("Ruf beendet: " + phoneNumber + " " + reason); }
+        public void IncommingShortMessage(string calleePhoneNumber, string callerPhoneNumber, string message) { Print("SMS von " + callerPhoneNumber + " an " + calleePhoneNumber + ": " + message); }
+        public void IncommingSOSCall(IPEndPoint[] endPoint, string callerNumber) { Print("Notruf von " + callerNumber); }
+        public void SOSCallCanceled() { Print("Notruf beendet"); }
+        public void ReceiveClientData(string phonenumber, string trainnumber, TrainRelationType relationType, string provider) { Print("Zugdaten " + phonenumber + ": " + trainnumber + " " + relationType + " " + provider); }
+        public void TelephoneBookChanged(IPEndPoint endpoint, EndpointType endpointType, string evu, string phoneNumer, bool appeared) { Print((appeared ? "Angemeldet: " : "Abgemeldet: ") + phoneNumer + " " + endpointType + " " + evu); }
+        public void OutgoingCallAccepted(IPEndPoint calleeEP, string calleePhoneNumber, bool muted) { Print("Verbunden: " + calleePhoneNumber); }
         public void CalleeIsBusy() { }
         public void IncommingLocalRadio(IPEndPoint[] endPoint, string callerNumber) { }
         public void TimeUpdate(IPEndPoint endPoint, DateTime time) { }
