@@ -128,6 +128,8 @@ namespace GALRAVIO
             {
                 case Module.EBuLa:
                     return new EBuLa.EbulaControl(conf);
+                case Module.Zugfunk:
+                    return new Zugfunk.ControlContainer(conf, this, ref args, completeArgs, maximized);
                 default:
                     return null;
             }
