@@ -250,7 +250,7 @@ namespace GALRAVIO.Zugfunk
             StopRing();
             m_ringThread = new Thread(() =>
                 {
-                    SoundPlayer player = new SoundPlayer("Sounds\\Anklopfton.wav");
+                    SoundPlayer player = new SoundPlayer("Sounds" + System.IO.Path.DirectorySeparatorChar + "Anklopfton.wav");
                     try
                     {
                         player.Load();
@@ -1067,7 +1067,7 @@ namespace GALRAVIO.Zugfunk
                 {
                     new Thread(() =>
                         {
-                            SoundPlayer player = new SoundPlayer("Sounds\\Beep.wav");
+                            SoundPlayer player = new SoundPlayer("Sounds" + System.IO.Path.DirectorySeparatorChar + "Beep.wav");
                             try
                             {
                                 player.Load();
@@ -1318,7 +1318,7 @@ namespace GALRAVIO.Zugfunk
         private void OpenSOSConnection()
         {
             // Notruftaste auch im lokalen Netz
-            SoundPlayer player = new SoundPlayer("Sounds\\Notruf.wav");
+            SoundPlayer player = new SoundPlayer("Sounds" + System.IO.Path.DirectorySeparatorChar + "Notruf.wav");
             try
             {
                 player.Load();
@@ -1773,7 +1773,7 @@ namespace GALRAVIO.Zugfunk
 
         public void IncommingSOSCall(System.Net.IPEndPoint[] remoteStation, string callerPhoneNumber)
         {
-            SoundPlayer player = new SoundPlayer("Sounds\\Notruf.wav");
+            SoundPlayer player = new SoundPlayer("Sounds" + System.IO.Path.DirectorySeparatorChar + "Notruf.wav");
             try
             {
                 player.Load();
@@ -2014,7 +2014,7 @@ namespace GALRAVIO.Zugfunk
 
             if (command == AnalogCommand.NTsignal)
             {
-                SoundPlayer player = new SoundPlayer("Sounds\\Notruf.wav");
+                SoundPlayer player = new SoundPlayer("Sounds" + System.IO.Path.DirectorySeparatorChar + "Notruf.wav");
                 try
                 {
                     player.Load();

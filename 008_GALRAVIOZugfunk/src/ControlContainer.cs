@@ -46,7 +46,7 @@ namespace GALRAVIO.Zugfunk
             this.Controls.Add(pbFrame);
 
             // This is set before the widget is constructed so the new instance sees it.
-            Zugfunk.SIMULATION_MODE = true;
+            Zugfunk.SIMULATION_MODE = XMLConf.TrainRadioSimulation;
 
             // Widget instanzieren
             try

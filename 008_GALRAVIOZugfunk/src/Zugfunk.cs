@@ -990,7 +990,7 @@ namespace GALRAVIO.Zugfunk
 
         private void PlayFreiton()
         {
-            System.Media.SoundPlayer springer = new System.Media.SoundPlayer("Sounds\\Freiton.wav");
+            System.Media.SoundPlayer springer = new System.Media.SoundPlayer("Sounds" + System.IO.Path.DirectorySeparatorChar + "Freiton.wav");
             springer.Load();
 
             System.Threading.Thread.Sleep(500);
@@ -1006,7 +1006,7 @@ namespace GALRAVIO.Zugfunk
 
         public void PlayTeilnehmerbesetztton()
         {
-            System.Media.SoundPlayer springer = new System.Media.SoundPlayer("Sounds\\Teilnehmerbesetztton.wav");
+            System.Media.SoundPlayer springer = new System.Media.SoundPlayer("Sounds" + System.IO.Path.DirectorySeparatorChar + "Teilnehmerbesetztton.wav");
             springer.Load();
 
             while (!m_stopSoundPlayback)
@@ -1018,7 +1018,7 @@ namespace GALRAVIO.Zugfunk
 
         private void PlayAnklopfton()
         {
-            System.Media.SoundPlayer springer = new System.Media.SoundPlayer("Sounds\\Anklopfton.wav");
+            System.Media.SoundPlayer springer = new System.Media.SoundPlayer("Sounds" + System.IO.Path.DirectorySeparatorChar + "Anklopfton.wav");
             springer.Load();
 
             while (!m_stopSoundPlayback)
@@ -1030,21 +1030,21 @@ namespace GALRAVIO.Zugfunk
 
         public static void PlayBeep()
         {
-            System.Media.SoundPlayer springer = new System.Media.SoundPlayer("Sounds\\Beep.wav");
+            System.Media.SoundPlayer springer = new System.Media.SoundPlayer("Sounds" + System.IO.Path.DirectorySeparatorChar + "Beep.wav");
             springer.Load();
             springer.Play();
         }
 
         private void PlayBeepBeepBeep()
         {
-            System.Media.SoundPlayer springer = new System.Media.SoundPlayer("Sounds\\BeepBeepBeep.wav");
+            System.Media.SoundPlayer springer = new System.Media.SoundPlayer("Sounds" + System.IO.Path.DirectorySeparatorChar + "BeepBeepBeep.wav");
             springer.Load();
             springer.Play();
         }
 
         public void PlayACN()
         {
-            System.Media.SoundPlayer springer = new System.Media.SoundPlayer("Sounds\\acn.wav");
+            System.Media.SoundPlayer springer = new System.Media.SoundPlayer("Sounds" + System.IO.Path.DirectorySeparatorChar + "acn.wav");
             springer.Load();
             springer.Play();
         }
@@ -2118,13 +2118,9 @@ namespace GALRAVIO.Zugfunk
         {
             if (CurrentDisplayState == DisplayState.Zugdaten)
             {
-                // N5 on the train data screen marks the data as registered directly and shows the
-                // "in progress" text. Its three-entry array satisfies the index checks in
-                // ConnManager_StateChanged.
-                m_connManager.TrainDataRegistered = true;
-                m_mainMenuText = new String[] { null, "Zugdaten werden", "angemeldet.." };
+                // N5 ("Anm.") on the train data screen registers the train data with the exchange.
+                ZugdatenAnmeldenGSMR();
                 clearMainMenuText = initClearMainMenuText;
-                SwitchToMainScreen();
             }
             else if (IsNummericMenu)
             {
@@ -2183,7 +2179,12 @@ namespace GALRAVIO.Zugfunk
 
         public void button_N0_pressed()
         {
-            if (CurrentDisplayState != DisplayState.Zugdaten && IsNummericMenu)
+            // N0 is "Menü" on the main screen and hangs up a call (see SetHandsetStatus).
+            if (CurrentDisplayState == DisplayState.Hauptmenue && m_connManager.GetMode() == Mode.GSM_R)
+                SwitchToSystemMenu();
+            else if (CurrentDisplayState == DisplayState.Verbindung || CurrentDisplayState == DisplayState.AusgehenderRuf)
+                m_connManager.CloseConnection();
+            else if (CurrentDisplayState != DisplayState.Zugdaten && IsNummericMenu)
                 m_innerGUI.SelectMenuItem(0);
         }
 
@@ -2422,8 +2423,23 @@ namespace GALRAVIO.Zugfunk
                         SwitchToZDMenu();
                     }
                     break;
-                case DisplayState.FunkSystem:
                 case DisplayState.Systemmenue:
+                    if (m_innerGUI.GetActiveLineFromMenu().StartsWith("5 "))
+                        SwitchToFahrzeugueberwachungOrtskennung();
+                    break;
+                case DisplayState.FahrzeugueberwachungOrtskennzahl:
+                    FzgUebwOrtskennzahl = m_innerGUI.GetActiveLineFromMenu();
+                    SwitchToFahrzeugueberwachungRufziel();
+                    break;
+                case DisplayState.FahrzeugueberwachungRufziel:
+                    if (m_innerGUI.GetActiveLineFromMenu().StartsWith("2 "))
+                        SwitchToFahrzeugueberwachungRufzielEingabe();
+                    break;
+                case DisplayState.FahrzeugueberwachungRufzielEingabe:
+                    FzgUebwRufnummer = m_innerGUI.GetActiveLineFromMenu();
+                    SwitchToFahrzeugueberwachungAktiv();
+                    break;
+                case DisplayState.FunkSystem:
                 case DisplayState.Zugdaten:
                     break;
                 default:
@@ -2433,6 +2449,11 @@ namespace GALRAVIO.Zugfunk
 
         public void button_FDL_pressed()
         {
+            if (CurrentDisplayState == DisplayState.Hauptmenue && m_connManager.GetMode() == Mode.GSM_R)
+            {
+                SwitchToOutgoingCall(Symbol.FDL, null);
+                m_connManager.OpenConnection(CommunicationTarget.Fdl);
+            }
         }
 
         public void button_ZUB_pressed()
@@ -2449,6 +2470,8 @@ namespace GALRAVIO.Zugfunk
 
         public void button_SOS_pressed()
         {
+            SendSOSKeyCommandToZusi3();
+            m_connManager.OpenConnection(CommunicationTarget.SOS);
         }
         #endregion
 

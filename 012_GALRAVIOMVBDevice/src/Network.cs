@@ -376,9 +376,12 @@ namespace GALRAVIO.MVBDevice
 					break;
 				case 72:
 					DataCore.SetLM_Fahrtrichtung_vor (boolValue);
+					// the same lamps give the driving direction (10037) the radio (008) reads
+					DataCore.SetLMFahrtrichtungVor (boolValue);
 					break;
 				case 73:
 					DataCore.SetLM_Fahrtrichtung_zurück (boolValue);
+					DataCore.SetLMFahrtrichtungZurueck (boolValue);
 					break;
 				case 74:
 					DataCore.SetSchalter_Signum (val);

@@ -65,6 +65,8 @@ namespace GALRAVIO.EBuLa.Tools
         public bool FocusToZusi { get { return GetBool("FocusToZusi", false); } }
         public bool ShowFISDisplays { get { return GetBool("ShowFISDisplays", true); } }
         public bool TrainRadioFunctionCode { get { return GetBool("TrainRadioFunctionCode", false); } }
+        /// <summary>Train radio (008) without the exchange (009): it then only simulates calls.</summary>
+        public bool TrainRadioSimulation { get { return GetBool("TrainRadioSimulation", true); } }
 
         /// <summary>
         /// Virtual key code of a keyboard key of the config's Keys element, 0 if it has none.
