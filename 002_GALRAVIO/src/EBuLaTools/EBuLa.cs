@@ -93,12 +93,18 @@ namespace EBuLaTools
         Key_6 = N6, Key_7 = N7, Key_8 = N8, Key_9 = N9, Key_0 = N0,
         Button_Right1 = N11, Button_Right2 = N12, Button_Right3 = N13, Button_Right4 = N14,
         Button_Lower1 = N21, Button_Lower2 = N22, Button_Lower3 = N23, Button_Lower4 = N24, Button_Lower5 = N25,
+
+        // names of the radio (008)
+        ArrowUp = UP,
+        ArrowDown = DOWN,
     }
 
     public enum CompressionType
     {
         GZIP = 0,
         LZMA = 1,
+        Zip = GZIP,
+        GZip = GZIP,
     }
 
     /// <summary>
@@ -121,6 +127,9 @@ namespace EBuLaTools
         TALENT2 = 12,
         IBIS_MDT = 13,
         FIS_wm = IBIS_MDT,
+
+        // the radio (008) has the MESA_23 keys
+        ZusiDisplay = MESA_23,
     }
 
     public interface IUpdateWatcherButton
