@@ -12,7 +12,7 @@ using GALRAVIO.MVB;
 
 namespace GALRAVIO.FIS_CLIENT
 {
-    public partial class ControlContainer : UserControl
+    public partial class ControlContainer : UserControl, IUpdateWatcherButton
     {
         //Widgets
         private const string BACKGROUND_IMAGE = "";

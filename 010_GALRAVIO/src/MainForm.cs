@@ -25,6 +25,7 @@ namespace GALRAVIO
         private readonly panelDatail panel = new panelDatail();
         private readonly Menu menu = new Menu();
         private readonly List<List<Module>> modules = new List<List<Module>>();
+        private UpdateWatcher updateWatcher;
 
         public MainForm(string[] commandLine)
         {
@@ -111,6 +112,9 @@ namespace GALRAVIO
                 return;
             }
 
+            // Vom Launcher gewählt: die Argumente, mit denen der Updater ZusiDisplay neu startet, nennen das Modul.
+            if (args.Count == completeArgs.Count)
+                completeArgs.Insert(0, module.ToString());
             CurrentModule = module;
             Text = TITLE + " - " + Utils.GetModuleString(module);
             Controls.Clear();
@@ -134,7 +138,9 @@ namespace GALRAVIO
                     GALRAVIO.IBIS.FIS_MANUFACTURER fisType = GALRAVIO.IBIS.FIS_MANUFACTURER.URE423;
                     if (args.Count > 0 && Enum.TryParse(args.Peek(), true, out fisType))
                         args.Dequeue();
-                    return new GALRAVIO.FIS_CLIENT.ControlContainer(conf, fisType, Handle.ToInt32(), maximized, false);
+                    GALRAVIO.FIS_CLIENT.ControlContainer fis = new GALRAVIO.FIS_CLIENT.ControlContainer(conf, fisType, Handle.ToInt32(), maximized, false);
+                    updateWatcher = new UpdateWatcher(conf, fis, completeArgs);
+                    return fis;
                 case Module.Zugfunk:
                     return new Zugfunk.ControlContainer(conf, this, ref args, completeArgs, maximized);
                 default:

@@ -121,7 +121,7 @@ namespace EBuLaTools
 
             ToolStripMenuItem restart = new ToolStripMenuItem();
             restart.Text = "Neustarten...";
-            restart.Click += (sender, e) => RestartZusiDisplay(maximized);
+            restart.Click += (sender, e) => RestartZusiDisplay(ownModule, maximized);
 
             return new ToolStripItem[] {
                     switchModule,
@@ -135,16 +135,16 @@ namespace EBuLaTools
         /// Startet ZusiDisplay neu.
         /// </summary>
         /// <param name="maximized">Ist das laufende ZusiDisplayModul gerade im Vollbild?</param>
-        private static void RestartZusiDisplay(bool maximized)
+        private static void RestartZusiDisplay(Module ownModule, bool maximized)
         {
             DialogResult resultAsk = MessageBox.Show("Möchten Sie dieses Modul beenden und ZusiDisplay neustarten?", "Neustarten?", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
             if (resultAsk != DialogResult.OK)
                 return;
             
             // Updater.exe must sit next to the running executable. It gets the current process id,
-            // "restart" and, only in full screen, "-fullscreen".
+            // "restart", the module it starts again and, only in full screen, "-fullscreen".
             string updaterExe = Path.Combine(Application.StartupPath, "Updater.exe");
-            string param = Process.GetCurrentProcess().Id + " restart " + (maximized ? "-fullscreen" : "");
+            string param = Process.GetCurrentProcess().Id + " restart " + ownModule + (maximized ? " -fullscreen" : "");
             Process.Start(new ProcessStartInfo(updaterExe, param));
             // Exits immediately after starting the updater, without closing the forms normally, so
             // that it can restart this process.
@@ -209,7 +209,7 @@ namespace EBuLaTools
         /// <returns>True wenn das Modul läuft, False wenn es nicht läuft</returns>
         public static bool IsModuleAvailable(Module module)
         {
-            return (GetProcess(GetModuleString(module)) != null);
+            return MONO ? XWindow(GetModuleString(module)) : (GetProcess(GetModuleString(module)) != null);
         }
 
         /// <summary>
@@ -239,6 +239,12 @@ namespace EBuLaTools
         /// </summary>
         public static void SwitchToZusiDisplayModule(string titlebarText, int TARGET_STATE)
         {
+            if (MONO)
+            {
+                if (XWindow(titlebarText, "windowmap windowraise windowfocus"))
+                    Application.OpenForms[0].WindowState = FormWindowState.Minimized;
+                return;
+            }
             Process process = GetProcess(titlebarText);
             //Wenn das gewünschte Modul zurzeit läuft (dann existiert der Process-Handle)
             if (process != null)
@@ -249,6 +255,23 @@ namespace EBuLaTools
                 Utils.SetForegroundWindow(process.MainWindowHandle);           // Put Taget-Window in front
             }
         }
+
+        /// <summary>
+        /// Mono kennt die Fenstertitel anderer Prozesse nicht (MainWindowTitle, user32): dort sucht xdotool das
+        /// X-Fenster, dessen Titel "zusidisplay" und titlebarText enthält, und führt die Befehle daran aus.
+        /// </summary>
+        private static bool XWindow(string titlebarText, string commands = "")
+        {
+            try
+            {
+                Process x = Process.Start(new ProcessStartInfo("xdotool", "search --name \"zusidisplay.*" + titlebarText + "\" " + commands) { UseShellExecute = false });
+                x.WaitForExit();
+                return x.ExitCode == 0;
+            }
+            catch (Exception) { return false; }
+        }
+
+        private static readonly bool MONO = Type.GetType("Mono.Runtime") != null;
 
         /// <summary>
         /// Serially use a thread safe or normal delegate action inline

@@ -612,7 +612,7 @@ namespace GALRAVIO.MVB
             String processID = "" + System.Diagnostics.Process.GetCurrentProcess().Id;
             MVB.LOGGER.Info(() => "ProzessID von ZusiDisplay ist '" + processID + "'.");
 
-            String exe = Path.GetFullPath(".") + "\\updater.exe";
+            String exe = Path.Combine(Path.GetFullPath("."), "Updater.exe");
             String args = "";
             foreach (String arg in UpdateWatcher.ArgsList)
             {
