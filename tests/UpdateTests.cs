@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -19,6 +20,8 @@ namespace CabDisplays.Tests
     {
         readonly Form form = new Form { Text = "Test" };
         MVB mvb;
+        readonly List<string> dirs = new List<string>();
+        readonly List<Process> started = new List<Process>();
 
         public UpdateTests()
         {
@@ -39,11 +42,13 @@ namespace CabDisplays.Tests
             return dir;
         }
 
-        static Process Start(string dir, string args)
+        Process Start(string dir, string args)
         {
             ProcessStartInfo psi = new ProcessStartInfo("mono", "ZusiDisplay.exe " + args) { WorkingDirectory = dir, UseShellExecute = false };
             psi.EnvironmentVariables["MONO_IOMAP"] = "all";
-            return Process.Start(psi);
+            dirs.Add(dir);
+            started.Add(Process.Start(psi));
+            return started.Last();
         }
 
         static bool Wait(Func<bool> done, int seconds = 40)
@@ -78,9 +83,9 @@ namespace CabDisplays.Tests
             mvb.MVBEvent += p => { if (p.ID == "request_ping") joined[p.Source] = true; };
             new Thread(mvb.InitializeMVB).Start();
             Assert.True(Wait(() => mvb.MVBInitializationIsCompleted));
-            Process[] started = displays.Select(dir => Start(dir, "FIS")).ToArray();
+            Process[] joining = displays.Select(dir => Start(dir, "FIS")).ToArray();
             Assert.True(Wait(() => joined.Count == displays.Length, 60));
-            return started;
+            return joining;
         }
 
         static string X(string args)
@@ -92,6 +97,8 @@ namespace CabDisplays.Tests
         public void Dispose()
         {
             if (mvb != null) MVB.Disconnect();
+            foreach (Process p in started.Where(p => !p.HasExited).Concat(Process.GetProcesses().Where(p => dirs.Any(CommandLine(p).Contains))))
+                try { p.Kill(); } catch (Exception) { }
             form.Close();
         }
 
@@ -129,7 +136,6 @@ namespace CabDisplays.Tests
             Process back = null;
             Assert.True(Wait(() => (back = Process.GetProcesses().FirstOrDefault(p => CommandLine(p).Contains(Path.Combine(dir, "ZusiDisplay.exe")))) != null));
             string commandLine = CommandLine(back);
-            back.Kill();
             Assert.Contains("ZusiDisplay.exe FIS -updateSuccessfull", commandLine);
             Assert.Equal("v2", File.ReadAllText(Path.Combine(dir, "new.txt")));
         }
@@ -147,7 +153,7 @@ namespace CabDisplays.Tests
             // Stays for the rest of the test run: this process's own shutdown comes 5 s after the command.
             Environment.SetEnvironmentVariable("PATH", fake + ":" + Environment.GetEnvironmentVariable("PATH"));
             string refuses = Install(""), accepts = Install("<AcceptRemoveShutdownCommand>true</AcceptRemoveShutdownCommand>");
-            Process[] displays = Bus(refuses, accepts);
+            Bus(refuses, accepts);
 
             Thread click = new Thread(() => GALRAVIO.MVB.ContextMenu.GetItems(mvb, null).Last().PerformClick());
             click.Start();
@@ -157,9 +163,26 @@ namespace CabDisplays.Tests
             string calls = Path.Combine(fake, "calls");
             Assert.True(Wait(() => File.ReadAllLines(calls).Length == 2), "calls " + (File.Exists(calls) ? File.ReadAllText(calls) : ""));
             Thread.Sleep(2000);
-            foreach (Process p in displays) p.Kill();
 
             Assert.Equal(new[] { accepts + " /s /f /t 0", Environment.CurrentDirectory + " /s /f /t 0" }, File.ReadAllLines(calls));
+        }
+
+        /// <summary>"Neustarten..." in the module's menu (opened by its button, clicked as a user does): the
+        /// updater starts the same module again in the same folder.</summary>
+        [Fact]
+        public void RestartFromTheContextMenuBringsTheSameModuleBack()
+        {
+            string dir = Install("");
+            Process display = Start(dir, "FIS");
+            string window = null;
+            Assert.True(Wait(() => (window = X("search --name \"zusidisplay - fahrgastinformation\"").Trim()) != ""));
+            Thread.Sleep(3000);
+            X("mousemove --window " + window + " 100 20 click 1 sleep 1 mousemove --window " + window + " 165 212 click 1 sleep 2 search --name ^Neustarten windowfocus key Return");
+            Assert.True(display.WaitForExit(10000));
+            Process back = null;
+            Assert.True(Wait(() => (back = Process.GetProcesses().FirstOrDefault(p => CommandLine(p).Contains(Path.Combine(dir, "ZusiDisplay.exe")))) != null));
+            string commandLine = CommandLine(back);
+            Assert.EndsWith("ZusiDisplay.exe FIS ", commandLine);
         }
 
         /// <summary>"Zu anderem Modul wechseln...": a module that isn't running is refused with a message; a
@@ -167,7 +190,7 @@ namespace CabDisplays.Tests
         [Fact]
         public void SwitchModuleBringsTheOtherModulesWindowOrSaysItIsNotRunning()
         {
-            Process ebula = Start(Install(""), "EBuLa");
+            Start(Install(""), "EBuLa");
             Assert.True(Wait(() => Utils.IsModuleAvailable(Module.EBuLa)));
             bool refused = false;
             new Thread(() =>
@@ -185,7 +208,6 @@ namespace CabDisplays.Tests
 
             Utils.GetSwitchModuleItems(Module.FIS, false)[0].PerformClick();
             string focus = X("getwindowfocus getwindowname");
-            ebula.Kill();
             Assert.True(refused);
             Assert.Equal("ZusiDisplay - buchfahrplan\n", focus);
         }
