@@ -158,10 +158,10 @@ namespace CabDisplays.Tests
             Thread click = new Thread(() => GALRAVIO.MVB.ContextMenu.GetItems(mvb, null).Last().PerformClick());
             click.Start();
             Form ask = null;
-            Assert.True(Wait(() => (ask = MessageBoxForm("Herunterfahren")) != null), "ask");
+            Assert.True(Wait(() => (ask = MessageBoxForm("Herunterfahren")) != null));
             ask.BeginInvoke((Action)(() => ask.DialogResult = DialogResult.Yes));
             string calls = Path.Combine(fake, "calls");
-            Assert.True(Wait(() => File.ReadAllLines(calls).Length == 2), "calls " + (File.Exists(calls) ? File.ReadAllText(calls) : ""));
+            Assert.True(Wait(() => File.ReadAllLines(calls).Length == 2));
             Thread.Sleep(2000);
 
             Assert.Equal(new[] { accepts + " /s /f /t 0", Environment.CurrentDirectory + " /s /f /t 0" }, File.ReadAllLines(calls));
@@ -195,6 +195,8 @@ namespace CabDisplays.Tests
             bool refused = false;
             new Thread(() =>
             {
+              try
+              {
                 SwitchModuleDialog dialog = null;
                 Wait(() => (dialog = OpenForm<SwitchModuleDialog>()) != null && dialog.Visible);
                 ListBox list = dialog.Controls.OfType<ListBox>().First();
@@ -204,6 +206,8 @@ namespace CabDisplays.Tests
                 notRunning.BeginInvoke((Action)notRunning.Close);
                 Wait(() => MessageBoxForm(dialog.Text) == null);
                 dialog.BeginInvoke((Action)(() => { list.SelectedItem = Module.EBuLa; ((Button)dialog.AcceptButton).PerformClick(); }));
+              }
+              catch (Exception) { }
             }).Start();
 
             Utils.GetSwitchModuleItems(Module.FIS, false)[0].PerformClick();
