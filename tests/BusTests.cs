@@ -1,0 +1,83 @@
+using System.Collections.Concurrent;
+using System.IO;
+using System.Net;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.ServiceModel;
+using System.Threading;
+using System.Windows.Forms;
+using GALRAVIO.EBuLa.Tools;
+using GALRAVIO.MVB;
+using GALRAVIO.MVB_WCF_Gateway;
+using Xunit;
+
+namespace CabDisplays.Tests
+{
+    public class BusTests
+    {
+        class Display : IReceiverCallback
+        {
+            public BlockingCollection<byte[]> Received = new BlockingCollection<byte[]>();
+            public void SignalNewData(byte[] data) { Received.Add(data); }
+            public void SignalIsZusi3(bool isZusi3) { }
+            public void OnMasterDisconnected() { }
+        }
+
+        // Register and Disconnect are one-way calls: the master sees them a little later.
+        static void WaitForDisplays(MVB mvb, int count)
+        {
+            for (int i = 0; i < 50 && mvb.GetRegisteredClients().Count != count; i++) Thread.Sleep(100);
+            Assert.Equal(count, mvb.GetRegisteredClients().Count);
+        }
+
+        /// <summary>An MVB that finds no master (discovery answers nobody) becomes master; a second display joins
+        /// over net.tcp: packages pass both ways through MVBService, the master lists the display, and
+        /// forgets it when it leaves. One master per test process: MVBService keeps its clients static.</summary>
+        [Fact]
+        public void MasterRelaysPackagesBothWaysAndForgetsADisplayThatLeaves()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "<Config><MVBMode>Automatic</MVBMode></Config>");
+            Form form = new Form();
+            form.Show();
+            MVB mvb = new MVB(new XMLLoader(file)) { ShowProgressDialog = false };
+            BlockingCollection<MVBPackage> got = new BlockingCollection<MVBPackage>();
+            mvb.MVBEvent += p => got.Add(p);
+            ManualResetEventSlim ready = new ManualResetEventSlim();
+            mvb.MVBInitializationCompleted += ready.Set;
+            new Thread(mvb.InitializeMVB).Start();
+            try
+            {
+                Assert.True(ready.Wait(20000));
+                Assert.True(mvb.IsServer);
+                Display other = new Display();
+                IMVBSenderService client = null;
+                Thread join = new Thread(() =>
+                {
+                    client = new DuplexChannelFactory<IMVBSenderService>(new InstanceContext(other), MVB.CreateNetTcpBinding(),
+                        new EndpointAddress("net.tcp://" + Dns.GetHostName() + ":63477/zusidisplay")).CreateChannel();
+                    client.Register("other", Dns.GetHostEntry(Dns.GetHostName()), Dns.GetHostAddresses(Dns.GetHostName()));
+                });
+                join.Start();
+                join.Join();
+                WaitForDisplays(mvb, 1);
+
+                mvb.TransferPackage(new MVBPackage { Source = "zsg", Target = MVB.BROADCAST, ID = "v", Data = 42 });
+                Assert.True(other.Received.TryTake(out byte[] bytes, 10000));
+                Assert.Equal(42, ((MVBPackage)new BinaryFormatter().Deserialize(new MemoryStream(bytes))).Data);
+
+                client.SendDataToTarget("other", null, new MVBPackage { Source = "fis", Target = "zsg", ID = "w", Data = "x" }.Serialize());
+                MVBPackage package;
+                do Assert.True(got.TryTake(out package, 10000)); while (package.ID != "w");
+                Assert.Equal("x", package.Data);
+
+                client.Disconnect(false);
+                WaitForDisplays(mvb, 0);
+            }
+            finally
+            {
+                MVB.Disconnect();
+                form.Close();
+            }
+        }
+    }
+}
