@@ -1,5 +1,6 @@
 using System.Collections.Concurrent;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.ServiceModel;
@@ -12,6 +13,7 @@ using Xunit;
 
 namespace CabDisplays.Tests
 {
+    [Collection("Bus master")]
     public class BusTests
     {
         class Display : IReceiverCallback
@@ -23,15 +25,17 @@ namespace CabDisplays.Tests
         }
 
         // Register and Disconnect are one-way calls: the master sees them a little later.
-        static void WaitForDisplays(MVB mvb, int count)
+        static void WaitForDisplay(MVB mvb, bool listed)
         {
-            for (int i = 0; i < 50 && mvb.GetRegisteredClients().Count != count; i++) Thread.Sleep(100);
-            Assert.Equal(count, mvb.GetRegisteredClients().Count);
+            for (int i = 0; i < 50 && Listed(mvb) != listed; i++) Thread.Sleep(100);
+            Assert.Equal(listed, Listed(mvb));
         }
+
+        static bool Listed(MVB mvb) => mvb.GetRegisteredClients().Values.Any(c => c.Item3 == "Zugfunk");
 
         /// <summary>An MVB that finds no master (discovery answers nobody) becomes master; a second display joins
         /// over net.tcp: packages pass both ways through MVBService, the master lists the display, and
-        /// forgets it when it leaves. One master per test process: MVBService keeps its clients static.</summary>
+        /// forgets it when it leaves.</summary>
         [Fact]
         public void MasterRelaysPackagesBothWaysAndForgetsADisplayThatLeaves()
         {
@@ -59,7 +63,8 @@ namespace CabDisplays.Tests
                 });
                 join.Start();
                 join.Join();
-                WaitForDisplays(mvb, 1);
+                client.SetCurrentMode("other", "Zugfunk");
+                WaitForDisplay(mvb, true);
 
                 mvb.TransferPackage(new MVBPackage { Source = "zsg", Target = MVB.BROADCAST, ID = "v", Data = 42 });
                 Assert.True(other.Received.TryTake(out byte[] bytes, 10000));
@@ -71,7 +76,7 @@ namespace CabDisplays.Tests
                 Assert.Equal("x", package.Data);
 
                 client.Disconnect(false);
-                WaitForDisplays(mvb, 0);
+                WaitForDisplay(mvb, false);
             }
             finally
             {

@@ -64,6 +64,30 @@ namespace EBuLaTools
         Durchsage = 39,
         SOS = 40,
         R = 41,
+        // used by 003 (MMIBR185): the eleven softkeys of the vehicle displays, L1..L6, R1..R5 in slot order
+        // 1..11 (ButtonsTextDictionary numbers 1..10), then the names each vehicle family gives them
+        L1 = 42,
+        L2 = 43,
+        L3 = 44,
+        L4 = 45,
+        L5 = 46,
+        L6 = 47,
+        R1 = 48,
+        R2 = 49,
+        R3 = 50,
+        R4 = 51,
+        R5 = 52,
+        Menu = L1, Button_3_Right = L1, A7 = L1, e1 = L1, B118 = L1,
+        StatusLok = L2, Button_4_Right = L2, A8 = L2, e2 = L2, Z218 = L2,
+        StatusZug = L3, Button_5_Right = L3, A9 = L3, e3 = L3, Z618 = L3,
+        ZusiEingabe = L4, Button_6_Right = L4, A10 = L4, e4 = L4, Z718 = L4,
+        Unbenutzt28 = L5, Button_7_Right = L5, A11 = L5, e5 = L5, Z818 = L5,
+        DisplayUmschaltenGALRAVIO = L6, Button_8_Right = L6, A12 = L6, e6 = L6, Z918 = L6,
+        ETCS_MenuFunktion = R1, Button_9_Right = R1, A13 = R1, e7 = R1, Z1018 = R1,
+        EnterMake = R2, Button_10_Right = R2, A14 = R2, e8 = R2, Z1118 = R2,
+        Unbenutzt26 = R3, Display_Text_Unten_Rechts = R3, A15 = R3, e9 = R3, Z1218 = R3,
+        QuitMake = R4, Display_Text_Oben_Rechts = R4, A16 = R4, e10 = R4, Z1318 = R4,
+        Display_Text_Unten_Links = R5,
     }
 
     public enum CompressionType

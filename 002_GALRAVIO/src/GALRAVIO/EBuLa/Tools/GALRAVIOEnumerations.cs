@@ -114,7 +114,11 @@ namespace GALRAVIO.EBuLa.Tools
         /// <summary>Talent</summary>
         SAT = 4,
         /// <summary>TAV</summary>
-        TAV = 5
+        TAV = 5,
+        // used by 012 (MVBDevice)
+        TÜRSCHLIESSUNG_TAV = TAV,
+        TÜRSCHLIESSUNG_SELBSTFERTIGUNG_SAT = SAT,
+        TÜRSCHLIESSUNG_ELEKTRONISCH = 6
     }
 
     /// <summary>
@@ -150,7 +154,28 @@ namespace GALRAVIO.EBuLa.Tools
         /// <summary>Bremsstellung R-Mg</summary>
         R_Mg = 5,
         /// <summary>Bremsstellung P-Mg</summary>
-        P_Mg = 6
+        P_Mg = 6,
+        // used by 012 (MVBDevice)
+        Ue = 7,
+        Z = 8,
+        Ge_GP = 9,
+        Ge_REISE = 10,
+        Bremse = 11,
+        RANGIERBREMSEINSTELLUNG = 12,
+        SCHNELLBREMSEINSTELLUNG = 13,
+        // used by 003 (MMIBR185)
+        Betriebsstellung__Fahrstellung = 14,
+        Bremsstellung_of_P_und_R_nicht_vorhanden = 15,
+        Löse = 16,
+        Löse_Überstellung = 17,
+        Lösestellung = 18,
+        Mittelstellung = 19,
+        k_Al_P = 20,
+        k_Al_R = 21,
+        k_Ehemstellg = 22,
+        k_G = 23,
+        k_P2 = 24,
+        k_P2_R = 25
     }
 
     /// <summary>
