@@ -42,7 +42,8 @@ namespace GALRAVIO
             if (args.Count > 0 && Enum.TryParse(args.Peek(), true, out module) && Enum.IsDefined(typeof(Module), module))
             {
                 args.Dequeue();
-                StartModule(module);
+                // the modules join the bus, which places its dialog over the open main window
+                Load += (sender, e) => StartModule(module);
             }
         }
 

@@ -808,6 +808,9 @@ namespace EBuLaTools
             }
             else
             {
+                // Mono (libgdiplus) draws a private font's glyphs as boxes, by its family name it draws them.
+                if (Type.GetType("Mono.Runtime") != null)
+                    return new Font(pvcFontDictionary[fileName].Families[0].Name, size, style, unit);
                 return new Font(pvcFontDictionary[fileName].Families[0], size, style, unit);
             }
         }

@@ -1,0 +1,192 @@
+using System;
+using System.Collections.Concurrent;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using GALRAVIO.EBuLa.Tools;
+using GALRAVIO.FIS_CLIENT;
+using GALRAVIO.IBIS;
+using GALRAVIO.MVB;
+using Xunit;
+
+namespace CabDisplays.Tests
+{
+    [Collection("Bus master")]
+    public class FISTests
+    {
+        const string ROUTE = @"<Railway><Line Name='1' Folder='Testnetz'>
+  <Route LinieAufAnzeige='S1' Kurs='5' Zugnummer='31001'>
+    <Station Name='Hauptbahnhof' NameIntern='Hbf' Abfahrt='08:00' Ausstieg='Rechts' />
+    <Station Name='Kaiserstraße' NameIntern='Kaiserstr' Ankunft='08:03' Abfahrt='08:04' Entfernung='1200' Ausstieg='Links'>
+      <Connection Type='Bus' Farbe='Red' Text='101' /></Station>
+    <Station Name='Brebach' NameIntern='Brebach' Ankunft='08:08' Entfernung='1500' />
+  </Route></Line></Railway>";
+
+        /// <summary>The FIS module as MainForm creates it (master of the bus, with the simulator stand-in
+        /// on a free loopback port and a route folder made for the test).</summary>
+        class Module : IDisposable
+        {
+            public readonly ControlContainer Terminal;
+            public readonly ConcurrentQueue<MVBPackage> Got = new ConcurrentQueue<MVBPackage>();
+            readonly Form form = new Form();
+            readonly Process simulator;
+            DateTime time = new DateTime(2026, 12, 14, 8, 0, 0);
+
+            public Module(FIS_MANUFACTURER type)
+            {
+                TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+                free.Start();
+                int port = ((IPEndPoint)free.LocalEndpoint).Port;
+                free.Stop();
+                simulator = Process.Start(new ProcessStartInfo("mono", "SimulatorServer.exe " + port)
+                {
+                    WorkingDirectory = StartTests.BinDir, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true
+                });
+                Assert.Contains("listening", simulator.StandardOutput.ReadLine());
+                string dir = Path.Combine(Path.GetTempPath(), "fis" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(Path.Combine(dir, "Ansagen", "Testnetz"));
+                File.WriteAllText(Path.Combine(dir, "Ansagen", "Testnetz", "S1.xml"), ROUTE);
+                string config = Path.Combine(dir, "config.xml");
+                File.WriteAllText(config, "<Config><Host>127.0.0.1</Host><Port>" + port + "</Port><MVBMode>SERVER</MVBMode><Sound>1</Sound><Path>" + dir + "</Path><ShowFISDisplays>false</ShowFISDisplays></Config>");
+                SuperNetwork.STOP = false;
+                // GetFont looks beside the running exe (here the test host): give it the program's fonts.
+                var fonts = new System.Collections.Generic.Dictionary<string, System.Drawing.Text.PrivateFontCollection>();
+                foreach (string font in Directory.GetFiles(Path.Combine(StartTests.BinDir, "Fonts")))
+                {
+                    fonts[Path.GetFileName(font)] = new System.Drawing.Text.PrivateFontCollection();
+                    fonts[Path.GetFileName(font)].AddFontFile(font);
+                }
+                typeof(EBuLaTools.Utils).GetField("pvcFontDictionary", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, fonts);
+                form.Show();
+                Terminal = new ControlContainer(new XMLLoader(config), type, form.Handle.ToInt32(), false, false);
+                form.Controls.Add(Terminal);
+                Terminal.GetMVB().MVBEvent += Got.Enqueue;
+                Assert.True(WaitFor(() => Terminal.Enabled));
+                Thread.Sleep(2500); // no FIS answers the ping: the terminal starts its own
+            }
+
+            /// <summary>Moves the train on: the simulator's speed and clock (distance = speed x time).</summary>
+            public void Drive(int seconds)
+            {
+                for (int i = 0; i < seconds; i++)
+                {
+                    time = time.AddSeconds(1);
+                    Simulator("1 180\n50 " + time.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
+                    WaitFor(() => false, 300);
+                }
+            }
+
+            public void Simulator(string lines)
+            {
+                simulator.StandardInput.WriteLine(lines);
+                simulator.StandardInput.Flush();
+            }
+
+            public string Last(string id)
+            {
+                MVBPackage p = Got.LastOrDefault(x => x.Source == "fis" && x.ID == id);
+                return p == null ? null : (string)p.Data;
+            }
+
+            /// <summary>True once the FIS has sent this value under this id.</summary>
+            public bool Shows(string id, string value)
+            {
+                return WaitFor(() => Last(id) == value);
+            }
+
+            public bool WaitFor(Func<bool> done, int ms = 20000)
+            {
+                for (DateTime end = DateTime.Now.AddMilliseconds(ms); DateTime.Now < end && !done(); Thread.Sleep(20))
+                    Application.DoEvents();
+                return done();
+            }
+
+            public void Dispose()
+            {
+                SuperNetwork.STOP = true;
+                simulator.Kill();
+                MVB.Disconnect();
+                form.Close();
+            }
+        }
+
+        /// <summary>FT95: the route is loaded by its number on the keypad (an unknown number changes
+        /// nothing); the stop follows the simulator's distance and doors and the Up/Down keys, is announced
+        /// and shown on the passenger displays.</summary>
+        [Fact]
+        public void FT95LoadsTheRouteByNumberAndFollowsTheStops()
+        {
+            using (Module m = new Module(FIS_MANUFACTURER.URE423))
+            {
+                GSP_FT95_CONTROL ft95 = m.Terminal.m_widget_FT95;
+                Action<string> enter = number =>
+                {
+                    ft95.Button_Inverse_Pressed(null, null);
+                    foreach (char c in number)
+                        typeof(GSP_FT95_CONTROL).GetMethod("Button_" + c + "_Pressed").Invoke(ft95, new object[] { null, null });
+                    ft95.Button_E_Pressed(null, null);
+                };
+                ft95.Button_E_Pressed(null, null); // Zugtaufe, then the G screen
+                Assert.True(m.WaitFor(() => ft95.localstate.DISPLAY == CURRENT_DISPLAY.G));
+                enter("999999");
+                Assert.False(m.WaitFor(() => m.Got.Any(p => p.ID == "fis_valid_route_set"), 2000));
+
+                enter("900101");
+                Assert.True(m.Shows("fis_station", "Hbf re"));
+                Assert.True(m.Shows("fis_station_plus_1", "Kaiserstr li"));
+                Assert.True(m.Shows("fis_centered_text", "Brebach"));
+
+                m.Drive(2); // leaves the stop: the next one is shown
+                Assert.True(m.Shows("fis_station", "Kaiserstr li"));
+                Assert.True(m.Shows("fis_ibis_text", "Kaiserstraße"));
+                m.Drive(7); // 900 m before it: announced
+                Assert.True(m.Shows("station_name", "Kaiserstraße"));
+                Assert.True(m.Shows("fis_exit_text", "Ausstieg in Fahrtrichtung links"));
+
+                m.Simulator("1 0\n86 1.401298E-45"); // doors open: at the stop
+                Assert.True(m.Shows("fis_upper_line", "Zug nach"));
+                m.Simulator("86 7.006492E-45");
+                m.Drive(2);
+                Assert.True(m.Shows("fis_station", "Brebach"));
+
+                ft95.Button_Down_Pressed(null, null);
+                Assert.True(m.Shows("fis_station", "Kaiserstr li"));
+                ft95.Button_Up_Pressed(null, null);
+                Assert.True(m.Shows("fis_station", "Brebach"));
+                Assert.True(m.Shows("fis_station_plus_1", "Endstation"));
+            }
+        }
+
+        /// <summary>IBIS MDT: line and Kurs are typed in, the run found for them is loaded; the mute key
+        /// switches announcements off and blanks the passenger displays.</summary>
+        [Fact]
+        public void MDTSelectsLineAndKursAndMutes()
+        {
+            using (Module m = new Module(FIS_MANUFACTURER.IFIS))
+            {
+                IBIS_MDT_CONTROL mdt = m.Terminal.m_widget_MDT;
+                mdt.Button_Lower1();
+                mdt.Button_Right1();
+                mdt.Button_1_Pressed(null, null);
+                mdt.Button_Right2();
+                mdt.Button_5_Pressed(null, null);
+                mdt.Button_E_Pressed(null, null);
+                Assert.True(m.WaitFor(() => m.Got.Any(p => p.ID == "fis_linie_kurs_selection_data")));
+                mdt.Button_Right1();
+                mdt.Button_E_Pressed(null, null); // confirm: the list of runs
+                mdt.Button_Right1();
+                mdt.Button_E_Pressed(null, null); // first run
+                Assert.True(m.Shows("fis_station", "Hbf re"));
+                Assert.True(m.Shows("fis_kurs", "5"));
+
+                mdt.Button_Lower4();
+                Assert.True(m.Shows("fis_elaAus_status", "True"));
+                Assert.True(m.Shows("fis_ibis_text", ""));
+            }
+        }
+    }
+}
