@@ -11,6 +11,7 @@ using GALRAVIO.EBuLa.Tools;
 using GALRAVIO.FIS_CLIENT;
 using GALRAVIO.IBIS;
 using GALRAVIO.MVB;
+using GALRAVIO_FIS;
 using Xunit;
 
 namespace CabDisplays.Tests
@@ -18,14 +19,6 @@ namespace CabDisplays.Tests
     [Collection("Bus master")]
     public class FISTests
     {
-        const string ROUTE = @"<Railway><Line Name='1' Folder='Testnetz'>
-  <Route LinieAufAnzeige='S1' Kurs='5' Zugnummer='31001'>
-    <Station Name='Hauptbahnhof' NameIntern='Hbf' Abfahrt='08:00' Ausstieg='Rechts' />
-    <Station Name='Kaiserstraße' NameIntern='Kaiserstr' Ankunft='08:03' Abfahrt='08:04' Entfernung='1200' Ausstieg='Links'>
-      <Connection Type='Bus' Farbe='Red' Text='101' /></Station>
-    <Station Name='Brebach' NameIntern='Brebach' Ankunft='08:08' Entfernung='1500' />
-  </Route></Line></Railway>";
-
         /// <summary>The FIS module as MainForm creates it (master of the bus, with the simulator stand-in
         /// on a free loopback port and a route folder made for the test).</summary>
         class Module : IDisposable
@@ -48,8 +41,8 @@ namespace CabDisplays.Tests
                 });
                 Assert.Contains("listening", simulator.StandardOutput.ReadLine());
                 string dir = Path.Combine(Path.GetTempPath(), "fis" + Guid.NewGuid().ToString("N"));
-                Directory.CreateDirectory(Path.Combine(dir, "Ansagen", "Testnetz"));
-                File.WriteAllText(Path.Combine(dir, "Ansagen", "Testnetz", "S1.xml"), ROUTE);
+                Directory.CreateDirectory(Path.Combine(dir, "Ansagen"));
+                File.Copy(Path.Combine(StartTests.BinDir, "..", "tests", "Ansagen", "Testnetz", "S1.xml"), Path.Combine(dir, "Ansagen", "S1.xml"));
                 string config = Path.Combine(dir, "config.xml");
                 File.WriteAllText(config, "<Config><Host>127.0.0.1</Host><Port>" + port + "</Port><MVBMode>SERVER</MVBMode><Sound>1</Sound><Path>" + dir + "</Path><ShowFISDisplays>false</ShowFISDisplays></Config>");
                 SuperNetwork.STOP = false;
@@ -187,6 +180,41 @@ namespace CabDisplays.Tests
                 Assert.True(m.Shows("fis_elaAus_status", "True"));
                 Assert.True(m.Shows("fis_ibis_text", ""));
             }
+        }
+        class Recorder : SoundInterface
+        {
+            public readonly BlockingCollection<string> Played = new BlockingCollection<string>();
+            public void PlaySoundFromFile(string file) { Played.Add(file); Thread.Sleep(100); }
+            public void StopPlaying() { }
+            public void PlaySound() { } public void InitSound() { } public void PlayErrorSound() { } public void UpdateSound() { }
+            public void PlayMalfunctionSiemensSound() { } public void PlayMalfunctionBombardierSound() { }
+            public void PlayWBFreigabe() { } public void PlayWBGesperrt() { } public bool Playing() { return false; }
+            public int PlayWav(string file) { return 0; }
+        }
+
+        /// <summary>The stop's announcement, then the one for the exit side (the chosen side over the
+        /// stop's); a newer announcement or muting cuts the rest of the older one.</summary>
+        [Fact]
+        public void AnnouncementPlaysTheStopThenItsExitSide()
+        {
+            System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+            doc.Load(Path.Combine(StartTests.BinDir, "..", "tests", "Ansagen", "Testnetz", "S1.xml"));
+            Route route = new Route(null);
+            route.LoadFromXmlNode(doc.DocumentElement["Line"]["Route"], "/a", "Testnetz", "1", "links.wav", "rechts.wav", "", "", "900101");
+            Assert.True(route.SwitchToNextStation());
+            Recorder sound = new Recorder();
+            Func<string> next = () => sound.Played.TryTake(out string f, 5000) ? f : null;
+            route.AnsageAbspielen(sound, null);
+            Assert.Equal("/a/kaiser.wav", next());
+            Assert.Equal("/a/links.wav", next());
+            route.AnsageAbspielen(sound, Ausstiegsseite.Rechts);
+            Assert.Equal("/a/kaiser.wav", next());
+            Assert.Equal("/a/rechts.wav", next());
+
+            route.AnsageAbspielen(sound, null);
+            Assert.Equal("/a/kaiser.wav", next());
+            route.StopELA(sound);
+            Assert.False(sound.Played.TryTake(out string file, 500));
         }
     }
 }
