@@ -10,7 +10,7 @@ namespace GALRAVIO.MMIBR185.Modules
     /// Display container of the cab display (also called EBuLaGALRAVIO185Control): hosts the pages
     /// and offers the drawing helpers and colours the pages share.
     /// </summary>
-    public class BR185Control : UserControl
+    public partial class BR185Control : UserControl
     {
         public static Color GALRAVIO_BLUE = Color.FromArgb(0, 128, 255);
         public static Color GALRAVIO_LIGHT_BLUE = Color.FromArgb(154, 204, 255);
