@@ -99,12 +99,12 @@ namespace CabDisplays.Tests
             // speed, 1000 Hz lamp.
             using (Link link = new Link("89 9.809089E-45\n2 4.9\n25 1\n1 120.5\n20 1\n"))
             {
-                Assert.True(link.WaitFor(() => link.Count("lzb_pzb", "mfd", "lm", "ZB1000") > 0 && link.Count("lzb_pzb", "mfd", "lm", "PZBActive") > 0));
+                Assert.True(link.WaitFor(() => link.Count("lzb_pzb", "mfd", "lm", "" + LMType.ZB1000) > 0 && link.Count("lzb_pzb", "mfd", "lm", "" + LMType.PZBActive) > 0));
                 Assert.NotEqual(0, link.Count("zsg", "mfd", "connected", "True"));
                 Assert.Equal(1, link.Count("tcp", "broadcast", "1", "120.5"));
                 Assert.Equal(1, link.Count("tcp", "broadcast", "20", "True"));
-                Assert.Equal(1, link.Count("lzb_pzb", "etcs", "lm", "PZBActive"));
-                Assert.Equal(1, link.Count("lzb_pzb", "etcs", "lm", "ZB1000"));
+                Assert.Equal(1, link.Count("lzb_pzb", "etcs", "lm", "" + LMType.PZBActive));
+                Assert.Equal(1, link.Count("lzb_pzb", "etcs", "lm", "" + LMType.ZB1000));
             }
         }
 

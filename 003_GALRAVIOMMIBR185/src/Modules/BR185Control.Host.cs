@@ -57,10 +57,9 @@ namespace GALRAVIO.MMIBR185.Modules
             mvb = new MVB.MVB(conf) { ShowProgressDialog = false };
             mvb.MVBEvent += mvb_MVBEvent;
             mvb.MVBInitializationCompleted += () => BeginInvoke(new Action(StartDevices));
-            if (conf.MVBMode == MVBMode.Client || conf.MVBMode == MVBMode.FlexDisplayClient)
-                new System.Threading.Thread(mvb.InitializeMVBClientOnly).Start();
-            else
-                new System.Threading.Thread(mvb.InitializeMVB).Start();
+            // the bus starts once the window is open (it places its dialogs by the main form)
+            HandleCreated += (s, e) => BeginInvoke(new Action(() => new System.Threading.Thread(
+                conf.MVBMode == MVBMode.Client || conf.MVBMode == MVBMode.FlexDisplayClient ? (System.Threading.ThreadStart)mvb.InitializeMVBClientOnly : mvb.InitializeMVB).Start()));
 
             speedPart = new MFDSpeedPart(SmoothingMode.AntiAlias, TextRenderingHint.AntiAlias, false, false, false, Color.White, State.Type) { ShowClock = true };
             forcePart = new MFDTractiveForcePart(SmoothingMode.AntiAlias, TextRenderingHint.AntiAlias, false, false, false, Color.White, Color.Black,
@@ -85,10 +84,17 @@ namespace GALRAVIO.MMIBR185.Modules
                 if (e.Button == MouseButtons.Left && e.Y / sy > H && i < 10) Key(SOFTKEYS[i]);
             };
 
+            State.Type = DisplayType.Undefined;
+            HandleCreated += (s, e) =>
+            {
+                Form f = FindForm();
+                if (f != null && f.WindowState == FormWindowState.Normal)
+                    f.ClientSize = currentControl is IsFullscreenControl ? (Size)currentControl.Tag : new Size(W + PAD_W, H + KEYS_H);
+            };
             if (fullscreenPage != null)
                 ShowPage(fullscreenPage, null, true);
             else
-                HandleCreated += (s, e) => BeginInvoke(new Action(SelectVehicle));
+                HandleCreated += (s, e) => BeginInvoke(new Action(() => { if (State.Type == DisplayType.Undefined) SelectVehicle(); }));
         }
 
         void StartDevices()
@@ -268,9 +274,8 @@ namespace GALRAVIO.MMIBR185.Modules
         {
             object[][] tries = extra != null ? new[] { extra, new object[0] }
                 : new[] { new object[0], new object[] { this }, new object[] { new Tuple<BR185Control, bool>(this, false) }, new object[] { null } };
-            foreach (object[] x in tries)
+            foreach (object[] a in tries.SelectMany(x => new[] { new object[] { mvb, State, GALRAVIO_BLUE, GALRAVIO_ORANGE }.Concat(x).ToArray(), new object[] { mvb, State }.Concat(x).ToArray() }))
             {
-                object[] a = new object[] { mvb, State, GALRAVIO_BLUE, GALRAVIO_ORANGE }.Concat(x).ToArray();
                 foreach (System.Reflection.ConstructorInfo c in t.GetConstructors())
                 {
                     System.Reflection.ParameterInfo[] p = c.GetParameters();
@@ -283,6 +288,7 @@ namespace GALRAVIO.MMIBR185.Modules
 
         void AddPage(GALRAVIO_EControl page)
         {
+            // the page's size as created (with the font scaling of this system); SetScale counts from it
             page.Tag = page.Size;
             page.ButtonChangedEvent += () => BeginInvoke(new Action(Invalidate));
             page.RemoveControlEvent += () => Back(page);
@@ -318,9 +324,12 @@ namespace GALRAVIO.MMIBR185.Modules
             speedPart.ScaleControlValue = forcePart.ScaleControlValue = zielweg.ScaleControlValue = new PointF(sx, sy);
             foreach (GALRAVIO_EControl p in new[] { currentControl, infoControl }.Where(p => p != null))
             {
-                Size s = (Size)p.Tag;
-                if (p is IsFullscreenControl) p.SetScale(ClientSize.Width / (float)s.Width, ClientSize.Height / (float)s.Height);
-                else p.SetScale(sx, sy);
+                // a page fits the display (an overlay the place of the tractive force part), a device panel the window
+                Size b = (Size)p.Tag;
+                Size box = p is IsSmallOverlayControl ? new Size(W - 326, 263) : new Size(W, H);
+                float k = p is IsFullscreenControl ? Math.Min(ClientSize.Width / (float)b.Width, ClientSize.Height / (float)b.Height)
+                    : Math.Min(sx, sy) * Math.Min(1, Math.Min(box.Width / (float)b.Width, box.Height / (float)b.Height));
+                p.SetScale(k, k);
                 Point at = p is IsFullscreenControl ? Point.Empty : p is IsSmallOverlayControl ? forcePart.Location : Point.Empty;
                 p.Location = at;
             }
@@ -354,20 +363,6 @@ namespace GALRAVIO.MMIBR185.Modules
                 g.DrawRectangle(Pens.Gray, r);
                 if (t != null) g.DrawString(string.Join("\n", t.Where(s => !string.IsNullOrEmpty(s))), f, sel ^ inverse ? Brushes.Black : Brushes.White, r);
             }
-        }
-
-        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
-        {
-            Dictionary<Keys, ButtonType> keys = new Dictionary<Keys, ButtonType> { { Keys.Enter, ButtonType.E }, { Keys.Escape, ButtonType.C }, { Keys.Back, ButtonType.C },
-                { Keys.Up, ButtonType.Up }, { Keys.Down, ButtonType.Down }, { Keys.Left, ButtonType.Left }, { Keys.Right, ButtonType.Right } };
-            for (int i = 0; i < 10; i++)
-            {
-                keys[Keys.F1 + i] = SOFTKEYS[i];
-                keys[Keys.D0 + i] = (ButtonType)i;
-            }
-            if (!keys.ContainsKey(keyData)) return base.ProcessCmdKey(ref msg, keyData);
-            Key(keys[keyData]);
-            return true;
         }
 
         void mvb_MVBEvent(MVBPackage p)
