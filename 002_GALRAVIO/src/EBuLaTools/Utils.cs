@@ -670,6 +670,8 @@ namespace EBuLaTools
         {
             // Draws the bitmap through an in-memory DC, then blits it to gDest. Every HDC taken
             // with GetHdc must be released before that Graphics is used again.
+            // Mono has no gdi32: the bitmap is drawn straight onto gDest.
+            if (Type.GetType("Mono.Runtime") != null) { gDest.DrawImageUnscaled(bmpSrc, x, y); return; }
             IntPtr hdcDest = gDest.GetHdc();
             IntPtr hdcSrc = CreateCompatibleDC(hdcDest);
             IntPtr hdcBmp = CreateCompatibleBitmap(hdcDest, bmpSrc.Width, bmpSrc.Height);

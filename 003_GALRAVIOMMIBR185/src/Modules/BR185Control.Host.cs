@@ -55,8 +55,9 @@ namespace GALRAVIO.MMIBR185.Modules
             BackColor = Color.Black;
             DoubleBuffered = true;
             mvb = new MVB.MVB(conf) { ShowProgressDialog = false };
-            mvb.MVBEvent += mvb_MVBEvent;
-            mvb.MVBInitializationCompleted += () => BeginInvoke(new Action(StartDevices));
+            // the main screen takes the bus data on the window's thread
+            mvb.MVBEvent += p => { if (IsHandleCreated) BeginInvoke(new Action(() => MainScreenData(p))); };
+            mvb.MVBInitializationCompleted += () => { if (IsHandleCreated) BeginInvoke(new Action(StartDevices)); };
             // the bus starts once the window is open (it places its dialogs by the main form)
             HandleCreated += (s, e) => BeginInvoke(new Action(() => new System.Threading.Thread(
                 conf.MVBMode == MVBMode.Client || conf.MVBMode == MVBMode.FlexDisplayClient ? (System.Threading.ThreadStart)mvb.InitializeMVBClientOnly : mvb.InitializeMVB).Start()));
@@ -154,6 +155,8 @@ namespace GALRAVIO.MMIBR185.Modules
             }
             foreach (Type t in new[] { typeof(Traxx2_Aufruesttafel), typeof(Maschinenbedienteil), typeof(LZB80_16_ZDE), typeof(I60_ER24_CPFA10), typeof(I60R_ZDE) })
                 ContextMenu.MenuItems.Add(t.Name, (s, e) => PerformAction("SWITCH_TO_MODULE_" + t, false, null, null));
+            if (History.Count > 0)
+                ContextMenu.MenuItems.Add("Zurück", (s, e) => Back(currentControl));
             if (currentControl is ContextMenuInformation)
                 foreach (Tuple<string, EventHandler> i in (currentControl as ContextMenuInformation).GetContextMenuInformation())
                     ContextMenu.MenuItems.Add(i.Item1, i.Item2);
@@ -204,7 +207,7 @@ namespace GALRAVIO.MMIBR185.Modules
             if (action != null) action();
             if (type.StartsWith("SWITCH_TO_MODULE_"))
             {
-                if (currentControl != null && !alsoClose) History.Push(new UndoStack { Type = currentControl.GetType().ToString(), Arg = currentArg });
+                History.Push(new UndoStack { Type = currentControl == null ? null : currentControl.GetType().ToString(), Arg = currentArg });
                 ShowPage(GetType().Assembly.GetType(type.Substring(17)), arg, false);
             }
             else if (type.StartsWith("SHOW_INFO_MODULE_"))
@@ -236,7 +239,7 @@ namespace GALRAVIO.MMIBR185.Modules
             else if (History.Count > 0)
             {
                 UndoStack u = History.Pop();
-                ShowPage(GetType().Assembly.GetType(u.Type), u.Arg, false);
+                ShowPage(u.Type == null ? null : GetType().Assembly.GetType(u.Type), u.Arg, false);
             }
             else
                 ShowPage(mainPage, null, false);
@@ -290,6 +293,7 @@ namespace GALRAVIO.MMIBR185.Modules
         {
             // the page's size as created (with the font scaling of this system); SetScale counts from it
             page.Tag = page.Size;
+            page.ContextMenu = ContextMenu;
             page.ButtonChangedEvent += () => BeginInvoke(new Action(Invalidate));
             page.RemoveControlEvent += () => Back(page);
             page.ReturnToLastControlEvent += () => Back(page);
@@ -365,7 +369,7 @@ namespace GALRAVIO.MMIBR185.Modules
             }
         }
 
-        void mvb_MVBEvent(MVBPackage p)
+        void MainScreenData(MVBPackage p)
         {
             if (p.Target != "broadcast" && p.Target != "mfd") return;
             float v = 0;
@@ -412,7 +416,7 @@ namespace GALRAVIO.MMIBR185.Modules
                     case "ack_current_error": Status(s => s.SetErrorMessageAck()); forcePart.CurrentErrorAck = true; break;
                     default: return;
                 }
-            if (IsHandleCreated) BeginInvoke(new Action(Invalidate));
+            Invalidate();
         }
 
         static void SetAt(float[] a, string id, float v)
@@ -424,7 +428,7 @@ namespace GALRAVIO.MMIBR185.Modules
         void Status(Action<ShowsStatusAndErrorMessages> set)
         {
             foreach (ShowsStatusAndErrorMessages s in new object[] { currentControl, infoControl }.OfType<ShowsStatusAndErrorMessages>())
-                BeginInvoke(new Action(() => set(s)));
+                set(s);
         }
 
         protected override void Dispose(bool disposing)
