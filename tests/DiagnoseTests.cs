@@ -92,7 +92,7 @@ namespace CabDisplays.Tests
             Assert.Same(page, Pages(host).Single());
         }
 
-        /// <summary>Bedientafel, LZB, I60 and I60R start the host with their device panel full screen.</summary>
+        /// <summary>The modules Bedientafel, LZB, I60 and I60R start the host with their device panel full screen.</summary>
         [Theory]
         [InlineData("Bedientafel", typeof(Maschinenbedienteil))]
         [InlineData("LZB", typeof(LZB80_16_ZDE))]
@@ -100,8 +100,11 @@ namespace CabDisplays.Tests
         [InlineData("I60R", typeof(I60R_ZDE))]
         public void DevicePanelModuleStartsWithItsPanel(string module, Type panel)
         {
-            using (MainForm form = new MainForm(new[] { module }))
+            using (MainForm form = new MainForm(new string[0]))
+            {
+                form.StartModule((EBuLaTools.Module)Enum.Parse(typeof(EBuLaTools.Module), module));
                 Assert.IsType(panel, Pages(form.Controls.OfType<BR185Control>().Single()).Single());
+            }
         }
 
         /// <summary>The Diagnose module as bus master runs ZSG (simulator link) and ETCS: the speed and the

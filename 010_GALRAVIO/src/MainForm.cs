@@ -42,7 +42,8 @@ namespace GALRAVIO
             if (args.Count > 0 && Enum.TryParse(args.Peek(), true, out module) && Enum.IsDefined(typeof(Module), module))
             {
                 args.Dequeue();
-                StartModule(module);
+                // the modules join the bus, which places its dialog over the open main window
+                Load += (sender, e) => StartModule(module);
             }
         }
 
@@ -138,6 +139,12 @@ namespace GALRAVIO
                     return new MMIBR185.Modules.BR185Control(conf, typeof(MMIBR185.Modules.I60_ER24_CPFA10));
                 case Module.I60R:
                     return new MMIBR185.Modules.BR185Control(conf, typeof(MMIBR185.Modules.I60R_ZDE));
+                case Module.FIS:
+                    // Terminal: FT95 (URE423), or the one named after the module (e.g. "FIS IFIS").
+                    GALRAVIO.IBIS.FIS_MANUFACTURER fisType = GALRAVIO.IBIS.FIS_MANUFACTURER.URE423;
+                    if (args.Count > 0 && Enum.TryParse(args.Peek(), true, out fisType))
+                        args.Dequeue();
+                    return new GALRAVIO.FIS_CLIENT.ControlContainer(conf, fisType, Handle.ToInt32(), maximized, false);
                 default:
                     return null;
             }
