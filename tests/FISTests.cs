@@ -100,6 +100,14 @@ namespace CabDisplays.Tests
 
             public void Dispose()
             {
+                // The terminal's FIS and simulator link would go on sending on the next test's bus.
+                object widget = (object)Terminal.m_widget_FT95 ?? Terminal.m_widget_MDT;
+                System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                ((GALRAVIO_FIS.FIS)widget.GetType().GetField("m_fis", own).GetValue(widget))?.Dispose();
+                object zsg = widget.GetType().GetField("m_zsg", own).GetValue(widget);
+                foreach (var timer in typeof(GALRAVIO.MVBDevice.ZSG).GetFields(own).Where(f => f.FieldType == typeof(System.Timers.Timer)))
+                    ((System.Timers.Timer)timer.GetValue(zsg))?.Stop();
+                ((GALRAVIO.MVBDevice.ZSG)zsg).DisableTCPConnection();
                 SuperNetwork.STOP = true;
                 simulator.Kill();
                 MVB.Disconnect();
