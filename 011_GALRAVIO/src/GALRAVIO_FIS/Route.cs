@@ -15,10 +15,10 @@ namespace GALRAVIO_FIS
         S_Bahn,
         U_Bahn,
         Bus,
-        // Schreibweisen der Anzeigen (004)
-        BUS = Bus,
-        SBAHN = S_Bahn,
-        UBAHN = U_Bahn
+        // Schreibweisen der Anzeigen (004); serialisiert wird unter den Namen oben
+        [XmlIgnore] BUS = Bus,
+        [XmlIgnore] SBAHN = S_Bahn,
+        [XmlIgnore] UBAHN = U_Bahn
     }
 
     /// <summary>
