@@ -319,9 +319,15 @@ namespace GALRAVIO.MVB
 
             MVB.LOGGER.Info(() => "Suche nach ZusiDisplay-Bus-Master.");
 
-            FindResponse findResponse;
-            try { findResponse = this.CreateDiscoverClientAndDiscover(); }
-            catch (EndpointNotFoundException) { return; } // Mono: niemand antwortet
+            if (MONO) // keine UDP-Discovery (Find wirft oder stürzt ab): den net.tcp-Endpunkt eines Masters auf diesem Rechner prüfen
+            {
+                try { new TcpClient(Dns.GetHostName(), 63477).Close(); }
+                catch (SocketException) { return; }
+                address = new EndpointAddress("net.tcp://" + Dns.GetHostName() + ":63477/zusidisplay");
+                binding = MVB.CreateNetTcpBinding();
+                return;
+            }
+            FindResponse findResponse = this.CreateDiscoverClientAndDiscover();
             foreach (EndpointDiscoveryMetadata edm in findResponse.Endpoints)
             {
                 MVB.LOGGER.Info(() => "Möglicher Endpunkt gefunden '" + edm.Address.Uri.Host + "'.");
