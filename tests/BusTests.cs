@@ -48,7 +48,7 @@ namespace CabDisplays.Tests
             mvb.MVBEvent += p => got.Add(p);
             ManualResetEventSlim ready = new ManualResetEventSlim();
             mvb.MVBInitializationCompleted += ready.Set;
-            new Thread(mvb.InitializeMVB).Start();
+            new Thread(mvb.InitializeMVB) { IsBackground = true }.Start();
             try
             {
                 Assert.True(ready.Wait(20000));
@@ -67,11 +67,15 @@ namespace CabDisplays.Tests
                 WaitForDisplay(mvb, true);
 
                 mvb.TransferPackage(new MVBPackage { Source = "zsg", Target = MVB.BROADCAST, ID = "v", Data = 42 });
-                Assert.True(other.Received.TryTake(out byte[] bytes, 10000));
-                Assert.Equal(42, ((MVBPackage)new BinaryFormatter().Deserialize(new MemoryStream(bytes))).Data);
+                MVBPackage package = null;
+                while (package == null || package.ID != "v")
+                {
+                    Assert.True(other.Received.TryTake(out byte[] bytes, 10000));
+                    package = (MVBPackage)new BinaryFormatter().Deserialize(new MemoryStream(bytes));
+                }
+                Assert.Equal(42, package.Data);
 
                 client.SendDataToTarget("other", null, new MVBPackage { Source = "fis", Target = "zsg", ID = "w", Data = "x" }.Serialize());
-                MVBPackage package;
                 do Assert.True(got.TryTake(out package, 10000)); while (package.ID != "w");
                 Assert.Equal("x", package.Data);
 
