@@ -39,7 +39,7 @@ namespace GALRAVIO.MMIBR185.Modules
         GALRAVIO_EControl infoControl;
         bool inverse;
         float sx = 1, sy = 1;
-        DateTime vtime = DateTime.Now;
+        DisplayType[] units = new DisplayType[0];
         readonly LM lm = new LM();
         readonly Text text;
         readonly MFDSpeedPart speedPart;
@@ -86,16 +86,14 @@ namespace GALRAVIO.MMIBR185.Modules
             };
 
             State.Type = DisplayType.Undefined;
+            if (fullscreenPage != null) ShowPage(fullscreenPage, null);
             HandleCreated += (s, e) =>
             {
                 Form f = FindForm();
                 if (f != null && f.WindowState == FormWindowState.Normal)
                     f.ClientSize = currentControl is IsFullscreenControl ? (Size)currentControl.Tag : new Size(W + PAD_W, H + KEYS_H);
+                if (fullscreenPage == null) BeginInvoke(new Action(() => { if (State.Type == DisplayType.Undefined) SelectVehicle(); }));
             };
-            if (fullscreenPage != null)
-                ShowPage(fullscreenPage, null, true);
-            else
-                HandleCreated += (s, e) => BeginInvoke(new Action(() => { if (State.Type == DisplayType.Undefined) SelectVehicle(); }));
         }
 
         void StartDevices()
@@ -104,7 +102,6 @@ namespace GALRAVIO.MMIBR185.Modules
             if (mvb.IsServer || conf.OldStyleMVB)
             {
                 zsg = new ZSG(conf, mvb);
-                mvb.REG_PROCESS_COMPLETETD = true;
                 if (!zsg.IsTryingToConnect) zsg.EnableTCPConnection("ZD Diagnosedisplay");
             }
             mvb.REG_PROCESS_COMPLETETD = true;
@@ -123,6 +120,7 @@ namespace GALRAVIO.MMIBR185.Modules
 
         public void SetVehicle(DisplayType[] tzList)
         {
+            units = tzList;
             State.Type = tzList[0];
             Vehicle = VehicleManager.GetVehicle(State.Type);
             mainPage = State.Type == DisplayType.VT611 || State.Type == DisplayType.VT612 ? typeof(VT612_Grundbild) : null;
@@ -139,10 +137,14 @@ namespace GALRAVIO.MMIBR185.Modules
             return t == null || string.Join("", t) == "";
         }
 
+        /// <summary>The units of the train (up to four) to ZSG.</summary>
         void SendTrainType()
         {
             if (State.Type == DisplayType.Undefined) return;
-            mvb.TransferPackage(new MVBPackage { ID = "train_type", Source = "mfd", Target = "zsg", Data = State.Type.ToString() });
+            mvb.TransferPackage(new MVBPackage { ID = "multipleUnits", Source = "mfd", Target = "zsg", Data = units.Count(u => u != DisplayType.Undefined) });
+            for (int i = 0; i < units.Length; i++)
+                if (units[i] != DisplayType.Undefined)
+                    mvb.TransferPackage(new MVBPackage { ID = "train_type" + (i == 0 ? "" : "" + (i + 1)), Source = "mfd", Target = "zsg", Data = units[i].ToString() });
         }
 
         void BuildContextMenu()
@@ -208,7 +210,7 @@ namespace GALRAVIO.MMIBR185.Modules
             if (type.StartsWith("SWITCH_TO_MODULE_"))
             {
                 History.Push(new UndoStack { Type = currentControl == null ? null : currentControl.GetType().ToString(), Arg = currentArg });
-                ShowPage(GetType().Assembly.GetType(type.Substring(17)), arg, false);
+                ShowPage(GetType().Assembly.GetType(type.Substring(17)), arg);
             }
             else if (type.StartsWith("SHOW_INFO_MODULE_"))
             {
@@ -219,7 +221,7 @@ namespace GALRAVIO.MMIBR185.Modules
             else if (type == "SWITCH_TO_MAIN")
             {
                 History.Clear();
-                ShowPage(mainPage, null, false);
+                ShowPage(mainPage, null);
             }
             else if (type.StartsWith("CURRENT_DISPLAY_"))
             {
@@ -239,10 +241,10 @@ namespace GALRAVIO.MMIBR185.Modules
             else if (History.Count > 0)
             {
                 UndoStack u = History.Pop();
-                ShowPage(u.Type == null ? null : GetType().Assembly.GetType(u.Type), u.Arg, false);
+                ShowPage(u.Type == null ? null : GetType().Assembly.GetType(u.Type), u.Arg);
             }
             else
-                ShowPage(mainPage, null, false);
+                ShowPage(mainPage, null);
             Invalidate();
         }
 
@@ -255,7 +257,7 @@ namespace GALRAVIO.MMIBR185.Modules
         }
 
         /// <summary>Shows the page of the type (null: the main screen); the page shown before is closed.</summary>
-        void ShowPage(Type t, object arg, bool fullscreen)
+        void ShowPage(Type t, object arg)
         {
             CloseInfo();
             if (currentControl != null)
@@ -294,7 +296,7 @@ namespace GALRAVIO.MMIBR185.Modules
             // the page's size as created (with the font scaling of this system); SetScale counts from it
             page.Tag = page.Size;
             page.ContextMenu = ContextMenu;
-            page.ButtonChangedEvent += () => BeginInvoke(new Action(Invalidate));
+            page.ButtonChangedEvent += () => Invalidate();
             page.RemoveControlEvent += () => Back(page);
             page.ReturnToLastControlEvent += () => Back(page);
             page.FireButtonEvent += MainKey;
@@ -373,8 +375,8 @@ namespace GALRAVIO.MMIBR185.Modules
         {
             if (p.Target != "broadcast" && p.Target != "mfd") return;
             float v = 0;
-            bool number = p.Data is float || p.Data is int || p.Data is double || (p.Data is string && float.TryParse((string)p.Data, out v));
-            if (number && !(p.Data is string)) v = Convert.ToSingle(p.Data);
+            if (p.Data is string) float.TryParse((string)p.Data, out v);
+            else if (p.Data is float || p.Data is int || p.Data is double) v = Convert.ToSingle(p.Data);
             if (p.Source == "tcp")
                 switch (p.ID)
                 {
@@ -392,7 +394,7 @@ namespace GALRAVIO.MMIBR185.Modules
             else
                 switch (p.ID)
                 {
-                    case "virtual_time": speedPart.Vtime = vtime = (DateTime)p.Data; break;
+                    case "virtual_time": speedPart.Vtime = (DateTime)p.Data; break;
                     case "lm": lm.AddLM(p.Data is LMType ? (LMType)p.Data : (LMType)Enum.Parse(typeof(LMType), "" + p.Data)); break;
                     case "-lm": lm.RemoveLM(p.Data is LMType ? (LMType)p.Data : (LMType)Enum.Parse(typeof(LMType), "" + p.Data)); break;
                     case "textmessage":
@@ -409,10 +411,10 @@ namespace GALRAVIO.MMIBR185.Modules
                     case "lzb_sollgeschwindigkeit": speedPart.TrainControlDotCurrentSpeed = zielweg.SollGeschwindigkeit = v; break;
                     case "lzb_zielentfernung": zielweg.ZielwegLZB = v; break;
                     case "new_train_number": State.Zugnummer = "" + p.Data; break;
-                    case "status": Status(s => s.SetStatusMessage(forcePart.CurrentStatus = "" + p.Data)); break;
+                    case "status": Status(s => s.SetStatusMessage("" + p.Data)); forcePart.CurrentStatus = "" + p.Data; break;
                     case "status2": Status(s => s.SetStatusMessage2("" + p.Data)); break;
-                    case "new_error": Status(s => s.SetErrorMessage(forcePart.CurrentError = "" + p.Data)); break;
-                    case "no_error": Status(s => s.SetErrorMessage(forcePart.CurrentError = "")); break;
+                    case "new_error": Status(s => s.SetErrorMessage("" + p.Data)); forcePart.CurrentError = "" + p.Data; break;
+                    case "no_error": Status(s => s.SetErrorMessage("")); forcePart.CurrentError = ""; break;
                     case "ack_current_error": Status(s => s.SetErrorMessageAck()); forcePart.CurrentErrorAck = true; break;
                     default: return;
                 }
