@@ -162,7 +162,20 @@ namespace GALRAVIO.EBuLa.Tools
         Ge_REISE = 10,
         Bremse = 11,
         RANGIERBREMSEINSTELLUNG = 12,
-        SCHNELLBREMSEINSTELLUNG = 13
+        SCHNELLBREMSEINSTELLUNG = 13,
+        // used by 003 (MMIBR185)
+        Betriebsstellung__Fahrstellung = 14,
+        Bremsstellung_of_P_und_R_nicht_vorhanden = 15,
+        Löse = 16,
+        Löse_Überstellung = 17,
+        Lösestellung = 18,
+        Mittelstellung = 19,
+        k_Al_P = 20,
+        k_Al_R = 21,
+        k_Ehemstellg = 22,
+        k_G = 23,
+        k_P2 = 24,
+        k_P2_R = 25
     }
 
     /// <summary>
