@@ -25,6 +25,7 @@ namespace GALRAVIO
         private readonly panelDatail panel = new panelDatail();
         private readonly Menu menu = new Menu();
         private readonly List<List<Module>> modules = new List<List<Module>>();
+        private UpdateWatcher updateWatcher;
 
         public MainForm(string[] commandLine)
         {
@@ -111,6 +112,9 @@ namespace GALRAVIO
                 return;
             }
 
+            // Vom Launcher gewählt: die Argumente, mit denen der Updater ZusiDisplay neu startet, nennen das Modul.
+            if (args.Count == completeArgs.Count)
+                completeArgs.Insert(0, module.ToString());
             CurrentModule = module;
             Text = TITLE + " - " + Utils.GetModuleString(module);
             Controls.Clear();
@@ -129,6 +133,24 @@ namespace GALRAVIO
             {
                 case Module.EBuLa:
                     return new EBuLa.EbulaControl(conf);
+                case Module.Diagnose:
+                    return new MMIBR185.Modules.BR185Control(conf, null);
+                case Module.Bedientafel:
+                    return new MMIBR185.Modules.BR185Control(conf, typeof(MMIBR185.Modules.Maschinenbedienteil));
+                case Module.LZB:
+                    return new MMIBR185.Modules.BR185Control(conf, typeof(MMIBR185.Modules.LZB80_16_ZDE));
+                case Module.I60:
+                    return new MMIBR185.Modules.BR185Control(conf, typeof(MMIBR185.Modules.I60_ER24_CPFA10));
+                case Module.I60R:
+                    return new MMIBR185.Modules.BR185Control(conf, typeof(MMIBR185.Modules.I60R_ZDE));
+                case Module.FIS:
+                    // Terminal: FT95 (URE423), or the one named after the module (e.g. "FIS IFIS").
+                    GALRAVIO.IBIS.FIS_MANUFACTURER fisType = GALRAVIO.IBIS.FIS_MANUFACTURER.URE423;
+                    if (args.Count > 0 && Enum.TryParse(args.Peek(), true, out fisType))
+                        args.Dequeue();
+                    GALRAVIO.FIS_CLIENT.ControlContainer fis = new GALRAVIO.FIS_CLIENT.ControlContainer(conf, fisType, Handle.ToInt32(), maximized, false);
+                    updateWatcher = new UpdateWatcher(conf, fis, completeArgs);
+                    return fis;
                 case Module.Zugfunk:
                     return new Zugfunk.ControlContainer(conf, this, ref args, completeArgs, maximized);
                 default:

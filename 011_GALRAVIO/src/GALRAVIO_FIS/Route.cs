@@ -14,7 +14,11 @@ namespace GALRAVIO_FIS
         Undefiniert,
         S_Bahn,
         U_Bahn,
-        Bus
+        Bus,
+        // Schreibweisen der Anzeigen (004); serialisiert wird unter den Namen oben
+        [XmlIgnore] BUS = Bus,
+        [XmlIgnore] SBAHN = S_Bahn,
+        [XmlIgnore] UBAHN = U_Bahn
     }
 
     /// <summary>
