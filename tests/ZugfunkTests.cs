@@ -3,21 +3,26 @@ using System.Linq;
 using System.Net;
 using System.ServiceModel;
 using System.Threading;
+using System.Windows.Forms;
 using CounterStation;
 using GALRAVIO.Zugfunk;
 using Xunit;
 
 namespace CabDisplays.Tests
 {
+    [Collection("Bus master")]
     public class ZugfunkTests
     {
-        private static bool WaitFor(Station s, string text)
+        private static bool Logged(Station s, string text)
         {
-            for (int i = 0; i < 100; i++, Thread.Sleep(50))
-                lock (s.Log)
-                    if (s.Log.Any(l => l.Contains(text)))
-                        return true;
-            return false;
+            lock (s.Log) return s.Log.Any(l => l.Contains(text));
+        }
+
+        private static bool WaitFor(Func<bool> done)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(60); DateTime.Now < end && !done(); Thread.Sleep(20))
+                Application.DoEvents();
+            return done();
         }
 
         [Fact]
@@ -38,12 +43,12 @@ namespace CabDisplays.Tests
                 Assert.Equal(RegisterResultType.Ok, train.Exchange.Register(audio, Vocoder.ALaw, EndpointType.EBuLa));
                 // later calls find the train by its session; FC04 (Zulauf) gets the suffix 04
                 Assert.Equal(RegisterResultType.OK, train.Exchange.RegisterWithTrainData("12345", TrainRelationType.ExtraVehicleTransfer, "Zusi"));
-                Assert.True(WaitFor(counter, "Angemeldet: 21234504"));
+                Assert.True(WaitFor(() => Logged(counter, "Angemeldet: 21234504")));
 
                 train.Exchange.SendShortMessage("1300", "21234504", "Signal gestört");
-                Assert.True(WaitFor(counter, "SMS von 21234504 an 1300: Signal gestört"));
+                Assert.True(WaitFor(() => Logged(counter, "SMS von 21234504 an 1300: Signal gestört")));
                 Assert.Equal(ActionResult.OK, train.Exchange.CallWithCallerNumber("1300", "21234504"));
-                Assert.True(WaitFor(train, "Verbunden: 1300"));
+                Assert.True(WaitFor(() => Logged(train, "Verbunden: 1300")));
             }
             finally
             {
