@@ -10,7 +10,7 @@ namespace Microsoft.WindowsAPICodePack.Shell
 
 namespace Microsoft.WindowsAPICodePack.Taskbar
 {
-    public enum TaskbarProgressBarState { NoProgress = 0, Indeterminate = 1, Normal = 2, Error = 4, Paused = 8 }
+    public enum TaskbarProgressBarState { NoProgress = 0, Indeterminate = 1, Error = 4 }
 
     public class TaskbarManager
     {
@@ -23,16 +23,16 @@ namespace Microsoft.WindowsAPICodePack.Taskbar
 
 namespace Microsoft.WindowsAPICodePack.Dialogs
 {
-    public enum TaskDialogStandardIcon { None, Warning, Error, Information, Shield, SecurityShieldBlue, SecurityWarning, SecurityError, SecuritySuccess, SecurityShieldGray }
+    public enum TaskDialogStandardIcon { None, Warning, Error, Information, SecurityShieldBlue, SecurityWarning, SecurityError, SecuritySuccess, SecurityShieldGray }
 
     [Flags]
     public enum TaskDialogStandardButtons { None = 0, Ok = 1, Yes = 2, No = 4, Cancel = 8, Retry = 16, Close = 32 }
 
-    public enum TaskDialogResult { None, Ok, Yes, No, Cancel, Retry, Close, CustomButtonClicked }
+    public enum TaskDialogResult { Ok, Yes, Cancel, Retry }
 
     public enum TaskDialogStartupLocation { CenterScreen, CenterOwner }
 
-    public enum TaskDialogExpandedDetailsLocation { Hide, ExpandContent, ExpandFooter }
+    public enum TaskDialogExpandedDetailsLocation { ExpandFooter }
 
     public class TaskDialogHyperlinkClickedEventArgs : EventArgs
     {
