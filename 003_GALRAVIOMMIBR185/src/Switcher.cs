@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using GALRAVIO.MVBDevice;
 
@@ -25,6 +26,9 @@ namespace GALRAVIO.MMIBR185
                 ComboBox c = boxes[i] = new ComboBox() { DropDownStyle = ComboBoxStyle.DropDownList, Left = 90, Top = 10 + 32 * i, Width = 160 };
                 if (i > 0 || firstOptional) c.Items.Add(DisplayType.Undefined);
                 foreach (DisplayType t in types) c.Items.Add(t);
+                // a unit's value may also carry an alias name (ToString can give either): show the first declared name
+                c.FormattingEnabled = true;
+                c.Format += (s, e) => e.Value = typeof(DisplayType).GetFields().First(f => f.IsStatic && f.GetValue(null).Equals(e.ListItem)).Name;
                 int idx = tzList != null && i < tzList.Length ? c.Items.IndexOf(tzList[i]) : -1;
                 c.SelectedIndex = idx >= 0 ? idx : 0;
                 Controls.Add(new Label() { Text = "Einheit " + (i + 1), Left = 10, Top = 13 + 32 * i, Width = 80 });

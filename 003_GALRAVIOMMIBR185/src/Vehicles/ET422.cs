@@ -32,5 +32,16 @@ namespace GALRAVIO.MMIBR185.Vehicles
                 default: return null;
             }
         }
+
+        /// <summary>
+        /// The single display (UD on ET42x_Grundbild) shows the small basic picture beside the
+        /// speedometer, from the same field as the basic picture above.
+        /// </summary>
+        protected override ButtonText GetButtonText_GALRAVIO_ONE_DISPLAY(EBuLaTools.ButtonFunction bf)
+        {
+            if (bf == EBuLaTools.ButtonFunction.Display_Text_Unten_Links)
+                return new ButtonText("") { ButtonAction = new ButtonAction("SWITCH_TO_MODULE_" + typeof(Modules.ET42x_Grundbild_MFD).ToString()) };
+            return base.GetButtonText_GALRAVIO_ONE_DISPLAY(bf);
+        }
     }
 }
