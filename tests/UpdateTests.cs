@@ -29,7 +29,7 @@ namespace CabDisplays.Tests
         }
 
         /// <summary>A copy of the program in a folder of its own, with its own config.xml.</summary>
-        static string Install(string settings)
+        internal static string Install(string settings)
         {
             string dir = Path.Combine(Path.GetTempPath(), "zd" + Guid.NewGuid().ToString("N"));
             foreach (string file in Directory.GetFiles(StartTests.BinDir, "*", SearchOption.AllDirectories))
@@ -88,7 +88,7 @@ namespace CabDisplays.Tests
             return joining;
         }
 
-        static string X(string args)
+        internal static string X(string args)
         {
             Process x = Process.Start(new ProcessStartInfo("xdotool", args) { UseShellExecute = false, RedirectStandardOutput = true });
             return x.StandardOutput.ReadToEnd();

@@ -1374,9 +1374,10 @@ namespace GALRAVIO.Zugfunk
 
         /// <summary>
         /// Cancels whichever call is in progress in the way that fits its state, then falls back to
-        /// Ready or Init depending on train registration. The pauses after CloseAudioConnection
-        /// give the audio threads time to stop before the state changes. In sim mode the final
-        /// state depends only on whether the train data is complete.
+        /// Ready or Init depending on train registration, also when no call got through (sim mode,
+        /// unknown number). The pauses after CloseAudioConnection give the audio threads time to
+        /// stop before the state changes. In sim mode the final state depends only on whether the
+        /// train data is complete.
         /// </summary>
         public void CloseConnection()
         {
@@ -1427,10 +1428,12 @@ namespace GALRAVIO.Zugfunk
                 else if (m_traindataRegistered)
                 {
                     m_state = SystemState.Ready;
+                    SignalStateChanged();
                 }
                 else
                 {
                     m_state = SystemState.Init;
+                    SignalStateChanged();
                 }
             }
             catch (Exception e)

@@ -3,13 +3,15 @@ using System.Drawing;
 namespace GALRAVIO.Zugfunk
 {
     /// <summary>
-    /// Draws the small symbols of the soft keys and status fields, each in a 40x40 field whose
-    /// top left corner is (x, y).
+    /// Draws the small symbols of the soft keys and status fields, each centred on (x + 69, y + 69),
+    /// the centre of the key field the callers give (27 + 49 n for the text centre 96 + 49 n).
     /// </summary>
     public static class SmallSymbol
     {
         public static void DrawSymbol(SymbolType type, Graphics pg, float x, float y, Color pen, Color bg)
         {
+            x += 49;
+            y += 49;
             Pen p = new Pen(pen, 2f);
             SolidBrush b = new SolidBrush(pen);
             Font f = new Font("Arial", 10, FontStyle.Bold);

@@ -916,7 +916,10 @@ namespace GALRAVIO.Zugfunk
                     case DisplayState.Verbindung:
                     case DisplayState.AusgehenderRuf:
                     case DisplayState.Durchsage:
-                        // Putting the handset back in a call or announcement acts like key 0.
+                    case DisplayState.AusgehendSOS:
+                    case DisplayState.EingehendSOS:
+                        // Putting the handset back in a call, emergency call or announcement acts
+                        // like key 0.
                         button_N0_pressed();
                         break;
                     default:
@@ -2122,6 +2125,8 @@ namespace GALRAVIO.Zugfunk
                 ZugdatenAnmeldenGSMR();
                 clearMainMenuText = initClearMainMenuText;
             }
+            else if (CurrentDisplayState == DisplayState.Hauptmenue && m_connManager.GetMode() == Mode.GSM_R)
+                SwitchToWahlmenue();
             else if (IsNummericMenu)
             {
                 m_innerGUI.SelectMenuItem(5);
@@ -2130,7 +2135,9 @@ namespace GALRAVIO.Zugfunk
 
         public void button_N6_pressed()
         {
-            if (IsNummericMenu)
+            if (CurrentDisplayState == DisplayState.EingehenderRuf)
+                m_connManager.AcceptIncomingCall(false);
+            else if (IsNummericMenu)
                 m_innerGUI.SelectMenuItem(6);
         }
 
@@ -2155,6 +2162,8 @@ namespace GALRAVIO.Zugfunk
                 // the next registration.
                 m_connManager.TrainData.TrainNumer = ""; 
             }
+            else if (CurrentDisplayState == DisplayState.Hauptmenue && (m_connManager.GetMode() == Mode.Analog_DB || m_connManager.GetMode() == Mode.Analog_VZF95))
+                SwitchToAnalogKanalEinstellen();
             else if (IsNummericMenu)
                 m_innerGUI.SelectMenuItem(7);
         }
@@ -2179,11 +2188,15 @@ namespace GALRAVIO.Zugfunk
 
         public void button_N0_pressed()
         {
-            // N0 is "Menü" on the main screen and hangs up a call (see SetHandsetStatus).
+            // N0 is "Menü" on the main screen and hangs up a call or emergency call, or ends an
+            // announcement (see SetHandsetStatus).
             if (CurrentDisplayState == DisplayState.Hauptmenue && m_connManager.GetMode() == Mode.GSM_R)
                 SwitchToSystemMenu();
-            else if (CurrentDisplayState == DisplayState.Verbindung || CurrentDisplayState == DisplayState.AusgehenderRuf)
+            else if (CurrentDisplayState == DisplayState.Verbindung || CurrentDisplayState == DisplayState.AusgehenderRuf ||
+                     CurrentDisplayState == DisplayState.AusgehendSOS || CurrentDisplayState == DisplayState.EingehendSOS)
                 m_connManager.CloseConnection();
+            else if (CurrentDisplayState == DisplayState.Durchsage)
+                SwitchToMainScreen();
             else if (CurrentDisplayState != DisplayState.Zugdaten && IsNummericMenu)
                 m_innerGUI.SelectMenuItem(0);
         }
@@ -2426,6 +2439,19 @@ namespace GALRAVIO.Zugfunk
                 case DisplayState.Systemmenue:
                     if (m_innerGUI.GetActiveLineFromMenu().StartsWith("5 "))
                         SwitchToFahrzeugueberwachungOrtskennung();
+                    else if (m_innerGUI.GetActiveLineFromMenu().StartsWith("1 "))
+                        SwitchToNetzwahlManuell();
+                    else if (m_innerGUI.GetActiveLineFromMenu().StartsWith("2 "))
+                        SwitchToSprachwahl();
+                    break;
+                case DisplayState.Wahlmenue:
+                    if (m_innerGUI.GetActiveLineFromMenu().StartsWith("5 "))
+                        SwitchToCallByNumber();
+                    break;
+                case DisplayState.Rufnummerneingabe:
+                    String number = m_innerGUI.GetActiveLineFromMenu();
+                    SwitchToOutgoingCall(Symbol.RUF_AUFBAU, number);
+                    m_connManager.OpenConnection(CommunicationTarget.Number, number);
                     break;
                 case DisplayState.FahrzeugueberwachungOrtskennzahl:
                     FzgUebwOrtskennzahl = m_innerGUI.GetActiveLineFromMenu();
@@ -2458,10 +2484,14 @@ namespace GALRAVIO.Zugfunk
 
         public void button_ZUB_pressed()
         {
+            if (CurrentDisplayState == DisplayState.Hauptmenue && m_connManager.GetMode() == Mode.GSM_R)
+                SwitchToZUBRuf();
         }
 
         public void button_Durchsage_pressed()
         {
+            if (CurrentDisplayState == DisplayState.Hauptmenue && m_connManager.GetMode() == Mode.GSM_R)
+                SwitchToDurchsage();
         }
 
         public void button_LokLok_pressed()
