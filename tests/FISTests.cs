@@ -98,6 +98,27 @@ namespace CabDisplays.Tests
                 return done();
             }
 
+            /// <summary>Runs open, which shows a modal T, and answers it with fill.</summary>
+            public void Answer<T>(Action open, Action<T> fill) where T : Form
+            {
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer() { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    T d = Application.OpenForms.OfType<T>().FirstOrDefault();
+                    if (d == null)
+                        return;
+                    timer.Stop();
+                    fill(d);
+                };
+                timer.Start();
+                open();
+            }
+
+            public static object Field(object o, string name)
+            {
+                return o.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(o);
+            }
+
             public void Dispose()
             {
                 // The terminal's FIS and simulator link would go on sending on the next test's bus.
@@ -159,11 +180,38 @@ namespace CabDisplays.Tests
                 ft95.Button_Up_Pressed(null, null);
                 Assert.True(m.Shows("fis_station", "Brebach"));
                 Assert.True(m.Shows("fis_station_plus_1", "Endstation"));
+
+                // at the terminus (no departure time) on time: its planned time
+                m.Simulator("1 0\n50 " + new DateTime(2026, 12, 14, 8, 8, 0).ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture) + "\n86 1.401298E-45");
+                Assert.True(m.Shows("fis_next_stop_details", "Brebach|||08:08|||08:08###"));
+            }
+        }
+
+        /// <summary>FT95 Switcher: the sign goes and comes back, its type is set.</summary>
+        [Fact]
+        public void SwitcherHidesAndShowsTheSignAndSetsItsType()
+        {
+            using (Module m = new Module(FIS_MANUFACTURER.URE423))
+            {
+                GSP_FT95_CONTROL ft95 = m.Terminal.m_widget_FT95;
+                Action<string, bool> choose = (name, value) => m.Answer<Switcher>(() => ft95.Button_SW_Pressed(null, null), d =>
+                {
+                    object box = Module.Field(d, name);
+                    if (box is CheckBox) ((CheckBox)box).Checked = value; else ((RadioButton)box).Checked = value;
+                    ((Button)Module.Field(d, "b_ok")).PerformClick();
+                });
+                choose("cb_ShowFISDisplay", false);
+                Assert.Null(Module.Field(ft95, "fisDisplay"));
+                choose("cb_ShowFISDisplay", true);
+                Assert.True(((FISDisplay)Module.Field(ft95, "fisDisplay")).Visible);
+                choose("rb_VT64x", true);
+                Assert.True(((FISDisplay)Module.Field(ft95, "fisDisplay")).fisInside.VT64xFIS);
             }
         }
 
         /// <summary>IBIS MDT: line and Kurs are typed in, the run found for them is loaded; the mute key
-        /// switches announcements off and blanks the passenger displays.</summary>
+        /// switches announcements off and blanks the passenger displays; a line/Kurs without runs leaves
+        /// nothing to load; the bottom left key opens the DialogBox for Fahrziel-ID and Kurs.</summary>
         [Fact]
         public void MDTSelectsLineAndKursAndMutes()
         {
@@ -187,6 +235,28 @@ namespace CabDisplays.Tests
                 mdt.Button_Lower4();
                 Assert.True(m.Shows("fis_elaAus_status", "True"));
                 Assert.True(m.Shows("fis_ibis_text", ""));
+
+                // no run for line 9 / Kurs 9: the empty list offers nothing to load
+                mdt.Button_Lower1();
+                mdt.Button_Right1();
+                mdt.Button_9_Pressed(null, null);
+                mdt.Button_Right2();
+                mdt.Button_9_Pressed(null, null);
+                mdt.Button_E_Pressed(null, null);
+                Assert.True(m.WaitFor(() => m.Got.Count(p => p.ID == "fis_linie_kurs_selection_data") == 2));
+                mdt.Button_Right1();
+                mdt.Button_E_Pressed(null, null);
+                mdt.Button_Right1();
+                mdt.Button_E_Pressed(null, null);
+                Assert.Equal(CURRENT_DISPLAY.FIS_HK, mdt.localstate.DISPLAY);
+
+                PictureBox frame = (PictureBox)Module.Field(mdt, "pbFrame");
+                float k = frame.Width / 800f;
+                m.Answer<DialogBox>(() => typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(frame, new object[] { new MouseEventArgs(MouseButtons.Left, 1, (int)(40 * k), (int)(290 * k), 0) }),
+                    d => { d.tb_Number.Text = "900101"; d.tb_Run.Text = "5"; ((Button)d.AcceptButton).PerformClick(); });
+                Assert.Equal("900101", mdt.localstate.fis.FahrzielID);
+                Assert.Equal("5", mdt.localstate.fis.KursID);
             }
         }
         class Recorder : SoundInterface

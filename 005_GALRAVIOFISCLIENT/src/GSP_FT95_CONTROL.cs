@@ -942,7 +942,7 @@ namespace GALRAVIO.FIS_CLIENT
       if (fisDisplay != null)
         disptype = fisDisplay.DisplayType;
 
-      Switcher sw = new Switcher(ref localstate, m_fis, m_conf.TopMost, disptype);
+      Switcher sw = new Switcher(ref localstate, m_fis, fisDisplay, m_conf.TopMost, disptype);
       sw.ShowDialog(); //Modaler Dialog
 
       // Layout flags are read before fisDisplay can be replaced, so a newly created display keeps
@@ -956,6 +956,7 @@ namespace GALRAVIO.FIS_CLIENT
         SetupFISDisplay(VT64x);
         fisDisplay.fisInside.VT64xFIS = VT64x;
         fisDisplay.fisInside.VT628FIS = VT628;
+        fisDisplay.Show();
 
       }
       else if (!localstate.ShowFISDisplay)

@@ -230,7 +230,9 @@ namespace GALRAVIO.FIS_CLIENT
 
         void pbFrame_MouseDown(object sender, MouseEventArgs e)
         {
-            
+            // Der Rahmen deckt das Control ab: die Taste links unten ist SW (wie in FIS_TERMControl_MouseDown).
+            if (((PictureBox2)sender).GetButton(e.X, e.Y) == ButtonFunction.SOS)
+                Button_SW_Pressed(sender, e);
         }
 
 
@@ -743,7 +745,10 @@ namespace GALRAVIO.FIS_CLIENT
             switch (localstate.DISPLAY)
             {
                 case CURRENT_DISPLAY.FIS_HK:
-                    selectedIndex = 0;
+                    if (tempFIS != null && tempFIS.tempKurse.Count > 0)
+                    {
+                        selectedIndex = 0;
+                    }
                     break;
                 case CURRENT_DISPLAY.FIS_IBIS_PREROUTE:
                     selectedIndex = 0;

@@ -26,13 +26,14 @@ namespace GALRAVIO.FIS_CLIENT
         private System.Windows.Forms.CheckBox cb_ShowFISIBIS;
         private GALRAVIO.IBIS.FISDisplay m_fis;
 
-        public Switcher(ref ET42XState s, GALRAVIO_FIS.FIS fis, bool topMost, GALRAVIO.IBIS.FISDisplayType displayType)
+        public Switcher(ref ET42XState s, GALRAVIO_FIS.FIS fis, GALRAVIO.IBIS.FISDisplay fisDisplay, bool topMost, GALRAVIO.IBIS.FISDisplayType displayType)
         {
             //
             // Erforderlich für die Unterstützung des Windows Form-Designer
             //
             InitializeComponent();
             m_state = s;
+            m_fis = fisDisplay;
             // Only ever sets the box; the unchecked designer default covers false.
             if (m_state.addtionalhours) cb_12std.Checked = true;
             this.TopMost = topMost;

@@ -244,7 +244,8 @@ namespace GALRAVIO_FIS
             s.Name = Attribut(n, "Name");
             s.NameIntern = Attribut(n, "NameIntern") ?? s.Name;
             s.Ankunft = Zeit(Attribut(n, "Ankunft"));
-            s.Abfahrt = Zeit(Attribut(n, "Abfahrt"));
+            // Ohne Abfahrt (Endhalt) gilt die Ankunft: FIS rechnet am Halt die Verspätung ab der Abfahrt.
+            s.Abfahrt = Zeit(Attribut(n, "Abfahrt") ?? Attribut(n, "Ankunft"));
             string wert = Attribut(n, "Entfernung");
             if (wert != null)
                 s.Entfernung = int.Parse(wert, CultureInfo.InvariantCulture);

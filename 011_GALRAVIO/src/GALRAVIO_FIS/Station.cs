@@ -15,7 +15,7 @@ namespace GALRAVIO_FIS
         public DateTime Ankunft;
         public DateTime Abfahrt;
         public int Entfernung;
-        /// <summary>Streckenkilometer des Halts (Zusi 2), null = nicht angegeben.</summary>
+        /// <summary>Streckenkilometer des Halts, null = nicht angegeben.</summary>
         public float? Position;
         public Ausstiegsseite Ausstieg;
         /// <summary>Ansage des Halts (voller Pfad), null = keine.</summary>
