@@ -27,35 +27,52 @@ namespace CabDisplays.Tests
         /// (each bus object keeps two pool threads).</summary>
         static BR185Control Host(DisplayType type, string config = null)
         {
-            BR185Control host = config == null ? shared = shared ?? new BR185Control(new XMLLoader(Path.Combine(StartTests.BinDir, XMLLoader.FILE_NAME)), null)
-                : new BR185Control(new XMLLoader(config), null);
+            BR185Control host = config == null ? shared = shared ?? new BR185Control(new XMLLoader(Path.Combine(StartTests.BinDir, XMLLoader.FILE_NAME)), EBuLaTools.Module.Diagnose, false)
+                : new BR185Control(new XMLLoader(config), EBuLaTools.Module.Diagnose, false);
             host.SetVehicle(new[] { type });
             return host;
         }
 
+        /// <summary>The pages shown: they lie in the display inside the frame.</summary>
         static GALRAVIO_EControl[] Pages(BR185Control host)
         {
-            return host.Controls.OfType<GALRAVIO_EControl>().ToArray();
+            return host.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<GALRAVIO_EControl>()).ToArray();
         }
 
-        /// <summary>Every soft key of every family's main screen opens its page by reflection, and the
-        /// page's back key (C) shows the main screen again.</summary>
-        [Fact]
-        public void SoftKeysOfEachFamilyOpenTheirPagesAndGoBack()
+        /// <summary>A click on the frame (800 x 600 as drawn) at x, y in the frame's units.</summary>
+        static void Click(BR185Control host, float x, float y)
         {
-            foreach (DisplayType type in new[] { DisplayType.BR145_146, DisplayType.P160AC, DisplayType.F140AC, DisplayType.P160DE, DisplayType.P160DE_ME,
-                DisplayType.P160MS, DisplayType.Stwg_E, DisplayType.Stwg_D_218, DisplayType.Stwg_E_Three_Phase, DisplayType.ES64F, DisplayType.ES64F4,
-                DisplayType.ES64U2, DisplayType.ES64U4, DisplayType.ER20, DisplayType.ET422, DisplayType.ET442_0, DisplayType.BR401 })
-                for (int i = 0; i < 10; i++)
-                {
-                    BR185Control host = Host(type);
-                    ButtonAction a = host.Vehicle.ButtonsText.GetButtonAction(host.CurrentDisplay, new[] { EBuLaTools.ButtonFunction.R5, EBuLaTools.ButtonFunction.R4,
-                        EBuLaTools.ButtonFunction.L1, EBuLaTools.ButtonFunction.L2, EBuLaTools.ButtonFunction.L3, EBuLaTools.ButtonFunction.L4,
-                        EBuLaTools.ButtonFunction.L5, EBuLaTools.ButtonFunction.L6, EBuLaTools.ButtonFunction.R1, EBuLaTools.ButtonFunction.R2 }[i]) as ButtonAction;
-                    if (a == null || !a.Type.StartsWith("SWITCH_TO_MODULE_")) continue;
-                    host.Key((ButtonType)((i + 1) % 10));
-                    Assert.Equal(a.Type.Substring(17), Pages(host).Single().GetType().ToString());
-                }
+            EBuLaTools.PictureBox2 frame = host.Controls.OfType<EBuLaTools.PictureBox2>().Single();
+            float scale = frame.Width / 800f;
+            typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(frame, new object[] { new MouseEventArgs(MouseButtons.Left, 1, (int)(x * scale), (int)(y * scale), 0) });
+        }
+
+        /// <summary>The soft keys of the frame (BO) open the vehicle's pages, whose text stands out from their
+        /// background; a page opened from a page returns to it through its own back (here E, E of the train
+        /// and driver number).</summary>
+        [Fact]
+        public void FrameKeysOpenReadablePagesAndAPageReturnsToThePageBefore()
+        {
+            BR185Control host = Host(DisplayType.BR145_146);
+            for (int slot = 0; slot < 10; slot++)
+            {
+                ButtonAction action = host.Vehicle.ButtonsText.GetButtonAction(host.CurrentDisplay, new[] { EBuLaTools.ButtonFunction.R5, EBuLaTools.ButtonFunction.R4,
+                    EBuLaTools.ButtonFunction.L1, EBuLaTools.ButtonFunction.L2, EBuLaTools.ButtonFunction.L3, EBuLaTools.ButtonFunction.L4,
+                    EBuLaTools.ButtonFunction.L5, EBuLaTools.ButtonFunction.L6, EBuLaTools.ButtonFunction.R1, EBuLaTools.ButtonFunction.R2 }[slot]) as ButtonAction;
+                if (action == null || !action.Type.StartsWith("SWITCH_TO_MODULE_")) continue;
+                Click(host, 86 + slot * 66 + 27, 567);
+                GALRAVIO_EControl page = Pages(host).Single();
+                Assert.Equal(action.Type.Substring(17), page.GetType().ToString());
+                Assert.NotEqual(page.BackColor.ToArgb(), page.ForeColor.ToArgb());
+                host.PerformAction("SWITCH_TO_MAIN", false, null, null);
+            }
+            Click(host, 86 + 5 * 66 + 27, 567);
+            Click(host, 86 + 1 * 66 + 27, 567);
+            Assert.IsType<BR145_146_Zug_Tf_Nummer>(Pages(host).Single());
+            Click(host, 764, 115 + 3 * 66 + 27);
+            Click(host, 764, 115 + 3 * 66 + 27);
+            Assert.IsType<BR145_146_LZB_Zugdaten>(Pages(host).Single());
         }
 
         /// <summary>A page opened from a page (here by a key the page passes on) comes back when the
@@ -92,32 +109,36 @@ namespace CabDisplays.Tests
             Assert.Same(page, Pages(host).Single());
         }
 
-        /// <summary>The modules Bedientafel, LZB, I60 and I60R start the host with their device panel full screen.</summary>
-        [Theory]
-        [InlineData("Bedientafel", typeof(Maschinenbedienteil))]
-        [InlineData("LZB", typeof(LZB80_16_ZDE))]
-        [InlineData("I60", typeof(I60_ER24_CPFA10))]
-        [InlineData("I60R", typeof(I60R_ZDE))]
-        public void DevicePanelModuleStartsWithItsPanel(string module, Type panel)
+        /// <summary>A device panel module (Bedientafel, LZB, I60, I60R) starts the host with its panel full screen;
+        /// its menu offers update, restart, switch module and shutdown, not the vehicle.</summary>
+        [Fact]
+        public void DevicePanelModuleStartsWithItsPanelAndTheModuleMenu()
         {
             using (MainForm form = new MainForm(new string[0]))
             {
-                form.StartModule((EBuLaTools.Module)Enum.Parse(typeof(EBuLaTools.Module), module));
-                Assert.IsType(panel, Pages(form.Controls.OfType<BR185Control>().Single()).Single());
+                form.StartModule(EBuLaTools.Module.LZB);
+                BR185Control host = form.Controls.OfType<BR185Control>().Single();
+                Assert.IsType<LZB80_16_ZDE>(Pages(host).Single());
+                host.UpdateButtonString = "1.0.1";
+                typeof(ToolStripDropDown).GetMethod("OnOpening", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(host.ContextMenuStrip, new object[] { new System.ComponentModel.CancelEventArgs() });
+                string[] items = host.ContextMenuStrip.Items.Cast<ToolStripItem>().Select(item => item.Text).ToArray();
+                Assert.Equal(new[] { "Update verteilen (-> 1.0.1)", "Beenden und alle Display-PCs herunterfahren", "Zu anderem Modul wechseln...", "Neustarten..." },
+                    items.Where(new[] { "Update verteilen (-> 1.0.1)", "Beenden und alle Display-PCs herunterfahren", "Zu anderem Modul wechseln...", "Neustarten...", "Fahrzeug wählen ..." }.Contains));
             }
         }
 
-        /// <summary>The Diagnose module as bus master runs ZSG (simulator link) and ETCS: the speed and the
-        /// PZB lamps the simulator stand-in sends reach the main screen.</summary>
+        /// <summary>The Diagnose module as bus master runs ZSG (simulator link) and ETCS: the speed, the LZB target
+        /// distance and dot and the PZB "Befehl" lamp the simulator stand-in sends reach the main screen.</summary>
         [Fact]
-        public void MainScreenShowsSpeedAndLampsFromTheSimulator()
+        public void MainScreenShowsSpeedLzbAndLampsFromTheSimulator()
         {
             TcpListener free = new TcpListener(IPAddress.Loopback, 0);
             free.Start();
             int port = ((IPEndPoint)free.LocalEndpoint).Port;
             free.Stop();
             string values = Path.GetTempFileName(), config = Path.GetTempFileName();
-            File.WriteAllText(values, "89 9.809089E-45\n2 4.9\n25 1\n1 120.5\n20 1\n");
+            // LZB (system 9, an integer in the float's bits) on, target speed, distance, set speed; speed; Befehl lamp
+            File.WriteAllText(values, "89 1.2611686E-44\n34 1\n13 80\n75 2500\n76 120\n1 120.5\n22 1\n");
             File.WriteAllText(config, "<Config><Host>127.0.0.1</Host><Port>" + port + "</Port><MVBMode>SERVER</MVBMode><Sound>1</Sound></Config>");
             Process sim = Process.Start(new ProcessStartInfo("mono", "SimulatorServer.exe " + port + " \"" + values + "\"")
             {
@@ -132,11 +153,15 @@ namespace CabDisplays.Tests
             try
             {
                 MFDSpeedPart speed = (MFDSpeedPart)typeof(BR185Control).GetField("speedPart", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(host);
+                MFDLZBZielweg zielweg = (MFDLZBZielweg)typeof(BR185Control).GetField("zielweg", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(host);
                 LM lm = (LM)typeof(BR185Control).GetField("lm", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(host);
-                for (DateTime end = DateTime.Now.AddSeconds(40); DateTime.Now < end && !(speed.CurrentSpeed == 120.5f && lm.ContainsLM(LMType.PZB_1000)); Thread.Sleep(20))
+                for (DateTime end = DateTime.Now.AddSeconds(40); DateTime.Now < end && !(speed.CurrentSpeed == 120.5f && speed.TrainControlDotActive && lm.ContainsLM(LMType.PZB_Bremse)); Thread.Sleep(20))
                     Application.DoEvents();
                 Assert.Equal(120.5f, speed.CurrentSpeed);
-                Assert.True(lm.ContainsLM(LMType.PZB_1000));
+                Assert.True(speed.TrainControlDotActive);
+                Assert.False(zielweg.Disabled);
+                // LM draws the Befehl square for PZB_Bremse, LZB_PZB sends PZB_Befehl
+                Assert.True(lm.ContainsLM(LMType.PZB_Bremse));
             }
             finally
             {

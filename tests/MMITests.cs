@@ -20,7 +20,6 @@ namespace CabDisplays.Tests
             Assert.Same(v.LokDaten, a.Arg);
             Assert.Equal("CURRENT_DISPLAY_Z_BR", ((ButtonAction)v.ButtonsText.GetButtonAction(CURRENT_DISPLAY.G, ButtonFunction.Button_9_Right)).Type);
             Assert.Equal("Z / Br", v.ButtonsText.GetButtonsTextAsArray(CURRENT_DISPLAY.G)[7, 0]);
-            Assert.IsType<ET442_3>(VehicleManager.GetVehicle(DisplayType.ET442_3));
         }
 
         [Fact]

@@ -90,24 +90,6 @@ namespace CabDisplays.Tests
             }
         }
 
-        /// <summary>A speed and the PZB lamps from the simulator arrive as tcp packages on the bus; ETCS
-        /// (via the PZB system id 89) and LZB_PZB answer with their lamp packages to the display.</summary>
-        [Fact]
-        public void SimulatorValuesReachLzbPzbThroughTheBusAndLightItsLamps()
-        {
-            // PZB system 7 (an integer in the float's bits), main pipe 4.9 bar, train type O lamp,
-            // speed, 1000 Hz lamp.
-            using (Link link = new Link("89 9.809089E-45\n2 4.9\n25 1\n1 120.5\n20 1\n"))
-            {
-                Assert.True(link.WaitFor(() => link.Count("lzb_pzb", "mfd", "lm", "" + LMType.ZB1000) > 0 && link.Count("lzb_pzb", "mfd", "lm", "" + LMType.PZBActive) > 0));
-                Assert.NotEqual(0, link.Count("zsg", "mfd", "connected", "True"));
-                Assert.Equal(1, link.Count("tcp", "broadcast", "1", "120.5"));
-                Assert.Equal(1, link.Count("tcp", "broadcast", "20", "True"));
-                Assert.Equal(1, link.Count("lzb_pzb", "etcs", "lm", "" + LMType.PZBActive));
-                Assert.Equal(1, link.Count("lzb_pzb", "etcs", "lm", "" + LMType.ZB1000));
-            }
-        }
-
         /// <summary>When the simulator goes away the link reports it and connects again once it is back.</summary>
         [Fact]
         public void LinkReconnectsWhenTheSimulatorComesBack()

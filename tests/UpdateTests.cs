@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
@@ -72,20 +71,26 @@ namespace CabDisplays.Tests
             return OpenForm<Form>(f => f.GetType().Name == "MessageBoxForm" && f.Text == caption);
         }
 
-        /// <summary>This process becomes the bus master; the displays (folders) given join it as clients and
-        /// ask for the FIS once they are on it.</summary>
-        Process[] Bus(params string[] displays)
+        /// <summary>This process becomes the bus master; the displays (folders) given join it as clients with the
+        /// module and are on it once they name their module on the bus (mode, as the info window shows it).</summary>
+        Process[] Bus(string module, string mode, params string[] displays)
         {
             string config = Path.GetTempFileName();
             File.WriteAllText(config, "<Config><MVBMode>SERVER</MVBMode><Sound>1</Sound></Config>");
             mvb = new MVB(new XMLLoader(config)) { ShowProgressDialog = false };
-            ConcurrentDictionary<string, bool> joined = new ConcurrentDictionary<string, bool>();
-            mvb.MVBEvent += p => { if (p.ID == "request_ping") joined[p.Source] = true; };
             new Thread(mvb.InitializeMVB).Start();
             Assert.True(Wait(() => mvb.MVBInitializationIsCompleted));
-            Process[] joining = displays.Select(dir => Start(dir, "FIS")).ToArray();
-            Assert.True(Wait(() => joined.Count == displays.Length, 60));
+            Process[] joining = displays.Select(dir => Start(dir, module)).ToArray();
+            Assert.True(Wait(() => Registered(mode) == displays.Length, 60));
             return joining;
+        }
+
+        /// <summary>The clients on the bus with the mode; asked once a second (asked without pause, the master
+        /// keeps the clients from joining).</summary>
+        int Registered(string mode)
+        {
+            Thread.Sleep(1000);
+            return mvb.GetRegisteredClients().Values.Count(client => client.Item3 == mode);
         }
 
         static string X(string args)
@@ -108,13 +113,13 @@ namespace CabDisplays.Tests
             catch (Exception) { return ""; }
         }
 
-        /// <summary>"Update verteilen": the other display answers, gets the files of the update folder, installs
-        /// them through the updater and comes back with its module and -updateSuccessfull.</summary>
+        /// <summary>"Update verteilen": the other display (here a cab display) answers, gets the files of the update
+        /// folder, installs them through the updater and comes back with its module and -updateSuccessfull.</summary>
         [Fact]
         public void UpdateReachesTheOtherDisplayWhichInstallsItThroughTheUpdater()
         {
             string dir = Install("");
-            Process display = Bus(dir)[0];
+            Process display = Bus("Diagnose", "DIAGNOSE", dir)[0];
             string run = Path.Combine(Path.GetTempPath(), "run" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(run, "update"));
             File.WriteAllText(Path.Combine(run, "update", "new.txt"), "v2");
@@ -136,7 +141,7 @@ namespace CabDisplays.Tests
             Process back = null;
             Assert.True(Wait(() => (back = Process.GetProcesses().FirstOrDefault(p => CommandLine(p).Contains(Path.Combine(dir, "ZusiDisplay.exe")))) != null));
             string commandLine = CommandLine(back);
-            Assert.Contains("ZusiDisplay.exe FIS -updateSuccessfull", commandLine);
+            Assert.Contains("ZusiDisplay.exe Diagnose -updateSuccessfull", commandLine);
             Assert.Equal("v2", File.ReadAllText(Path.Combine(dir, "new.txt")));
         }
 
@@ -153,7 +158,7 @@ namespace CabDisplays.Tests
             // Stays for the rest of the test run: this process's own shutdown comes 5 s after the command.
             Environment.SetEnvironmentVariable("PATH", fake + ":" + Environment.GetEnvironmentVariable("PATH"));
             string refuses = Install(""), accepts = Install("<AcceptRemoveShutdownCommand>true</AcceptRemoveShutdownCommand>");
-            Bus(refuses, accepts);
+            Bus("FIS", "FIS-ZUG", refuses, accepts);
 
             Thread click = new Thread(() => GALRAVIO.MVB.ContextMenu.GetItems(mvb, null).Last().PerformClick());
             click.Start();

@@ -93,7 +93,7 @@ namespace GALRAVIO.MMIBR185
                 pg.DrawImage(m_image, r);
                 return;
             }
-            Brush text = m_draw_color == Color.White || m_draw_color == Color.Yellow ? Brushes.Black : Brushes.White;
+            Brush text = m_draw_color == Color.White || m_draw_color == Color.WhiteSmoke || m_draw_color == Color.Yellow ? Brushes.Black : Brushes.White;
             StringFormat sf = new StringFormat() { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
             Font f = new Font("Arial", m_text_line.Length > 2 ? 10 : 18, FontStyle.Bold);
             if (m_twoLines)

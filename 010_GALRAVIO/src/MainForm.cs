@@ -134,15 +134,13 @@ namespace GALRAVIO
                 case Module.EBuLa:
                     return new EBuLa.EbulaControl(conf);
                 case Module.Diagnose:
-                    return new MMIBR185.Modules.BR185Control(conf, null);
                 case Module.Bedientafel:
-                    return new MMIBR185.Modules.BR185Control(conf, typeof(MMIBR185.Modules.Maschinenbedienteil));
                 case Module.LZB:
-                    return new MMIBR185.Modules.BR185Control(conf, typeof(MMIBR185.Modules.LZB80_16_ZDE));
                 case Module.I60:
-                    return new MMIBR185.Modules.BR185Control(conf, typeof(MMIBR185.Modules.I60_ER24_CPFA10));
                 case Module.I60R:
-                    return new MMIBR185.Modules.BR185Control(conf, typeof(MMIBR185.Modules.I60R_ZDE));
+                    MMIBR185.Modules.BR185Control cabDisplay = new MMIBR185.Modules.BR185Control(conf, module, maximized);
+                    updateWatcher = new UpdateWatcher(conf, cabDisplay, completeArgs);
+                    return cabDisplay;
                 case Module.FIS:
                     // Terminal: FT95 (URE423), or the one named after the module (e.g. "FIS IFIS").
                     GALRAVIO.IBIS.FIS_MANUFACTURER fisType = GALRAVIO.IBIS.FIS_MANUFACTURER.URE423;
