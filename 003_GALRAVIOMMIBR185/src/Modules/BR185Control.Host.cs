@@ -622,8 +622,8 @@ namespace GALRAVIO.MMIBR185.Modules
             this.display.Invalidate();
         }
 
-        /// <summary>The frame fills the window (keeping its proportions), the display sits in it; without a frame
-        /// the display fills the window.</summary>
+        /// <summary>The frame fills the window (keeping its proportions, in the middle), the display sits in it;
+        /// without a frame the display fills the window.</summary>
         protected override void OnResize(EventArgs e)
         {
             base.OnResize(e);
@@ -636,9 +636,10 @@ namespace GALRAVIO.MMIBR185.Modules
             {
                 float frameScale = Math.Min(this.ClientSize.Width / FRAME_WIDTH, this.ClientSize.Height / FRAME_HEIGHT);
                 this.frame.Size = new Size((int)(FRAME_WIDTH * frameScale), (int)(FRAME_HEIGHT * frameScale));
+                this.frame.Location = new Point((this.ClientSize.Width - this.frame.Width) / 2, (this.ClientSize.Height - this.frame.Height) / 2);
                 this.displayScale = frameScale * Math.Min(DISPLAY_IN_FRAME.Width / DISPLAY_WIDTH, DISPLAY_IN_FRAME.Height / DISPLAY_HEIGHT);
-                float left = (DISPLAY_IN_FRAME.X + DISPLAY_IN_FRAME.Width / 2) * frameScale - DISPLAY_WIDTH * this.displayScale / 2;
-                this.display.Bounds = new Rectangle((int)left, (int)(DISPLAY_IN_FRAME.Y * frameScale), (int)(DISPLAY_WIDTH * this.displayScale), (int)(DISPLAY_HEIGHT * this.displayScale));
+                float left = this.frame.Left + (DISPLAY_IN_FRAME.X + DISPLAY_IN_FRAME.Width / 2) * frameScale - DISPLAY_WIDTH * this.displayScale / 2;
+                this.display.Bounds = new Rectangle((int)left, this.frame.Top + (int)(DISPLAY_IN_FRAME.Y * frameScale), (int)(DISPLAY_WIDTH * this.displayScale), (int)(DISPLAY_HEIGHT * this.displayScale));
             }
             else
             {
