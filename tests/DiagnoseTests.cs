@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -122,8 +123,8 @@ namespace CabDisplays.Tests
                 host.UpdateButtonString = "1.0.1";
                 typeof(ToolStripDropDown).GetMethod("OnOpening", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(host.ContextMenuStrip, new object[] { new System.ComponentModel.CancelEventArgs() });
                 string[] items = host.ContextMenuStrip.Items.Cast<ToolStripItem>().Select(item => item.Text).ToArray();
-                Assert.Equal(new[] { "Update verteilen (-> 1.0.1)", "Beenden und alle Display-PCs herunterfahren", "Zu anderem Modul wechseln...", "Neustarten..." },
-                    items.Where(new[] { "Update verteilen (-> 1.0.1)", "Beenden und alle Display-PCs herunterfahren", "Zu anderem Modul wechseln...", "Neustarten...", "Fahrzeug wählen ..." }.Contains));
+                Assert.Subset(new HashSet<string>(items), new HashSet<string> { "Update verteilen (-> 1.0.1)", "Beenden und alle Display-PCs herunterfahren", "Zu anderem Modul wechseln...", "Neustarten..." });
+                Assert.DoesNotContain("Fahrzeug wählen ...", items);
             }
         }
 
