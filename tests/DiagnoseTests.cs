@@ -35,7 +35,7 @@ namespace CabDisplays.Tests
         }
 
         /// <summary>The pages shown: they lie in the display inside the frame.</summary>
-        static GALRAVIO_EControl[] Pages(BR185Control host)
+        internal static GALRAVIO_EControl[] Pages(BR185Control host)
         {
             return host.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<GALRAVIO_EControl>()).ToArray();
         }

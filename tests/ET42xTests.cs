@@ -15,7 +15,7 @@ namespace CabDisplays.Tests
     [Collection("Bus master")]
     public class ET42xTests
     {
-        static readonly BR185Control host = new BR185Control(new XMLLoader(Path.Combine(StartTests.BinDir, XMLLoader.FILE_NAME)), null);
+        static readonly BR185Control host = new BR185Control(new XMLLoader(Path.Combine(StartTests.BinDir, XMLLoader.FILE_NAME)), EBuLaTools.Module.Diagnose, false);
 
         /// <summary>The first unit as ZSG sends it to the ET 42x Grundbild chooses the page of its type:
         /// the GPS overview (B8) for ET 425 GPS, the 422 brake page (B5) for ET 422.</summary>
@@ -32,7 +32,7 @@ namespace CabDisplays.Tests
             ((GALRAVIO.MVB.MVB.MVBEventHandler)typeof(GALRAVIO.MVB.MVB).GetField("MVBEvent", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(mvb))
                 (new MVBPackage { Source = "zsg", Target = "mfd", ID = "units_list", Data = units });
             host.Key(key);
-            Assert.IsType(page, host.Controls.OfType<GALRAVIO_EControl>().Single());
+            Assert.IsType(page, DiagnoseTests.Pages(host).Single());
         }
 
         /// <summary>UD on the ET 422 Grundbild switches to the single display, where B1 opens the MFD Grundbild.</summary>
@@ -44,7 +44,7 @@ namespace CabDisplays.Tests
             host.Key(ButtonType.UD);
             Assert.Equal(CURRENT_DISPLAY.GALRAVIO_ONE_DISPLAY, host.CurrentDisplay);
             host.Key(ButtonType.B1);
-            Assert.IsType<ET42x_Grundbild_MFD>(host.Controls.OfType<GALRAVIO_EControl>().Single());
+            Assert.IsType<ET42x_Grundbild_MFD>(DiagnoseTests.Pages(host).Single());
         }
     }
 }
