@@ -196,7 +196,7 @@ namespace CabDisplays.Tests
         public void SwitchModuleBringsTheOtherModulesWindowOrSaysItIsNotRunning()
         {
             Start(Install(""), "EBuLa");
-            Assert.True(Wait(() => Utils.IsModuleAvailable(Module.EBuLa)));
+            Assert.True(Wait(() => EBuLaTools.Utils.IsModuleAvailable(Module.EBuLa)));
             bool refused = false;
             new Thread(() =>
             {
@@ -215,7 +215,7 @@ namespace CabDisplays.Tests
               catch (Exception) { }
             }).Start();
 
-            Utils.GetSwitchModuleItems(Module.FIS, false)[0].PerformClick();
+            EBuLaTools.Utils.GetSwitchModuleItems(Module.FIS, false)[0].PerformClick();
             string focus = X("getwindowfocus getwindowname");
             Assert.True(refused);
             Assert.Equal("ZusiDisplay - buchfahrplan\n", focus);

@@ -9,6 +9,7 @@ using System.Drawing.Imaging;
 using System.Drawing.Text;
 using System.Windows.Forms;
 using EBuLaTools;
+using Utils = EBuLaTools.Utils;
 using GALRAVIO.EBuLa.Tools;
 using GALRAVIO.MVBDevice;
 

@@ -142,7 +142,7 @@ namespace GALRAVIO.FIS_CLIENT
       localstate = new ET42XState(ref conf, ref Sound);
 
       string log_fis = "";
-      log_fis = EBuLa.Tools.ProgrammInfo.getProgramm_Versions_Information();
+      log_fis = EBuLa.Tools.Utils.getProgramm_Versions_Information();
       EBuLa.Tools.Trace.WriteLine(log_fis);
 
       m_mvb = new MVB.MVB(m_conf);

@@ -9,6 +9,7 @@ using GALRAVIO.MVB;
 using GALRAVIO.MVBDevice;
 using GALRAVIO.EBuLa.Tools;
 using EBuLaTools;
+using Utils = EBuLaTools.Utils;
 using GALRAVIO.IBIS;
 using GALRAVIO_FIS;
 

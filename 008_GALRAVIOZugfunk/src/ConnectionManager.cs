@@ -13,6 +13,7 @@ using System.Drawing.Imaging;
 using System.Media;
 using System.ServiceModel.Channels;
 using EBuLaTools;
+using Utils = EBuLaTools.Utils;
 using EBuLaTools.Sound;
 using System.IO;
 using GALRAVIO.EBuLa.Tools;

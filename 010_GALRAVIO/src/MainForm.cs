@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using EBuLaTools;
+using Utils = EBuLaTools.Utils;
 using GALRAVIO.EBuLa.Tools;
 
 namespace GALRAVIO

@@ -7,6 +7,7 @@ using System.Drawing.Text;
 using System.Linq;
 using System.Windows.Forms;
 using EBuLaTools;
+using Utils = EBuLaTools.Utils;
 using GALRAVIO.EBuLa.Tools;
 using GALRAVIO.MMIBR185.Vehicles;
 using GALRAVIO.MVB;

@@ -7,6 +7,7 @@ using GALRAVIO.MVB;
 using GALRAVIO.MVBDevice;
 using GALRAVIO.EBuLa.Tools;
 using EBuLaTools;
+using Utils = EBuLaTools.Utils;
 
 namespace GALRAVIO.MMIBR185.Modules
 {

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using EBuLaTools;
+using Utils = EBuLaTools.Utils;
 
 using GALRAVIO.EBuLa.Tools;
 

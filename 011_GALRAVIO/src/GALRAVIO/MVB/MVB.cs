@@ -1,4 +1,5 @@
 using EBuLaTools;
+using Utils = EBuLaTools.Utils;
 using Microsoft.WindowsAPICodePack.Taskbar;
 using GALRAVIO.EBuLa.Tools;
 using GALRAVIO.MVB_WCF_Gateway;

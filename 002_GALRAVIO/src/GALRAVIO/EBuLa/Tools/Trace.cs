@@ -18,7 +18,7 @@ namespace GALRAVIO.EBuLa.Tools
     /// <summary>
     /// Angaben zum laufenden Programm für das Protokoll.
     /// </summary>
-    public static class ProgrammInfo
+    public static class Utils
     {
         /// <summary>Programmname, Version und Laufzeitumgebung, z. B. "ZusiDisplay 1.0.0.0 (.NET 4.0.30319.42000)".</summary>
         public static string getProgramm_Versions_Information()
