@@ -128,6 +128,44 @@ namespace CabDisplays.Tests
             }
         }
 
+        /// <summary>ST on the main screen opens the fault list of the vehicle's family (the 185's is the Traxx 2 one):
+        /// the link-loss fault ZSG raises (no simulator at the port) stands in it, V=0 opens its remedy at standstill.</summary>
+        [Fact]
+        public void StOpensTheFamilysFaultListWithTheLinkLossFaultAndVEq0ItsRemedy()
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            string config = Path.GetTempFileName();
+            File.WriteAllText(config, "<Config><Host>127.0.0.1</Host><Port>" + port + "</Port><Port_Zusi3>" + port + "</Port_Zusi3><MVBMode>SERVER</MVBMode><Sound>1</Sound></Config>");
+            SuperNetwork.STOP = false;
+            Form form = new Form();
+            BR185Control host = Host(DisplayType.F140AC, config);
+            form.Controls.Add(host);
+            form.Show();
+            try
+            {
+                Stoerung fault = null;
+                // ST opens the list, on the list it asks ZSG again
+                for (DateTime end = DateTime.Now.AddSeconds(40); DateTime.Now < end && fault == null; Thread.Sleep(200), Application.DoEvents())
+                {
+                    host.Key(ButtonType.ST);
+                    fault = ((Traxx2_Table)typeof(Traxx2_StoerungListe).GetField("table", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Pages(host).OfType<Traxx2_StoerungListe>().Single())).GetSelectedValue();
+                }
+                Assert.IsType<StoerungKommunikationMitZusiNichtMoeglich>(fault);
+                host.Key(ButtonType.V_EQ_0);
+                Assert.Equal(fault.Description_V_EQ_0, Pages(host).OfType<Traxx2_StoerungAbhilfe>().Single().Controls.Find("l_V_EQ_0", false).Single().Text);
+            }
+            finally
+            {
+                SuperNetwork.STOP = true;
+                form.Close();
+                host.Dispose();
+                MVB.Disconnect();
+            }
+        }
+
         /// <summary>The Diagnose module as bus master runs ZSG (simulator link) and ETCS: the speed, the LZB target
         /// distance and dot and the PZB "Befehl" lamp the simulator stand-in sends reach the main screen.</summary>
         [Fact]
@@ -163,6 +201,10 @@ namespace CabDisplays.Tests
                 Assert.False(zielweg.Disabled);
                 // LM draws the Befehl square for PZB_Bremse, LZB_PZB sends PZB_Befehl
                 Assert.True(lm.ContainsLM(LMType.PZB_Bremse));
+                // the train protection took the bus before ZSG started the link (it gets the first values)
+                List<Type> receivers = ((Delegate)typeof(MVB).GetField("MVBEvent", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(typeof(BR185Control).GetField("mvb", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(host)))
+                    .GetInvocationList().Select(receiver => receiver.Target.GetType()).ToList();
+                Assert.InRange(receivers.IndexOf(typeof(LZB_PZB)), 0, receivers.IndexOf(typeof(ZSG)));
             }
             finally
             {

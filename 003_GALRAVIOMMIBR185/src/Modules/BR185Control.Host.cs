@@ -188,6 +188,9 @@ namespace GALRAVIO.MMIBR185.Modules
 
         private void StartDevices()
         {
+            // the train protection (ETCS with LZB_PZB) takes the bus before the link starts, so it gets the first values
+            if (this.module == Module.Diagnose)
+                new ETCS(this.mvb, 0);
             // as the other modules do: the bus master runs ZSG and the link to the simulator
             if (this.mvb.IsServer || this.conf.OldStyleMVB)
             {
@@ -196,8 +199,6 @@ namespace GALRAVIO.MMIBR185.Modules
                     this.zsg.EnableTCPConnection("ZD Diagnosedisplay");
             }
             this.mvb.REG_PROCESS_COMPLETETD = true;
-            if (this.module == Module.Diagnose)
-                new ETCS(this.mvb, 0);
             this.mvb.SetCurrentMode(this.module.ToString().ToUpper());
             this.SendTrainType();
         }
@@ -408,9 +409,37 @@ namespace GALRAVIO.MMIBR185.Modules
                 case ButtonType.Brightness:
                     this.PerformAction("SWITCH_TO_MODULE_" + (this.State.Type == DisplayType.BR145_146 ? typeof(BR145_146_Helligkeit) : typeof(Traxx_Helligkeit)), false, null, null);
                     break;
+                case ButtonType.ST:
+                    this.PerformAction("SWITCH_TO_MODULE_" + this.GetFaultPage(false), true, null, null);
+                    break;
+                case ButtonType.V_EQ_0:
+                case ButtonType.V_GR_0:
+                    // the remedy of the current fault, false: at standstill, true: while moving
+                    this.PerformAction("SWITCH_TO_MODULE_" + this.GetFaultPage(true), true, null, type == ButtonType.V_GR_0);
+                    break;
                 default:
                     this.SoftKey(type);
                     break;
+            }
+        }
+
+        /// <summary>Fault list (or remedy page) of the vehicle's family: the Traxx 2 locomotives and the control
+        /// cars, whose pages are the Traxx 2 pages, have their own; the other vehicles those of the 145/146.</summary>
+        private Type GetFaultPage(bool remedy)
+        {
+            switch (this.State.Type)
+            {
+                case DisplayType.P160AC:
+                case DisplayType.F140AC:
+                case DisplayType.P160MS:
+                case DisplayType.P160DE:
+                case DisplayType.P160DE_ME:
+                case DisplayType.Stwg_E_Three_Phase:
+                case DisplayType.Stwg_E:
+                case DisplayType.Stwg_D_218:
+                    return remedy ? typeof(Traxx2_StoerungAbhilfe) : typeof(Traxx2_StoerungListe);
+                default:
+                    return remedy ? typeof(BR145_146_StoerungAbhilfe) : typeof(BR145_146_StoerungListe);
             }
         }
 
