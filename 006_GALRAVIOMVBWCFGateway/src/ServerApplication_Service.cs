@@ -122,6 +122,7 @@ namespace GALRAVIO.MVB_WCF_Gateway {
             }
             if (isMaster) {
                 STOP = true;
+                cts.Cancel(); // nicht erst im Finalizer: Mono führt ihn beim Beenden aus und bleibt dort hängen
             }
         }
 

@@ -119,6 +119,8 @@ namespace GALRAVIO.MVB
 
         private void dummyPackageTimer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
+            // Lebenszeichen an den Master: ist er weg, schlägt das Senden fehl (-> ConnectionLost); Mono meldet es sonst nicht
+            TransferPackage(new MVBPackage() { Type = MVBPackageType.DUMMY, Source = GUID, Target = GUID, SpeicalRelayTarget = MVBService.MVB_MASTER_TARGET });
         }
 
         #region Öffentliche Member
