@@ -28,7 +28,7 @@ namespace CabDisplays.Tests
             form.Show();
         }
 
-        /// <summary>A copy of the program in a folder of its own, with its own config.xml.</summary>
+        /// <summary>A copy of the program in a folder of its own, with its own config.xml (the settings given come first and win).</summary>
         static string Install(string settings)
         {
             string dir = Path.Combine(Path.GetTempPath(), "zd" + Guid.NewGuid().ToString("N"));
@@ -38,7 +38,7 @@ namespace CabDisplays.Tests
                 Directory.CreateDirectory(Path.GetDirectoryName(target));
                 File.Copy(file, target);
             }
-            File.WriteAllText(Path.Combine(dir, "config.xml"), "<Config><Sound>1</Sound><ShowFISDisplays>false</ShowFISDisplays><MVBMode>CLIENT_ONLY</MVBMode>" + settings + "</Config>");
+            File.WriteAllText(Path.Combine(dir, "config.xml"), "<Config>" + settings + "<Sound>1</Sound><ShowFISDisplays>false</ShowFISDisplays><MVBMode>CLIENT_ONLY</MVBMode></Config>");
             return dir;
         }
 
@@ -72,6 +72,8 @@ namespace CabDisplays.Tests
             return OpenForm<Form>(f => f.GetType().Name == "MessageBoxForm" && f.Text == caption);
         }
 
+        readonly ConcurrentDictionary<string, bool> joined = new ConcurrentDictionary<string, bool>();
+
         /// <summary>This process becomes the bus master; the displays (folders) given join it as clients and
         /// ask for the FIS once they are on it.</summary>
         Process[] Bus(params string[] displays)
@@ -79,7 +81,6 @@ namespace CabDisplays.Tests
             string config = Path.GetTempFileName();
             File.WriteAllText(config, "<Config><MVBMode>SERVER</MVBMode><Sound>1</Sound></Config>");
             mvb = new MVB(new XMLLoader(config)) { ShowProgressDialog = false };
-            ConcurrentDictionary<string, bool> joined = new ConcurrentDictionary<string, bool>();
             mvb.MVBEvent += p => { if (p.ID == "request_ping") joined[p.Source] = true; };
             new Thread(mvb.InitializeMVB).Start();
             Assert.True(Wait(() => mvb.MVBInitializationIsCompleted));
@@ -183,6 +184,31 @@ namespace CabDisplays.Tests
             Assert.True(Wait(() => (back = Process.GetProcesses().FirstOrDefault(p => CommandLine(p).Contains(Path.Combine(dir, "ZusiDisplay.exe")))) != null));
             string commandLine = CommandLine(back);
             Assert.EndsWith("ZusiDisplay.exe FIS ", commandLine);
+        }
+
+        /// <summary>"Beenden" on the module that is bus master ends its process (Mono held it ~40 s in the relay
+        /// service's finalizer).</summary>
+        [Fact]
+        public void ExitEndsTheMastersProcess()
+        {
+            Process master = Start(Install("<MVBMode>SERVER</MVBMode>"), "FIS");
+            string window = null;
+            Assert.True(Wait(() => (window = X("search --name \"zusidisplay - fahrgastinformation\"").Trim()) != ""));
+            Thread.Sleep(3000);
+            X("mousemove --window " + window + " 100 20 click 1 sleep 1 mousemove --window " + window + " 150 103 click 1");
+            Assert.True(master.WaitForExit(10000));
+        }
+
+        /// <summary>A display whose master quits notices it (its keep-alive fails) and joins the next master, where
+        /// it asks for the FIS again.</summary>
+        [Fact]
+        public void DisplayJoinsTheNextMasterWhenItsMasterQuits()
+        {
+            Bus(Install(""));
+            MVB.Disconnect();
+            joined.Clear();
+            Bus();
+            Assert.True(Wait(() => joined.Count == 1));
         }
 
         /// <summary>"Zu anderem Modul wechseln...": a module that isn't running is refused with a message; a

@@ -48,8 +48,6 @@ namespace GALRAVIO
             }
         }
 
-        public Module? CurrentModule { get; private set; }
-
         private void BuildLauncher()
         {
             AddCategory("Führerstand", new[] { Module.Diagnose, Module.Bedientafel, Module.LZB, Module.I60, Module.I60R }, new[] { 3, 15, 13, 12, 14 });
@@ -115,7 +113,6 @@ namespace GALRAVIO
             // Vom Launcher gewählt: die Argumente, mit denen der Updater ZusiDisplay neu startet, nennen das Modul.
             if (args.Count == completeArgs.Count)
                 completeArgs.Insert(0, module.ToString());
-            CurrentModule = module;
             Text = TITLE + " - " + Utils.GetModuleString(module);
             Controls.Clear();
             control.Dock = DockStyle.Fill;

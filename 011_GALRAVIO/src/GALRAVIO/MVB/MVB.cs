@@ -119,8 +119,8 @@ namespace GALRAVIO.MVB
 
         private void dummyPackageTimer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
-            // Lebenszeichen an den Master: ist er weg, schlägt das Senden fehl (-> ConnectionLost); Mono meldet es sonst nicht
-            TransferPackage(new MVBPackage() { Type = MVBPackageType.DUMMY, Source = GUID, Target = GUID, SpeicalRelayTarget = MVBService.MVB_MASTER_TARGET });
+            // Lebenszeichen an den Master (nicht beim Beenden): ist er weg, schlägt das Senden fehl (-> ConnectionLost); Mono meldet es sonst nicht
+            if (!MVB.CLOSING) TransferPackage(new MVBPackage() { Type = MVBPackageType.DUMMY, Source = GUID, Target = GUID, SpeicalRelayTarget = MVBService.MVB_MASTER_TARGET });
         }
 
         #region Öffentliche Member
@@ -182,22 +182,27 @@ namespace GALRAVIO.MVB
                 TaskbarManager.Instance.SetProgressState(TaskbarProgressBarState.Indeterminate);
             }
 
-            MVB_WCF_InfoDialog d = new MVB_WCF_InfoDialog();
-
-            d.Text = "Suche im Netzwerk nach aktivem Host...";
-            d.ProgressBar.Style = ProgressBarStyle.Marquee;
-            d.ProgressBar.MarqueeAnimationSpeed = 20;
-
-            Point positionOfMainForm = Application.OpenForms[0].Location;
-            Size sizeOfMainForm = Application.OpenForms[0].Size;
-            d.Location = new Point((int)(positionOfMainForm.X + sizeOfMainForm.Width / 2.0f - d.Width / 2.0f), (int)(positionOfMainForm.Y + sizeOfMainForm.Height / 2.0f - d.Height / 2.0f));
-
-            if (showProgressDialog)
+            // Der Dialog entsteht und ändert sich auf dem Thread des Hauptfensters (Mono verträgt keine Formulare zweier Threads zugleich)
+            Form mainForm = Application.OpenForms[0];
+            Action<Action> ui = a => mainForm.BeginInvoke(a);
+            MVB_WCF_InfoDialog d = null;
+            ui(() =>
             {
-                Application.DoEvents();
-                d.Show();
-                Application.DoEvents();
-            }
+                d = new MVB_WCF_InfoDialog();
+
+                d.Text = "Suche im Netzwerk nach aktivem Host...";
+                d.ProgressBar.Style = ProgressBarStyle.Marquee;
+                d.ProgressBar.MarqueeAnimationSpeed = 20;
+
+                Point positionOfMainForm = mainForm.Location;
+                Size sizeOfMainForm = mainForm.Size;
+                d.Location = new Point((int)(positionOfMainForm.X + sizeOfMainForm.Width / 2.0f - d.Width / 2.0f), (int)(positionOfMainForm.Y + sizeOfMainForm.Height / 2.0f - d.Height / 2.0f));
+
+                if (showProgressDialog)
+                {
+                    d.Show();
+                }
+            });
 
             MVB.LOGGER.Info(() => "Suche zuerst nach ZudiDisplay-Bus-Master im Netz. Falls keiner gefunden wird fungiere selbst als Master.");
             EndpointAddress adr = null;
@@ -207,8 +212,7 @@ namespace GALRAVIO.MVB
             if (adr != null && bind != null)
             {
                 MVB.LOGGER.Info(() => "Master gefunden. Stelle Verbindung her.");
-                d.Text = "Verbinde mit " + adr.ToString();
-                Application.DoEvents();
+                ui(() => d.Text = "Verbinde mit " + adr.ToString());
                 CreateClient(adr, bind);
 
                 SoundConnected(@"Sounds\MVBClient.wav");
@@ -216,7 +220,7 @@ namespace GALRAVIO.MVB
                 if (showProgressDialog)
                 {
                     System.Threading.Thread.Sleep(1000);
-                    d.Close();
+                    ui(() => d.Close());
                 }
 
                 MVB.isServer = false;
@@ -225,8 +229,7 @@ namespace GALRAVIO.MVB
             else
             {
                 MVB.LOGGER.Info(()=> "Es wurde KEIN anderer Master gefunden. Fungiere selbst als Master.");
-                d.Text = "Es wurde kein Host gefunden. Starte lokalen Server...";
-                Application.DoEvents();
+                ui(() => d.Text = "Es wurde kein Host gefunden. Starte lokalen Server...");
                 ShowStatusText("Display fungiert als Server");
 
                 MVB.LOGGER.Info(() => "WCF-Host wird erstellt.");
@@ -241,7 +244,7 @@ namespace GALRAVIO.MVB
                 if (showProgressDialog)
                 {
                     System.Threading.Thread.Sleep(1000);
-                    d.Close();
+                    ui(() => d.Close());
                 }
 
                 MVB.isServer = true;
@@ -251,7 +254,7 @@ namespace GALRAVIO.MVB
 
             if (showProgressDialog)
             {
-                d.Close();
+                ui(() => d.Close());
             }
 
             if (this.MVBInitializationCompleted != null)
