@@ -14,9 +14,17 @@ using Xunit;
 
 namespace CabDisplays.Tests
 {
-    /// <summary>The bus master listens on a fixed port: its tests run alone.</summary>
+    /// <summary>The bus master listens on a fixed port: its tests run alone. Each bus object keeps two pool threads
+    /// for good (one bus a process in the program, many in this test process), so the pool starts large enough that
+    /// the bus's own calls still get a thread.</summary>
     [CollectionDefinition("Bus master", DisableParallelization = true)]
-    public class BusMasterCollection { }
+    public class BusMasterCollection : ICollectionFixture<BusMasterCollection>
+    {
+        public BusMasterCollection()
+        {
+            ThreadPool.SetMinThreads(200, 200);
+        }
+    }
 
     [Collection("Bus master")]
     public class SimulatorLinkTests
