@@ -65,7 +65,8 @@ namespace CabDisplays.Tests
                 started.Add(Start(UpdateTests.Install("<TrainRadioSimulation>false</TrainRadioSimulation>"), "ZusiDisplay.exe Zugfunk", new List<string>()));
                 string window = null;
                 Assert.True(WaitFor(() => Logged(log, " EBuLa") && (window = UpdateTests.X("search --name \"zusidisplay - zugfunk\"").Trim()) != ""));
-                Thread.Sleep(3000);
+                // the radio registers anew when its connection probe fails (seen at start on Mono): keys once the counter-station is quiet for 5 s
+                Assert.True(WaitFor(() => { int lines = log.Count; Thread.Sleep(5000); return lines == log.Count; }));
 
                 Press(window, "9 1 4 7 1 1 E 5");
                 Assert.True(WaitFor(() => Logged(log, "Angemeldet: 20471101")));

@@ -63,6 +63,7 @@ namespace GALRAVIO.MMIBR185.Modules
         private readonly bool maximized;
         private readonly MVB.MVB mvb;
         private ZSG zsg;
+        private ETCS etcs;
         public readonly DIAGNOSEState State = new DIAGNOSEState();
         public IVehicle Vehicle;
         public CURRENT_DISPLAY CurrentDisplay = CURRENT_DISPLAY.G;
@@ -190,8 +191,8 @@ namespace GALRAVIO.MMIBR185.Modules
         private void StartDevices()
         {
             // the train protection (ETCS with LZB_PZB) takes the bus before the link starts, so it gets the first values
-            if (this.module == Module.Diagnose)
-                new ETCS(this.mvb, 0);
+            if (this.module == Module.Diagnose && this.etcs == null)
+                this.etcs = new ETCS(this.mvb, 0);
             // as the other modules do: the bus master runs ZSG and the link to the simulator
             if (this.mvb.IsServer || this.conf.OldStyleMVB)
             {

@@ -240,7 +240,7 @@ namespace GALRAVIO.Zugfunk
             {
                 AudioSocketEP = audioSocketEP,
                 Vocoder = vocoder,
-                ZugfunkServiceCallBack = endpoint,
+                ZugfunkServiceCallBack = Opened(endpoint),
                 EndpointType = type
             };
 
@@ -1782,6 +1782,18 @@ namespace GALRAVIO.Zugfunk
             }
         }
 
+        /// <summary>
+        /// Mono opens a callback proxy on its first call; a stored one is opened here, so the alive timer
+        /// and the registration's own notice cannot both be its first call.
+        /// </summary>
+        private static IZugfunkServiceCallBack Opened(IZugfunkServiceCallBack endpoint)
+        {
+            ICommunicationObject channel = endpoint as ICommunicationObject;
+            if (channel != null && channel.State == CommunicationState.Created)
+                channel.Open();
+            return endpoint;
+        }
+
         private RegisterClientData ExistsClient(IPEndPoint audioSocketEP, IZugfunkServiceCallBack endpoint)
         {
             foreach (RegisterClientData rcd in this.registeredClientsDigital)
@@ -2190,7 +2202,7 @@ namespace GALRAVIO.Zugfunk
             {
                 AudioSocketEP = audioSocketEP,
                 Vocoder = vocoder,
-                ZugfunkServiceCallBack = endpoint,
+                ZugfunkServiceCallBack = Opened(endpoint),
                 EndpointType = type
             };
             this.SignalTelephoneBookChange("Alle analoge Kanäle (A+C)", EndpointType.Stationary, null, true);
@@ -2219,7 +2231,7 @@ namespace GALRAVIO.Zugfunk
             {
                 AudioSocketEP = audioSocketEP,
                 Vocoder = vocoder,
-                ZugfunkServiceCallBack = endpoint,
+                ZugfunkServiceCallBack = Opened(endpoint),
                 EndpointType = type
             };
 
