@@ -62,11 +62,12 @@ namespace CabDisplays.Tests
                 started.Add(Start(StartTests.BinDir, "ZugfunkSwitch.exe", log));
                 Assert.True(WaitFor(() => Logged(log, "Vermittlung")));
                 started.Add(Start(StartTests.BinDir, "CounterStation.exe", log));
+                // the exchange takes trains only beside a counter-station: the radio starts once its speed dials stand
+                Assert.True(WaitFor(() => Logged(log, "Kurzwahl TP")));
                 started.Add(Start(UpdateTests.Install("<TrainRadioSimulation>false</TrainRadioSimulation>"), "ZusiDisplay.exe Zugfunk", new List<string>()));
                 string window = null;
                 Assert.True(WaitFor(() => Logged(log, " EBuLa") && (window = UpdateTests.X("search --name \"zusidisplay - zugfunk\"").Trim()) != ""));
-                // the radio registers anew when its connection probe fails (seen at start on Mono): keys once the counter-station is quiet for 5 s
-                Assert.True(WaitFor(() => { int lines = log.Count; Thread.Sleep(5000); return lines == log.Count; }));
+                Thread.Sleep(3000);
 
                 Press(window, "9 1 4 7 1 1 E 5");
                 Assert.True(WaitFor(() => Logged(log, "Angemeldet: 20471101")));
