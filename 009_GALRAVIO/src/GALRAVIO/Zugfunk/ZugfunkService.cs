@@ -136,7 +136,7 @@ namespace GALRAVIO.Zugfunk
                 {
                     try
                     {
-                        rcd.ZugfunkServiceCallBack.AliveMessage();
+                        lock (rcd) rcd.ZugfunkServiceCallBack.AliveMessage(); // one call at a time on a callback channel (Mono)
                     }
                     catch (Exception)
                     {
@@ -1721,7 +1721,7 @@ namespace GALRAVIO.Zugfunk
                 {
                     try
                     {
-                        item.ZugfunkServiceCallBack.TelephoneBookChanged(audioEP, endPointType, evu, number, appeared);
+                        lock (item) item.ZugfunkServiceCallBack.TelephoneBookChanged(audioEP, endPointType, evu, number, appeared);
                     }
                     catch (Exception)
                     {
