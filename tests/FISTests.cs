@@ -187,7 +187,7 @@ namespace CabDisplays.Tests
             }
         }
 
-        /// <summary>FT95 Switcher: the sign goes and comes back, its type is set.</summary>
+        /// <summary>FT95 Switcher: the sign goes and comes back, its type is set and kept.</summary>
         [Fact]
         public void SwitcherHidesAndShowsTheSignAndSetsItsType()
         {
@@ -205,7 +205,10 @@ namespace CabDisplays.Tests
                 choose("cb_ShowFISDisplay", true);
                 Assert.True(((FISDisplay)Module.Field(ft95, "fisDisplay")).Visible);
                 choose("rb_VT64x", true);
-                Assert.True(((FISDisplay)Module.Field(ft95, "fisDisplay")).fisInside.VT64xFIS);
+                Assert.Equal(FISDisplayType.VT64x, ((FISDisplay)Module.Field(ft95, "fisDisplay")).DisplayType);
+                choose("cb_ShowFISDisplay", false);
+                choose("cb_ShowFISDisplay", true); // a sign made again keeps the type
+                Assert.Equal(FISDisplayType.VT64x, ((FISDisplay)Module.Field(ft95, "fisDisplay")).DisplayType);
             }
         }
 

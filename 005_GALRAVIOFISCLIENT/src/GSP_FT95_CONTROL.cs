@@ -44,6 +44,7 @@ namespace GALRAVIO.FIS_CLIENT
     private bool USE_DOUBLE_BUFFER;
 	  private string BackupFahrZiel = "";
 	  private FISDisplay fisDisplay;
+    private FISDisplayType disptype = FISDisplayType.FIS_DT7_NORMAL;
 	  private FIS_Inside_TFT fisTFT;
 	  private IBIS_MFD fisIBIS_MFD;
     private GALRAVIO_FIS.FIS m_fis;
@@ -938,15 +939,14 @@ namespace GALRAVIO.FIS_CLIENT
       if (fisIBIS_MFD == null || fisIBIS_MFD.IsDisposed)
         localstate.ShowFISIBIS = false;
 
-      FISDisplayType disptype = FISDisplayType.FIS_DT7_NORMAL;
       if (fisDisplay != null)
         disptype = fisDisplay.DisplayType;
 
       Switcher sw = new Switcher(ref localstate, m_fis, fisDisplay, m_conf.TopMost, disptype);
       sw.ShowDialog(); //Modaler Dialog
 
-      // Layout flags are read before fisDisplay can be replaced, so a newly created display keeps
-      // the previous VT64x/VT628 choice. With no display, both default to false.
+      // A newly created display takes the type of the last one (disptype). Its layout flags are
+      // read off the old display, so with no display both are false.
       bool VT64x = fisDisplay != null ? fisDisplay.fisInside.VT64xFIS : false;
       bool VT628 = fisDisplay != null ? fisDisplay.fisInside.VT628FIS : false;
       if (localstate.ShowFISDisplay && fisDisplay == null)
@@ -956,6 +956,8 @@ namespace GALRAVIO.FIS_CLIENT
         SetupFISDisplay(VT64x);
         fisDisplay.fisInside.VT64xFIS = VT64x;
         fisDisplay.fisInside.VT628FIS = VT628;
+        fisDisplay.DisplayType = disptype;
+        fisDisplay.fisInside.SetBigSize();
         fisDisplay.Show();
 
       }

@@ -265,9 +265,11 @@ namespace GALRAVIO.FIS_CLIENT
             m_state.ShowFISIBIS = cb_ShowFISIBIS.Checked;
             if (m_fis != null)
             {
-                // "sonstig" is stored as both flags false.
+                // "sonstig" is stored as both flags false and as type B75.
                 m_fis.fisInside.VT64xFIS = rb_VT64x.Checked;
                 m_fis.fisInside.VT628FIS = rb_VT628.Checked;
+                m_fis.DisplayType = rb_VT64x.Checked ? GALRAVIO.IBIS.FISDisplayType.B64 : rb_VT628.Checked ? GALRAVIO.IBIS.FISDisplayType.VT628 : GALRAVIO.IBIS.FISDisplayType.B75;
+                m_fis.fisInside.SetBigSize();
             }
         }
     }
