@@ -1,4 +1,5 @@
 using System.Collections.Concurrent;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -85,6 +86,39 @@ namespace CabDisplays.Tests
             finally
             {
                 MVB.Disconnect();
+                form.Close();
+            }
+        }
+
+        /// <summary>A display (CLIENT_ONLY) started while no master runs cannot register; it joins the master once one runs.</summary>
+        [Fact]
+        public void DisplayStartedBeforeItsMasterJoinsItOnceItRuns()
+        {
+            ProcessStartInfo psi = new ProcessStartInfo("mono", "ZusiDisplay.exe Diagnose") { WorkingDirectory = UpdateTests.Install(""), UseShellExecute = false };
+            psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+            Process display = Process.Start(psi);
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "<Config><MVBMode>SERVER</MVBMode><Sound>1</Sound></Config>");
+            Form form = new Form();
+            form.Show();
+            MVB mvb = new MVB(new XMLLoader(file)) { ShowProgressDialog = false };
+            try
+            {
+                for (int i = 0; i < 100 && UpdateTests.X("search --name \"zusidisplay - diagnose\"").Trim() == ""; i++) Thread.Sleep(200);
+                Thread.Sleep(3000); // the display's bus has started and found no master
+                ManualResetEventSlim ready = new ManualResetEventSlim();
+                mvb.MVBInitializationCompleted += ready.Set;
+                new Thread(mvb.InitializeMVB) { IsBackground = true }.Start();
+                Assert.True(ready.Wait(20000));
+                // asked once a second, as UpdateTests does (asked more often, the master keeps the display from joining)
+                bool listed = false;
+                for (int i = 0; i < 30 && !(listed = mvb.GetRegisteredClients().Values.Any(c => c.Item3 == "DIAGNOSE")); i++) Thread.Sleep(1000);
+                Assert.True(listed);
+            }
+            finally
+            {
+                MVB.Disconnect();
+                display.Kill();
                 form.Close();
             }
         }

@@ -214,7 +214,7 @@ namespace GALRAVIO.MVB
             {
                 MVB.LOGGER.Info(() => "Master gefunden. Stelle Verbindung her.");
                 ui(() => d.Text = "Verbinde mit " + adr.ToString());
-                CreateClient(adr, bind);
+                if (!CreateClient(adr, bind)) ConnectionLost(); // Master (noch) nicht da: wie bei verlorenem Master erneut verbinden
 
                 SoundConnected(@"Sounds\MVBClient.wav");
 
