@@ -97,6 +97,21 @@ namespace CabDisplays.Tests
             Assert.Empty(host.History);
         }
 
+        /// <summary>A page's G / Grundbild key (B0) shows the main screen, its C the page it was opened from.</summary>
+        [Fact]
+        public void GrundbildKeyShowsTheMainScreenAndCThePageBefore()
+        {
+            BR185Control host = Host(DisplayType.BR401);
+            host.PerformAction("SWITCH_TO_MODULE_" + typeof(BR401_Zugbeeinflussungssysteme), false, null, null);
+            host.Key(ButtonType.B9);
+            host.Key(ButtonType.C);
+            Assert.IsType<BR401_Zugbeeinflussungssysteme>(Pages(host).Single());
+            host.Key(ButtonType.B9);
+            host.Key(ButtonType.B0);
+            Assert.Empty(Pages(host));
+            Assert.Empty(host.History);
+        }
+
         /// <summary>An info page lies over the page that opened it and uncovers it when it closes.</summary>
         [Fact]
         public void InfoPageCoversThePageAndUncoversItWhenClosed()

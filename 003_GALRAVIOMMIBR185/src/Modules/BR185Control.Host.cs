@@ -74,6 +74,9 @@ namespace GALRAVIO.MMIBR185.Modules
         private bool inverse;
         private DisplayType[] units = new DisplayType[0];
 
+        /// <summary>Key of the display being handled (null between keys).</summary>
+        private ButtonType? pageKey;
+
         /// <summary>Version the UpdateWatcher offers ("Update verteilen"); null: none.</summary>
         private string updateVersion;
 
@@ -393,10 +396,12 @@ namespace GALRAVIO.MMIBR185.Modules
         public void Key(ButtonType type)
         {
             GALRAVIO_EControl page = this.infoControl ?? this.currentControl;
+            this.pageKey = type;
             if (page != null)
                 page.Button_Pressed(type);
             else
                 this.MainKey(type);
+            this.pageKey = null;
         }
 
         /// <summary>Keys of the main screen and those a page passes on (FireButtonEvent).</summary>
@@ -497,11 +502,14 @@ namespace GALRAVIO.MMIBR185.Modules
             this.display.Invalidate();
         }
 
-        /// <summary>Back to the page before (RemoveControlEvent, ReturnToLastControlEvent); an info page uncovers the page below.</summary>
-        private void Back(GALRAVIO_EControl page)
+        /// <summary>Back to the page before (RemoveControlEvent, ReturnToLastControlEvent), to the main screen by the
+        /// G / Grundbild key (B0, RemoveControlEvent); an info page uncovers the page below.</summary>
+        private void Back(GALRAVIO_EControl page, bool toMain)
         {
             if (page == this.infoControl)
                 this.CloseInfo();
+            else if (toMain)
+                this.PerformAction("SWITCH_TO_MAIN", false, null, null);
             else if (this.History.Count > 0)
             {
                 UndoStack before = this.History.Pop();
@@ -585,8 +593,8 @@ namespace GALRAVIO.MMIBR185.Modules
             page.Tag = new Tuple<Size, Color>(page.Size, background);
             page.ContextMenuStrip = this.ContextMenuStrip;
             page.ButtonChangedEvent += this.display.Invalidate;
-            page.RemoveControlEvent += () => this.Back(page);
-            page.ReturnToLastControlEvent += () => this.Back(page);
+            page.RemoveControlEvent += () => this.Back(page, this.pageKey == ButtonType.B0);
+            page.ReturnToLastControlEvent += () => this.Back(page, false);
             page.FireButtonEvent += this.MainKey;
             page.PerformActionEvent += this.PerformAction;
             this.display.Controls.Add(page);
