@@ -777,7 +777,11 @@ namespace GALRAVIO.MMIBR185.Modules
             else if (package.ID.StartsWith("tractive_force_vehicle"))
                 this.forcePart.Zugkraft = SetAt(this.forcePart.Zugkraft, package.ID, value);
             else if (package.ID.StartsWith("tractive_force_axis"))
+            {
+                // this setter does not repaint, and the arc is drawn by the axle force
                 this.forcePart.ZugkraftAchse = SetAt(this.forcePart.ZugkraftAchse, package.ID, value);
+                this.forcePart.Invalidate();
+            }
             else if (package.ID.StartsWith("target_tractive_force_vehicle"))
                 this.forcePart.ZugkraftSoll = SetAt(this.forcePart.ZugkraftSoll, package.ID, value);
             else if (package.ID.StartsWith("target_tractive_force_axis"))
