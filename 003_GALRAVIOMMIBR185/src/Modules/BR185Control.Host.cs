@@ -841,6 +841,10 @@ namespace GALRAVIO.MMIBR185.Modules
                     else
                         this.text.AddLine(package.Data is TextType ? (TextType)package.Data : (TextType)Enum.Parse(typeof(TextType), message));
                     break;
+                case "clear_all_traincontrol_lm_text":
+                    this.lm.RemoveAllTrainControlLMs();
+                    this.text.RemoveAllTrainControlLines();
+                    break;
                 case "-textmessage":
                     if (package.Data is SpecialTextLine)
                         this.text.RemoveLine((SpecialTextLine)package.Data);
