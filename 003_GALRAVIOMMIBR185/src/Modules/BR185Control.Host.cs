@@ -867,6 +867,12 @@ namespace GALRAVIO.MMIBR185.Modules
                 case "lzb_zielentfernung":
                     this.zielweg.ZielwegLZB = value;
                     break;
+                case "showTrainControlCurve":
+                    // a braking curve runs: the regulating square of the target distance (its setter does not repaint)
+                    // and the yellow speed band, both drawn in the parts' ETCS view
+                    this.zielweg.ETCSBremskurveLauft = this.speedPart.ETCSBrakingCurveRunning = Convert.ToBoolean(package.Data);
+                    this.zielweg.Invalidate();
+                    break;
                 case "new_train_number":
                     this.State.Zugnummer = message;
                     break;
