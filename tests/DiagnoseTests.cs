@@ -144,7 +144,8 @@ namespace CabDisplays.Tests
         }
 
         /// <summary>ST on the main screen opens the fault list of the vehicle's family (the 185's is the Traxx 2 one):
-        /// the link-loss fault ZSG raises (no simulator at the port) stands in it, V=0 opens its remedy at standstill.</summary>
+        /// the link-loss fault ZSG raises (no simulator at the port) stands in it, V=0 opens its remedy at standstill;
+        /// from the main screen V=0 asks ZSG for the fault, whose text is set on the display's thread.</summary>
         [Fact]
         public void StOpensTheFamilysFaultListWithTheLinkLossFaultAndVEq0ItsRemedy()
         {
@@ -171,6 +172,13 @@ namespace CabDisplays.Tests
                 Assert.IsType<StoerungKommunikationMitZusiNichtMoeglich>(fault);
                 host.Key(ButtonType.V_EQ_0);
                 Assert.Equal(fault.Description_V_EQ_0, Pages(host).OfType<Traxx2_StoerungAbhilfe>().Single().Controls.Find("l_V_EQ_0", false).Single().Text);
+                host.Key(ButtonType.B0);
+                host.Key(ButtonType.V_EQ_0);
+                Control text = Pages(host).OfType<Traxx2_StoerungAbhilfe>().Single().Controls.Find("l_V_EQ_0", false).Single();
+                for (DateTime end = DateTime.Now.AddSeconds(10); DateTime.Now < end && text.Text != fault.Description_V_EQ_0; Thread.Sleep(20))
+                    Application.DoEvents();
+                Assert.Equal(fault.Description_V_EQ_0, text.Text);
+                Assert.False(text.InvokeRequired);
             }
             finally
             {

@@ -145,7 +145,7 @@ namespace GALRAVIO.MMIBR185.Modules
                     else
                         anweisung = this.st.Description_V_EQ_0;
 
-                    updateHeader();
+                    Utils.ExecuteThreadSafe(this, updateHeader);
 
                     SendData("confirm_Error", st, "zsg");
 
