@@ -419,7 +419,7 @@ namespace GALRAVIO.Zugfunk
                     // the offset by 3 places it in the box; the inverse scale afterwards restores
                     // the transform.
                     pg.ScaleTransform(3.0f, 3.0f);
-                    SmallSymbol.DrawSymbol(SymbolType.ZUB, pg, 65, -145 / 3.0f, bright.Color, dark.Color);
+                    SmallSymbol.DrawSymbol(SymbolType.ZUB, pg, 29, -145 / 3.0f, bright.Color, dark.Color);
                     pg.ScaleTransform(1.0f / 3.0f, 1.0f / 3.0f);
                     break;
                 case Symbol.SOS:
