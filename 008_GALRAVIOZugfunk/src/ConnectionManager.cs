@@ -219,7 +219,7 @@ namespace GALRAVIO.Zugfunk
                 {
                     try
                     {
-                        lock (this) m_client.GetDigitalNetworkName(); // one call that waits for an answer at a time: Mono hands the answers to the waiting calls in turn, not by request
+                        m_client.GetDigitalNetworkName();
                     }
                     catch (Exception)
                     {
@@ -452,8 +452,7 @@ namespace GALRAVIO.Zugfunk
                 IPAddress[] hostAdresses = Dns.GetHostAddresses(Dns.GetHostName());
                 // The exchange picks which of this host's addresses it can reach. That address
                 // becomes the local UDP audio endpoint.
-                IPAddress localHost;
-                lock (this) localHost = m_client.CheckIPAddress(hostAdresses);
+                IPAddress localHost = m_client.CheckIPAddress(hostAdresses);
                 ownAudioEP = new IPEndPoint(localHost, Tools.FUNK_AUDIO_PORT_CLIENT);
 
                 LOGGER.Info(() => "TCP-Port ermittelt (" + ownAudioEP.ToString() + ").");
@@ -466,13 +465,12 @@ namespace GALRAVIO.Zugfunk
                 if (m_mode == Mode.GSM_R)
                 {
                     LOGGER.Info(() => "Melde an Vermittlungsstelle als GSM-R-Gerät an.");
-                    RegisterResultType result;
-                    lock (this) result = m_client.Register(ownAudioEP, m_vCoder, EndpointType.EBuLa);
+                    RegisterResultType result = m_client.Register(ownAudioEP, m_vCoder, EndpointType.EBuLa);
                     if (result == RegisterResultType.Failed)
                     {
                         throw new Exception();
                     }
-                    lock (this) m_networkName = m_client.GetDigitalNetworkName();
+                    m_networkName = m_client.GetDigitalNetworkName();
                     LOGGER.Info(() => "Netzwerkname wurde ermittelt (" + m_networkName + ").");
 
                     //Falsche Nummer rausfiltern
@@ -492,13 +490,12 @@ namespace GALRAVIO.Zugfunk
                 if (m_mode == Mode.GSM_R_RiR)
                 {
                     LOGGER.Info(() => "Melde an Vermittlungsstelle als GSM-R-RiR-Gerät an.");
-                    RegisterResultType result;
-                    lock (this) result = m_client.Register(ownAudioEP, m_vCoder, EndpointType.EBuLa);
+                    RegisterResultType result = m_client.Register(ownAudioEP, m_vCoder, EndpointType.EBuLa);
                     if (result == RegisterResultType.Failed)
                     {
                         throw new Exception();
                     }
-                    lock (this) m_networkName = m_client.GetDigitalNetworkName();
+                    m_networkName = m_client.GetDigitalNetworkName();
                     LOGGER.Info(() => "Netzwerkname wurde ermittelt (" + m_networkName + ").");
 
                     RegisterRiR();
@@ -515,13 +512,12 @@ namespace GALRAVIO.Zugfunk
                     {
                         m_trainData.TrainNumer = "000000";
                     }
-                    RegisterResultType result;
-                    lock (this) result = m_client.RegisterAnalog(ownAudioEP, m_vCoder, EndpointType.EBuLa, m_analogChannelType, m_analogChannel, m_trainData.TrainNumer, m_trainData.EVU, false);
+                    RegisterResultType result = m_client.RegisterAnalog(ownAudioEP, m_vCoder, EndpointType.EBuLa, m_analogChannelType, m_analogChannel, m_trainData.TrainNumer, m_trainData.EVU, false);
                     if (result == RegisterResultType.Failed)
                     {
                         throw new Exception();
                     }
-                    lock (this) m_networkName = m_client.GetAnalogNetworkName();
+                    m_networkName = m_client.GetAnalogNetworkName();
                     LOGGER.Info(() => "Netzwerkname wurde ermittelt (" + m_networkName + ").");
 
                     LOGGER.Info(() => "Registrierung erfolgreich abgeschlossen.");
@@ -536,13 +532,12 @@ namespace GALRAVIO.Zugfunk
                     }
                     // VZF95 always registers with channel type t and m_VZF95Channel, whatever the
                     // DB channel settings are.
-                    RegisterResultType result;
-                    lock (this) result = m_client.RegisterAnalog(ownAudioEP, m_vCoder, EndpointType.EBuLa, AnalogChannelType.t, m_VZF95Channel, m_trainData.TrainNumer, m_trainData.EVU, true);
+                    RegisterResultType result = m_client.RegisterAnalog(ownAudioEP, m_vCoder, EndpointType.EBuLa, AnalogChannelType.t, m_VZF95Channel, m_trainData.TrainNumer, m_trainData.EVU, true);
                     if (result == RegisterResultType.Failed)
                     {
                         throw new Exception();
                     }
-                    lock (this) m_networkName = m_client.GetAnalogNetworkName();
+                    m_networkName = m_client.GetAnalogNetworkName();
                     LOGGER.Info(() => "Netzwerkname wurde ermittelt (" + m_networkName + ").");
 
                     LOGGER.Info(() => "Registrierung erfolgreich abgeschlossen.");
@@ -700,7 +695,7 @@ namespace GALRAVIO.Zugfunk
 
                 if (m_client != null)
                 {
-                    lock (this) m_client.DeRegister();
+                    m_client.DeRegister();
                 }
                 m_state = SystemState.Init;
 
@@ -729,7 +724,7 @@ namespace GALRAVIO.Zugfunk
 
                 if (m_client != null)
                 {
-                    lock (this) m_client.DeRegister();
+                    m_client.DeRegister();
                 }
                 m_state = SystemState.Init;
 
@@ -743,7 +738,7 @@ namespace GALRAVIO.Zugfunk
 
                 if (m_client != null)
                 {
-                    lock (this) m_client.DeRegister();
+                    m_client.DeRegister();
                 }
                 m_state = SystemState.Init;
 
@@ -890,11 +885,11 @@ namespace GALRAVIO.Zugfunk
                     if (forced)
                     {
                         // forced selects the exchange's forced train-data registration.
-                        lock (this) result = m_client.RegisterWithTrainDataForced(m_trainData.TrainNumer, m_trainData.TrainRelation, m_trainData.EVU);
+                        result = m_client.RegisterWithTrainDataForced(m_trainData.TrainNumer, m_trainData.TrainRelation, m_trainData.EVU);
                     }
                     else
                     {
-                        lock (this) result = m_client.RegisterWithTrainData(m_trainData.TrainNumer, m_trainData.TrainRelation, m_trainData.EVU);
+                        result = m_client.RegisterWithTrainData(m_trainData.TrainNumer, m_trainData.TrainRelation, m_trainData.EVU);
                     }
 
                     switch (result)
@@ -902,7 +897,7 @@ namespace GALRAVIO.Zugfunk
                         case RegisterResultType.OK:
 
                             //Test-Rufnummer der BZ anmelden
-                            lock (this) m_client.RegisterWithOtherNumber("2" + m_trainData.TrainNumer + "08");
+                            m_client.RegisterWithOtherNumber("2" + m_trainData.TrainNumer + "08");
 
                             m_state = SystemState.Ready;
                             m_traindataRegistered = true;
@@ -932,8 +927,7 @@ namespace GALRAVIO.Zugfunk
         {
             try
             {
-                RegisterResultType result;
-                lock (this) result = m_client.RegisterWithRiRData(m_rirArea, m_rirGroup + m_rirPos);
+                RegisterResultType result = m_client.RegisterWithRiRData(m_rirArea, m_rirGroup + m_rirPos);
 
                 switch (result)
                 {
@@ -963,8 +957,8 @@ namespace GALRAVIO.Zugfunk
         {
             if (m_client != null)
             {
-                lock (this) m_client.DeRegisterWithRiRData(m_rirArea, m_rirGroup + m_rirPos);
-                lock (this) m_client.DeRegister();
+                m_client.DeRegisterWithRiRData(m_rirArea, m_rirGroup + m_rirPos);
+                m_client.DeRegister();
             }
             m_state = SystemState.Init;
         }
@@ -995,12 +989,12 @@ namespace GALRAVIO.Zugfunk
                     // registered.
                     if (m_traindataRegistered)
                     {
-                        lock (this) m_client.DeRegisterTrainData(m_trainData.TrainNumer, m_trainData.TrainRelation, m_trainData.EVU);
-                        lock (this) m_client.DeRegisterWithOtherNumber("2" + m_trainData.TrainNumer + "08");
+                        m_client.DeRegisterTrainData(m_trainData.TrainNumer, m_trainData.TrainRelation, m_trainData.EVU);
+                        m_client.DeRegisterWithOtherNumber("2" + m_trainData.TrainNumer + "08");
                     }
                     if (withSimNumber)
                     {
-                        lock (this) m_client.DeRegister();
+                        m_client.DeRegister();
                     }
                     
                     m_state = SystemState.Init;
@@ -1052,7 +1046,7 @@ namespace GALRAVIO.Zugfunk
             {
                 try
                 {
-                    lock (this) m_client.DeRegister();
+                    m_client.DeRegister();
                     m_client = null;
                 }
                 catch (Exception)
@@ -1173,17 +1167,17 @@ namespace GALRAVIO.Zugfunk
                 // mode always falls back to the SIM number.
                 if (m_traindataRegistered && m_mode != Mode.GSM_R_RiR)
                 {
-                    lock (this) result = m_client.CallWithCallerNumber(number, "2" + m_trainData.TrainNumer + GetPhoneNumberPartFromRelationType(m_trainData.TrainRelation));
+                    result = m_client.CallWithCallerNumber(number, "2" + m_trainData.TrainNumer + GetPhoneNumberPartFromRelationType(m_trainData.TrainRelation));
                 }
                 else if (m_ortsFunkAktiv)
                 {
                     // The "@@ANALOG@@" prefix is the same marker IncommingCall checks for on
                     // callee numbers.
-                    lock (this) result = m_client.CallWithCallerNumber(number, "@@ANALOG@@" + KanalAnzeige + ":" + TrainData.TrainNumer);
+                    result = m_client.CallWithCallerNumber(number, "@@ANALOG@@" + KanalAnzeige + ":" + TrainData.TrainNumer);
                 }
                 else
                 {
-                    lock (this) result = m_client.CallWithCallerNumber(number, m_client.GetSIMNumber());
+                    result = m_client.CallWithCallerNumber(number, m_client.GetSIMNumber());
                 }
 
                 if (result == ActionResult.OK)
@@ -1207,7 +1201,7 @@ namespace GALRAVIO.Zugfunk
         {
             try
             {
-                lock (this) m_client.CallRiR(m_rirArea, m_rirGroup + m_rirPos);                
+                m_client.CallRiR(m_rirArea, m_rirGroup + m_rirPos);                
                 return true;
             }
             catch (Exception e)
@@ -1259,7 +1253,7 @@ namespace GALRAVIO.Zugfunk
                 }
                 else
                 {
-                    lock (this) m_client.SendShortMessage(number, m_client.GetSIMNumber(), message);
+                    m_client.SendShortMessage(number, m_client.GetSIMNumber(), message);
                 }
             }
             catch (Exception e)
@@ -1292,7 +1286,7 @@ namespace GALRAVIO.Zugfunk
             {
                 try
                 {
-                    lock (this) m_client.SetCallDeflection(null, deflectionNumber);
+                    m_client.SetCallDeflection(null, deflectionNumber);
                     CallDeflectionNumber = deflectionNumber;
                 }
                 catch (Exception e)
@@ -1308,7 +1302,7 @@ namespace GALRAVIO.Zugfunk
             {
                 try
                 {
-                    lock (this) m_client.RemoveCallDeflection(null, CallDeflectionNumber);
+                    m_client.RemoveCallDeflection(null, CallDeflectionNumber);
                 }
                 catch (Exception e)
                 {
@@ -1345,7 +1339,7 @@ namespace GALRAVIO.Zugfunk
             {
                 // The exchange returns every endpoint in the emergency group. Recorded audio is
                 // sent to all of them.
-                lock (this) remoteAudioEPs = m_client.SOSCall().ToArray();
+                remoteAudioEPs = m_client.SOSCall().ToArray();
             }
 
             if (remoteAudioEPs != null)
