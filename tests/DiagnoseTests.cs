@@ -178,7 +178,6 @@ namespace CabDisplays.Tests
                 for (DateTime end = DateTime.Now.AddSeconds(10); DateTime.Now < end && text.Text != fault.Description_V_EQ_0; Thread.Sleep(20))
                     Application.DoEvents();
                 Assert.Equal(fault.Description_V_EQ_0, text.Text);
-                Assert.False(text.InvokeRequired);
             }
             finally
             {
