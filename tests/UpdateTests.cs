@@ -129,15 +129,23 @@ namespace CabDisplays.Tests
             File.WriteAllText(Path.Combine(run, "update", "new.txt"), "v2");
             string cwd = Environment.CurrentDirectory;
             Environment.CurrentDirectory = run;
+            bool listed = false, asked = false;
+            // the dialog is modal on this (the menu's) thread: another thread answers it
+            Thread user = new Thread(() =>
+            {
+                UpdateControl dialog = null;
+                listed = Wait(() => (dialog = OpenForm<UpdateControl>()) != null && (int)dialog.Invoke((Func<int>)dialog.GetGUIDList) == 2);
+                dialog?.BeginInvoke((Action)(() => dialog.DialogResult = DialogResult.OK));
+                Form local = null;
+                asked = Wait(() => (local = MessageBoxForm("Lokales Update starten?")) != null);
+                local?.BeginInvoke((Action)local.Close);
+            });
             try
             {
+                user.Start();
                 GALRAVIO.MVB.ContextMenu.GetItems(mvb, "1.0.1")[0].PerformClick();
-                UpdateControl dialog = null;
-                Assert.True(Wait(() => (dialog = OpenForm<UpdateControl>()) != null && (int)dialog.Invoke((Func<int>)dialog.GetGUIDList) == 2));
-                dialog.BeginInvoke((Action)(() => dialog.DialogResult = DialogResult.OK));
-                Form local = null;
-                Assert.True(Wait(() => (local = MessageBoxForm("Lokales Update starten?")) != null));
-                local.BeginInvoke((Action)local.Close);
+                Assert.True(Wait(() => !user.IsAlive, 90));
+                Assert.True(listed && asked);
             }
             finally { Environment.CurrentDirectory = cwd; }
 

@@ -532,10 +532,11 @@ namespace GALRAVIO.MVB
 
             updateControlDialog.FormClosed += updateControlDialog_FormClosed;
 
-            ThreadPool.QueueUserWorkItem(delegate(object _)
-            {
-                updateControlDialog.ShowDialog();
-            });
+            // The dialog's window is made here, on the menu's thread, before the displays answer, and the dialog is shown on that
+            // thread: their entries (AddEntry, from the bus thread) go to it. Shown on a pool thread, an answer that came before
+            // the window was made filled the list on the bus thread while the pool thread made it, and Mono hung the update.
+            IntPtr handle = updateControlDialog.Handle;
+            updateControlDialog.BeginInvoke((Action)(() => updateControlDialog.ShowDialog()));
 
             this.TransferPackage(new MVBPackage() { Source = GUID, Target = "broadcast", ID = "BEGIN_UPDATE_SEQUENCE", Data = GetIPAddress().ToString() });
         }
