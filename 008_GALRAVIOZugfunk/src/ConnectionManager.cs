@@ -197,8 +197,8 @@ namespace GALRAVIO.Zugfunk
         /// <summary>
         /// Runs every 100 ms on the UI thread. The liveness probe is queued to the thread pool so
         /// that a hanging WCF call cannot freeze the display. Any exception from the probe is
-        /// treated as a lost connection. Several probes can be in flight at once, so
-        /// WCFConnectionLost can be entered more than once for one outage.
+        /// treated as a lost connection. One probe is in flight at a time, and none while another
+        /// call waits for its answer.
         /// </summary>
         void timerAlive_Tick(object sender, EventArgs e)
         {
@@ -219,7 +219,7 @@ namespace GALRAVIO.Zugfunk
                 {
                     try
                     {
-                        m_client.GetDigitalNetworkName();
+                        if (Monitor.TryEnter(this)) try { m_client.GetDigitalNetworkName(); } finally { Monitor.Exit(this); } // one call that waits for an answer at a time (Mono hands the answers to the waiting calls in turn, not by request); the probe skips its turn while another call waits, so probes never pile up on pool threads
                     }
                     catch (Exception)
                     {
@@ -452,7 +452,8 @@ namespace GALRAVIO.Zugfunk
                 IPAddress[] hostAdresses = Dns.GetHostAddresses(Dns.GetHostName());
                 // The exchange picks which of this host's addresses it can reach. That address
                 // becomes the local UDP audio endpoint.
-                IPAddress localHost = m_client.CheckIPAddress(hostAdresses);
+                IPAddress localHost;
+                lock (this) localHost = m_client.CheckIPAddress(hostAdresses);
                 ownAudioEP = new IPEndPoint(localHost, Tools.FUNK_AUDIO_PORT_CLIENT);
 
                 LOGGER.Info(() => "TCP-Port ermittelt (" + ownAudioEP.ToString() + ").");
@@ -465,12 +466,13 @@ namespace GALRAVIO.Zugfunk
                 if (m_mode == Mode.GSM_R)
                 {
                     LOGGER.Info(() => "Melde an Vermittlungsstelle als GSM-R-Gerät an.");
-                    RegisterResultType result = m_client.Register(ownAudioEP, m_vCoder, EndpointType.EBuLa);
+                    RegisterResultType result;
+                    lock (this) result = m_client.Register(ownAudioEP, m_vCoder, EndpointType.EBuLa);
                     if (result == RegisterResultType.Failed)
                     {
                         throw new Exception();
                     }
-                    m_networkName = m_client.GetDigitalNetworkName();
+                    lock (this) m_networkName = m_client.GetDigitalNetworkName();
                     LOGGER.Info(() => "Netzwerkname wurde ermittelt (" + m_networkName + ").");
 
                     //Falsche Nummer rausfiltern
@@ -490,12 +492,13 @@ namespace GALRAVIO.Zugfunk
                 if (m_mode == Mode.GSM_R_RiR)
                 {
                     LOGGER.Info(() => "Melde an Vermittlungsstelle als GSM-R-RiR-Gerät an.");
-                    RegisterResultType result = m_client.Register(ownAudioEP, m_vCoder, EndpointType.EBuLa);
+                    RegisterResultType result;
+                    lock (this) result = m_client.Register(ownAudioEP, m_vCoder, EndpointType.EBuLa);
                     if (result == RegisterResultType.Failed)
                     {
                         throw new Exception();
                     }
-                    m_networkName = m_client.GetDigitalNetworkName();
+                    lock (this) m_networkName = m_client.GetDigitalNetworkName();
                     LOGGER.Info(() => "Netzwerkname wurde ermittelt (" + m_networkName + ").");
 
                     RegisterRiR();
@@ -512,12 +515,13 @@ namespace GALRAVIO.Zugfunk
                     {
                         m_trainData.TrainNumer = "000000";
                     }
-                    RegisterResultType result = m_client.RegisterAnalog(ownAudioEP, m_vCoder, EndpointType.EBuLa, m_analogChannelType, m_analogChannel, m_trainData.TrainNumer, m_trainData.EVU, false);
+                    RegisterResultType result;
+                    lock (this) result = m_client.RegisterAnalog(ownAudioEP, m_vCoder, EndpointType.EBuLa, m_analogChannelType, m_analogChannel, m_trainData.TrainNumer, m_trainData.EVU, false);
                     if (result == RegisterResultType.Failed)
                     {
                         throw new Exception();
                     }
-                    m_networkName = m_client.GetAnalogNetworkName();
+                    lock (this) m_networkName = m_client.GetAnalogNetworkName();
                     LOGGER.Info(() => "Netzwerkname wurde ermittelt (" + m_networkName + ").");
 
                     LOGGER.Info(() => "Registrierung erfolgreich abgeschlossen.");
@@ -532,12 +536,13 @@ namespace GALRAVIO.Zugfunk
                     }
                     // VZF95 always registers with channel type t and m_VZF95Channel, whatever the
                     // DB channel settings are.
-                    RegisterResultType result = m_client.RegisterAnalog(ownAudioEP, m_vCoder, EndpointType.EBuLa, AnalogChannelType.t, m_VZF95Channel, m_trainData.TrainNumer, m_trainData.EVU, true);
+                    RegisterResultType result;
+                    lock (this) result = m_client.RegisterAnalog(ownAudioEP, m_vCoder, EndpointType.EBuLa, AnalogChannelType.t, m_VZF95Channel, m_trainData.TrainNumer, m_trainData.EVU, true);
                     if (result == RegisterResultType.Failed)
                     {
                         throw new Exception();
                     }
-                    m_networkName = m_client.GetAnalogNetworkName();
+                    lock (this) m_networkName = m_client.GetAnalogNetworkName();
                     LOGGER.Info(() => "Netzwerkname wurde ermittelt (" + m_networkName + ").");
 
                     LOGGER.Info(() => "Registrierung erfolgreich abgeschlossen.");
@@ -695,7 +700,7 @@ namespace GALRAVIO.Zugfunk
 
                 if (m_client != null)
                 {
-                    m_client.DeRegister();
+                    lock (this) m_client.DeRegister();
                 }
                 m_state = SystemState.Init;
 
@@ -724,7 +729,7 @@ namespace GALRAVIO.Zugfunk
 
                 if (m_client != null)
                 {
-                    m_client.DeRegister();
+                    lock (this) m_client.DeRegister();
                 }
                 m_state = SystemState.Init;
 
@@ -738,7 +743,7 @@ namespace GALRAVIO.Zugfunk
 
                 if (m_client != null)
                 {
-                    m_client.DeRegister();
+                    lock (this) m_client.DeRegister();
                 }
                 m_state = SystemState.Init;
 
@@ -885,11 +890,11 @@ namespace GALRAVIO.Zugfunk
                     if (forced)
                     {
                         // forced selects the exchange's forced train-data registration.
-                        result = m_client.RegisterWithTrainDataForced(m_trainData.TrainNumer, m_trainData.TrainRelation, m_trainData.EVU);
+                        lock (this) result = m_client.RegisterWithTrainDataForced(m_trainData.TrainNumer, m_trainData.TrainRelation, m_trainData.EVU);
                     }
                     else
                     {
-                        result = m_client.RegisterWithTrainData(m_trainData.TrainNumer, m_trainData.TrainRelation, m_trainData.EVU);
+                        lock (this) result = m_client.RegisterWithTrainData(m_trainData.TrainNumer, m_trainData.TrainRelation, m_trainData.EVU);
                     }
 
                     switch (result)
@@ -897,7 +902,7 @@ namespace GALRAVIO.Zugfunk
                         case RegisterResultType.OK:
 
                             //Test-Rufnummer der BZ anmelden
-                            m_client.RegisterWithOtherNumber("2" + m_trainData.TrainNumer + "08");
+                            lock (this) m_client.RegisterWithOtherNumber("2" + m_trainData.TrainNumer + "08");
 
                             m_state = SystemState.Ready;
                             m_traindataRegistered = true;
@@ -927,7 +932,8 @@ namespace GALRAVIO.Zugfunk
         {
             try
             {
-                RegisterResultType result = m_client.RegisterWithRiRData(m_rirArea, m_rirGroup + m_rirPos);
+                RegisterResultType result;
+                lock (this) result = m_client.RegisterWithRiRData(m_rirArea, m_rirGroup + m_rirPos);
 
                 switch (result)
                 {
@@ -957,8 +963,8 @@ namespace GALRAVIO.Zugfunk
         {
             if (m_client != null)
             {
-                m_client.DeRegisterWithRiRData(m_rirArea, m_rirGroup + m_rirPos);
-                m_client.DeRegister();
+                lock (this) m_client.DeRegisterWithRiRData(m_rirArea, m_rirGroup + m_rirPos);
+                lock (this) m_client.DeRegister();
             }
             m_state = SystemState.Init;
         }
@@ -989,12 +995,12 @@ namespace GALRAVIO.Zugfunk
                     // registered.
                     if (m_traindataRegistered)
                     {
-                        m_client.DeRegisterTrainData(m_trainData.TrainNumer, m_trainData.TrainRelation, m_trainData.EVU);
-                        m_client.DeRegisterWithOtherNumber("2" + m_trainData.TrainNumer + "08");
+                        lock (this) m_client.DeRegisterTrainData(m_trainData.TrainNumer, m_trainData.TrainRelation, m_trainData.EVU);
+                        lock (this) m_client.DeRegisterWithOtherNumber("2" + m_trainData.TrainNumer + "08");
                     }
                     if (withSimNumber)
                     {
-                        m_client.DeRegister();
+                        lock (this) m_client.DeRegister();
                     }
                     
                     m_state = SystemState.Init;
@@ -1046,7 +1052,7 @@ namespace GALRAVIO.Zugfunk
             {
                 try
                 {
-                    m_client.DeRegister();
+                    lock (this) m_client.DeRegister();
                     m_client = null;
                 }
                 catch (Exception)
@@ -1167,17 +1173,17 @@ namespace GALRAVIO.Zugfunk
                 // mode always falls back to the SIM number.
                 if (m_traindataRegistered && m_mode != Mode.GSM_R_RiR)
                 {
-                    result = m_client.CallWithCallerNumber(number, "2" + m_trainData.TrainNumer + GetPhoneNumberPartFromRelationType(m_trainData.TrainRelation));
+                    lock (this) result = m_client.CallWithCallerNumber(number, "2" + m_trainData.TrainNumer + GetPhoneNumberPartFromRelationType(m_trainData.TrainRelation));
                 }
                 else if (m_ortsFunkAktiv)
                 {
                     // The "@@ANALOG@@" prefix is the same marker IncommingCall checks for on
                     // callee numbers.
-                    result = m_client.CallWithCallerNumber(number, "@@ANALOG@@" + KanalAnzeige + ":" + TrainData.TrainNumer);
+                    lock (this) result = m_client.CallWithCallerNumber(number, "@@ANALOG@@" + KanalAnzeige + ":" + TrainData.TrainNumer);
                 }
                 else
                 {
-                    result = m_client.CallWithCallerNumber(number, m_client.GetSIMNumber());
+                    lock (this) result = m_client.CallWithCallerNumber(number, m_client.GetSIMNumber());
                 }
 
                 if (result == ActionResult.OK)
@@ -1201,7 +1207,7 @@ namespace GALRAVIO.Zugfunk
         {
             try
             {
-                m_client.CallRiR(m_rirArea, m_rirGroup + m_rirPos);                
+                lock (this) m_client.CallRiR(m_rirArea, m_rirGroup + m_rirPos);                
                 return true;
             }
             catch (Exception e)
@@ -1253,7 +1259,7 @@ namespace GALRAVIO.Zugfunk
                 }
                 else
                 {
-                    m_client.SendShortMessage(number, m_client.GetSIMNumber(), message);
+                    lock (this) m_client.SendShortMessage(number, m_client.GetSIMNumber(), message);
                 }
             }
             catch (Exception e)
@@ -1286,7 +1292,7 @@ namespace GALRAVIO.Zugfunk
             {
                 try
                 {
-                    m_client.SetCallDeflection(null, deflectionNumber);
+                    lock (this) m_client.SetCallDeflection(null, deflectionNumber);
                     CallDeflectionNumber = deflectionNumber;
                 }
                 catch (Exception e)
@@ -1302,7 +1308,7 @@ namespace GALRAVIO.Zugfunk
             {
                 try
                 {
-                    m_client.RemoveCallDeflection(null, CallDeflectionNumber);
+                    lock (this) m_client.RemoveCallDeflection(null, CallDeflectionNumber);
                 }
                 catch (Exception e)
                 {
@@ -1339,7 +1345,7 @@ namespace GALRAVIO.Zugfunk
             {
                 // The exchange returns every endpoint in the emergency group. Recorded audio is
                 // sent to all of them.
-                remoteAudioEPs = m_client.SOSCall().ToArray();
+                lock (this) remoteAudioEPs = m_client.SOSCall().ToArray();
             }
 
             if (remoteAudioEPs != null)
