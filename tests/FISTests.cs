@@ -59,7 +59,8 @@ namespace CabDisplays.Tests
                 form.Controls.Add(Terminal);
                 Terminal.GetMVB().MVBEvent += Got.Enqueue;
                 Assert.True(WaitFor(() => Terminal.Enabled));
-                Thread.Sleep(2500); // no FIS answers the ping: the terminal starts its own
+                object widget = (object)Terminal.m_widget_FT95 ?? Terminal.m_widget_MDT;
+                Assert.True(WaitFor(() => Field(widget, "m_fis") != null)); // no FIS answers the ping: the terminal starts its own
             }
 
             /// <summary>Moves the train on: the simulator's speed and clock (distance = speed x time).</summary>
