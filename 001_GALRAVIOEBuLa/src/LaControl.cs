@@ -336,9 +336,9 @@ namespace GALRAVIO.EBuLa
             if (la.Hinweis[0].StartsWith("_VKTZ_"))
             {
                 e.Graphics.DrawString(la.Hinweis[0].Replace("_VKTZ_", "     "), f1, sb, xPosColumn8, yPos);
-                // The symbol's y is fixed (-3, 15, 33 for the three lines) and ignores yPos, so it
-                // is placed for the first row only.
-                EbulaControl.DrawSymbol(e.Graphics, new Pen(sb.Color), 0, 0, EntryType.VERKUERTZT, 0, 0, 489, -3);
+                // The symbol's y is offset from yPos (-3, 15, 33 for the three lines), so it sits
+                // beside its own entry.
+                EbulaControl.DrawSymbol(e.Graphics, new Pen(sb.Color), 0, 0, EntryType.VERKUERTZT, 0, 0, 489, yPos - 3);
             }
             else
             {
@@ -350,7 +350,7 @@ namespace GALRAVIO.EBuLa
                 if (la.Hinweis[1].StartsWith("_VKTZ_"))
                 {
                     e.Graphics.DrawString(la.Hinweis[1].Replace("_VKTZ_", "     "), f1, sb, 490, yPos + lineHeight);
-                    EbulaControl.DrawSymbol(e.Graphics, new Pen(sb.Color), 0, 0, EntryType.VERKUERTZT, 0, 0, 489, 15);
+                    EbulaControl.DrawSymbol(e.Graphics, new Pen(sb.Color), 0, 0, EntryType.VERKUERTZT, 0, 0, 489, yPos + 15);
                 }
                 else
                 {
@@ -364,7 +364,7 @@ namespace GALRAVIO.EBuLa
                 if (la.Hinweis[2].StartsWith("_VKTZ_"))
                 {
                     e.Graphics.DrawString(la.Hinweis[2].Replace("_VKTZ_", "     "), f1, sb, 490, yPos + 2 * lineHeight);
-                    EbulaControl.DrawSymbol(e.Graphics, new Pen(sb.Color), 0, 0, EntryType.VERKUERTZT, 0, 0, 489, 18 + 15);
+                    EbulaControl.DrawSymbol(e.Graphics, new Pen(sb.Color), 0, 0, EntryType.VERKUERTZT, 0, 0, 489, yPos + 18 + 15);
                 }
                 else
                 {
