@@ -444,7 +444,7 @@ namespace GALRAVIO.EBuLa
             // the train_list search below.
             foreach(TrainInfo item in m_backgroundTimetables.Keys)
             {
-                if(item.Number == numberAndType[0] && item.Type == numberAndType[1])
+                if(numberAndType.Length >= 2 && item.Number == numberAndType[0] && item.Type == numberAndType[1])
                 {
                     train = item;
                     break;
@@ -459,7 +459,7 @@ namespace GALRAVIO.EBuLa
                     // any train.
                     if (numberAndType.Length <= 2 || numberAndType[2] != "Zusi3" || item.DB)
                     {
-                        if (numberAndType.Length == 2 && numberAndType[0] == item.Number
+                        if (numberAndType.Length >= 2 && numberAndType[0] == item.Number
                             && numberAndType[1] == item.Type
                             || numberAndType.Length == 1 && numberAndType[0] == item.Number)
                         {
