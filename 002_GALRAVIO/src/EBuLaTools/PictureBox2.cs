@@ -1448,28 +1448,41 @@ namespace EBuLaTools
             e.Graphics.DrawString("C", font, lineBrush, offx * scaleFrac, ((offy+2)) * scaleFrac);
 
             //DRAW E
-            e.Graphics.DrawString("E", font, lineBrush, (offx + 1) * scaleFrac, ((offy+2) + 3 * (stepSize + stepWidth)) * scaleFrac);
-
-            //Draw dot
-            e.Graphics.FillEllipse(lineBrush, 742f * scaleFrac, ((offy+5) + 5 * (stepSize + stepWidth))*scaleFrac, 12f * scaleFrac, 12f * scaleFrac);
+            e.Graphics.DrawString("E", font, lineBrush, (offx + 1) * scaleFrac, ((offy+2) + 5 * (stepSize + stepWidth)) * scaleFrac);
 
             //DRAW TRIANGLES
             PointF[] upTriangle = new PointF[]
             {
-                    new PointF((offx + 19f) * scaleFrac, ((offy+5f) + 1 * (stepSize + stepWidth)) * scaleFrac),
-                    new PointF((offx + 6f) * scaleFrac, ((offy+18f) + 1 * (stepSize + stepWidth)) * scaleFrac),
-                    new PointF((offx + 32f) * scaleFrac, ((offy+18f) + 1 * (stepSize + stepWidth)) * scaleFrac),
+                    new PointF((offx + 19f) * scaleFrac, ((offy+5f) + 3 * (stepSize + stepWidth)) * scaleFrac),
+                    new PointF((offx + 6f) * scaleFrac, ((offy+18f) + 3 * (stepSize + stepWidth)) * scaleFrac),
+                    new PointF((offx + 32f) * scaleFrac, ((offy+18f) + 3 * (stepSize + stepWidth)) * scaleFrac),
             };
 
             PointF[] dotTriangle = new PointF[]
             {
+                    new PointF((offx + 19f) * scaleFrac, ((offy+18f) + 4 * (stepSize + stepWidth)) * scaleFrac),
+                    new PointF((offx + 6f) * scaleFrac, ((offy+5f) + 4 * (stepSize + stepWidth)) * scaleFrac),
+                    new PointF((offx + 32f) * scaleFrac, ((offy+5f) + 4 * (stepSize + stepWidth)) * scaleFrac),
+            };
+
+            PointF[] leftTriangle = new PointF[]
+            {
+                    new PointF((offx + 6f) * scaleFrac, ((offy+11.5f) + 1 * (stepSize + stepWidth)) * scaleFrac),
+                    new PointF((offx + 19f) * scaleFrac, ((offy+5f) + 1 * (stepSize + stepWidth)) * scaleFrac),
+                    new PointF((offx + 19f) * scaleFrac, ((offy+18f) + 1 * (stepSize + stepWidth)) * scaleFrac),
+            };
+
+            PointF[] rightTriangle = new PointF[]
+            {
+                    new PointF((offx + 32f) * scaleFrac, ((offy+11.5f) + 2 * (stepSize + stepWidth)) * scaleFrac),
+                    new PointF((offx + 19f) * scaleFrac, ((offy+5f) + 2 * (stepSize + stepWidth)) * scaleFrac),
                     new PointF((offx + 19f) * scaleFrac, ((offy+18f) + 2 * (stepSize + stepWidth)) * scaleFrac),
-                    new PointF((offx + 6f) * scaleFrac, ((offy+5f) + 2 * (stepSize + stepWidth)) * scaleFrac),
-                    new PointF((offx + 32f) * scaleFrac, ((offy+5f) + 2 * (stepSize + stepWidth)) * scaleFrac),
             };
 
             e.Graphics.FillPolygon(lineBrush, upTriangle);
             e.Graphics.FillPolygon(lineBrush, dotTriangle);
+            e.Graphics.FillPolygon(lineBrush, leftTriangle);
+            e.Graphics.FillPolygon(lineBrush, rightTriangle);
         }
 
         /// <summary>
