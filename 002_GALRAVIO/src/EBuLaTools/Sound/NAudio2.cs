@@ -62,7 +62,7 @@ namespace EBuLaTools.Sound
 
         public void StartRecord(IntPtr windowHandle)
         {
-            // The recorder is created and configured only on the first call; later calls start it
+            // The recorder is created and configured when none exists; later calls start it
             // again with the settings chosen then.
             if (record == null)
             {
@@ -99,10 +99,12 @@ namespace EBuLaTools.Sound
             {
                 //throws exception, if windows shut down
             }
+            record = null;
         }
 
         public void StartPlayback(IntPtr windowHandle)
         {
+            stopPlayback = false;
             data = new BufferedWaveProvider(wf);
             // When the buffer is full, new samples are dropped instead of throwing, so a fast
             // producer loses audio rather than ending the worker loop.
