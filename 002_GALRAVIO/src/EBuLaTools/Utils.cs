@@ -696,22 +696,31 @@ namespace EBuLaTools
             // Mono has no gdi32: the bitmap is drawn straight onto gDest.
             if (Type.GetType("Mono.Runtime") != null) { gDest.DrawImageUnscaled(bmpSrc, x, y); return; }
             IntPtr hdcDest = gDest.GetHdc();
-            IntPtr hdcSrc = CreateCompatibleDC(hdcDest);
-            IntPtr hdcBmp = CreateCompatibleBitmap(hdcDest, bmpSrc.Width, bmpSrc.Height);
-            SelectObject(hdcSrc, hdcBmp);
+            try
+            {
+                IntPtr hdcSrc = CreateCompatibleDC(hdcDest);
+                IntPtr hdcBmp = CreateCompatibleBitmap(hdcDest, bmpSrc.Width, bmpSrc.Height);
+                SelectObject(hdcSrc, hdcBmp);
 
-            Graphics gSrc = Graphics.FromHdc(hdcSrc);
-            gSrc.DrawImage(bmpSrc, 0, 0);
-            IntPtr hSrc = gSrc.GetHdc();
+                using (Graphics gSrc = Graphics.FromHdc(hdcSrc))
+                {
+                    gSrc.DrawImage(bmpSrc, 0, 0);
+                    IntPtr hSrc = gSrc.GetHdc();
 
-            // src true ORs the source onto the destination (SourcePaint); false ANDs it
-            // (SourceAnd).
-            Utils.BitBlt(hdcDest, x, y, width, height, hSrc, 0, 0, src ? (int)CopyPixelOperation.SourcePaint : (int)CopyPixelOperation.SourceAnd);
+                    // src true ORs the source onto the destination (SourcePaint); false ANDs it
+                    // (SourceAnd).
+                    Utils.BitBlt(hdcDest, x, y, width, height, hSrc, 0, 0, src ? (int)CopyPixelOperation.SourcePaint : (int)CopyPixelOperation.SourceAnd);
 
-            DeleteObject(hdcBmp);
-            DeleteDC(hdcSrc);
-            gSrc.ReleaseHdc(hSrc);
-            gDest.ReleaseHdc(hdcDest);
+                    gSrc.ReleaseHdc(hSrc);
+                }
+
+                DeleteDC(hdcSrc);
+                DeleteObject(hdcBmp);
+            }
+            finally
+            {
+                gDest.ReleaseHdc(hdcDest);
+            }
         }
 
         /// <summary> 
