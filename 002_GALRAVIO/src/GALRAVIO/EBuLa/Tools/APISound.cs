@@ -105,6 +105,7 @@ namespace GALRAVIO.EBuLa.Tools
         {
             // The path is quoted so that spaces survive. Every file is opened under the same
             // alias, which Play addresses.
+            mciSendString("close MediaFile", null, 0, IntPtr.Zero);
             String cmd = "open \"" + sFileName + "\" type mpegvideo alias MediaFile";
             mciSendString(cmd, null, 0, IntPtr.Zero);
 
