@@ -326,7 +326,7 @@ namespace GALRAVIO.EBuLa.Tools
 
         /// <summary>
         /// Server mode: accepts clients one at a time and serves each on this thread until its read
-        /// loop ends. Any exception ends the listener silently.
+        /// loop ends. Any exception is logged and ends the listener.
         /// </summary>
         public void Listen(ref Socket s, String server, int port, String id)
         {
@@ -340,7 +340,7 @@ namespace GALRAVIO.EBuLa.Tools
             IPAddress ipAddr = ipHost.AddressList[0];
             IPEndPoint ipEndPoint = new IPEndPoint(ipAddr, port);
 
-            s = new Socket(AddressFamily.InterNetwork, SocketType.Stream,
+            s = new Socket(ipAddr.AddressFamily, SocketType.Stream,
                 ProtocolType.Tcp);
             try
             {
@@ -374,7 +374,10 @@ namespace GALRAVIO.EBuLa.Tools
                     }
                 }
             }
-            catch (Exception) { }
+            catch (Exception e)
+            {
+                LOGGER.Error("TCP-Server-Fehler: " + e.Message);
+            }
 
         }
         private void handleZusi3DataPacket(BinaryReader readerPayload, Boolean programData)
@@ -425,15 +428,15 @@ namespace GALRAVIO.EBuLa.Tools
                         // connection.
                         while (read < 4)
                         {
-                            read += s.Receive(lengthReceive, read, 4 - read, SocketFlags.None);
-                            if (read == 0)
+                            int gotLength = s.Receive(lengthReceive, read, 4 - read, SocketFlags.None);
+                            if (gotLength == 0)
                                 break;
+                            read += gotLength;
                         }
                         
-                        // This only catches a close before any byte of the prefix arrives; a close
-                        // after one to three bytes leaves read between 1 and 3, and the remaining
-                        // zero bytes still go to ReadInt32.
-                        if (read == 0)
+                        // A close before all four bytes of the prefix have arrived leaves read
+                        // below 4.
+                        if (read < 4)
                         {
                             DoRead = false;
                             SocketClosedFormOtherEndPoint();
@@ -481,7 +484,8 @@ namespace GALRAVIO.EBuLa.Tools
                             }
                             byte[] buffer = payload.ToArray();
                             payload.Close();
-                            Read2(buffer, fullData, s);
+                            if (!Read2(buffer, fullData, s))
+                                break;
                         }
                     }
                     catch (ThreadAbortException)
