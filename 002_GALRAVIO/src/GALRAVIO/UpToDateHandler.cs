@@ -114,6 +114,7 @@ namespace GALRAVIO
             var done = 0;
             var stopDownload = false;
             var downloadFinished = false;
+            var downloadFailed = false;
 
             var tdprogress = new TaskDialog();
             tdprogress.Icon = TaskDialogStandardIcon.Information;
@@ -133,6 +134,10 @@ namespace GALRAVIO
                 if (downloadFinished)
                 {
                     actDialog.Close(TaskDialogResult.Ok);
+                }
+                else if (downloadFailed)
+                {
+                    actDialog.Close(TaskDialogResult.Cancel);
                 }
             };
             tdprogress.StandardButtons = TaskDialogStandardButtons.Cancel;
@@ -163,6 +168,7 @@ namespace GALRAVIO
                         }
                     }
                     catch (EndOfStreamException) { downloadFinished = true; }
+                    catch (Exception) { downloadFailed = true; }
                 }).Start();
 
             // This blocks until the user cancels or the tick handler sees downloadFinished. Only
