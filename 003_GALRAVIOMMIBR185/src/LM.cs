@@ -458,8 +458,9 @@ namespace GALRAVIO.MMIBR185
 					break;
 				default:
                     // If no slot qualifies, GetNextFreeField returns 13, which is one past the end
-                    // of the array. This store then throws IndexOutOfRangeException.
-                    array[GetNextFreeField()] = type;
+                    // of the array. In that case the message is not stored.
+                    int free = GetNextFreeField();
+                    if (free < array.Length) array[free] = type;
 					break;
 			}
 		}
@@ -490,7 +491,7 @@ namespace GALRAVIO.MMIBR185
 			}
 
 			// Felder aufgruecken
-			for (int i = 0; i < Math.Min(pos, 6); i++)
+			for (int i = 0; i <= Math.Min(pos, 5); i++)
 			{
 				// Slot 4 is never compacted into, so the ETCS end message keeps its place.
 				if (i != 4)
@@ -903,6 +904,10 @@ namespace GALRAVIO.MMIBR185
 
                 case LMType.STM_AKTIV:
 					square1 = this.STM_AKTIV;
+					break;
+
+				case LMType.LZB_AKTIV:
+					square1 = this.LZB_AKTIV;
 					break;
 
                 case LMType.Integra_gelb:
