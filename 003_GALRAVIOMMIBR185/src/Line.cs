@@ -131,12 +131,15 @@ namespace GALRAVIO.MMIBR185
             // loop with an exception from Font.
             while ((size.Height >= s270x18.Height) || (size.Width >= s270x18.Width))
             {
-                font = new Font("Arial", font.Size - 0.5f, FontStyle.Bold, GraphicsUnit.Millimeter);
+                float nextSize = font.Size - 0.5f;
+                font.Dispose();
+                font = new Font("Arial", nextSize, FontStyle.Bold, GraphicsUnit.Millimeter);
                 size = pg.MeasureString(m_text_line, font);
             }
             /* Draw string always in the middle of the line */
             pg.DrawString(m_text_line, font, textColor, m_upper_left.X + 3,
                                 (float)m_upper_left.Y + 14.5f - (size.Height / 2) + 1);
+            font.Dispose();
         }
 
         private void DrawETCSText(Graphics pg, Brush textColor)
@@ -154,7 +157,9 @@ namespace GALRAVIO.MMIBR185
             // 33 pixels of height instead of 18, so both rows can fit.
             while ((size.Height >= maxSize.Height) || (size.Width >= maxSize.Width))
             {
-                font = new Font("Arial", font.Size - 0.5f, FontStyle.Bold, GraphicsUnit.Millimeter);
+                float nextSize = font.Size - 0.5f;
+                font.Dispose();
+                font = new Font("Arial", nextSize, FontStyle.Bold, GraphicsUnit.Millimeter);
                 size = pg.MeasureString(m_text_line, font);
             }
 
@@ -179,6 +184,8 @@ namespace GALRAVIO.MMIBR185
                 pg.DrawString(m_text_line, font, textColor, m_upper_left.X + 30,
                                 (float)m_upper_left.Y + 14.5f - (size.Height / 2) + 1);
             }
+            font.Dispose();
+            fontTime.Dispose();
         }
 
         /// <summary>
