@@ -2189,7 +2189,7 @@ namespace GALRAVIO.MMIBR185
 				yellowBrush = new SolidBrush(hblColor);
 			}
 			//Display 0 - 11bar
-			h = Math.Max(100.0f, this.hbl / 11.0f * 100.0f);
+			h = Math.Min(100.0f, this.hbl / 11.0f * 100.0f);
 			pg.FillRectangle(yellowBrush, 278, 155 - h, 12, h);
 			DrawFrame(pg, 278, 55, 12, 100);
 			titelFont = new Font("Arial", 2.5f, FontStyle.Bold, GraphicsUnit.Millimeter);
