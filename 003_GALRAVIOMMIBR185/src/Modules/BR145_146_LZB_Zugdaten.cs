@@ -142,16 +142,19 @@ namespace GALRAVIO.MMIBR185.Modules
                                     break;
                                 case "Indusi":
                                     b_Status.Value = "Indusi";
+                                    FireButtonChangedEvent();
                                     RequestData("request_lzb_data_block", "lzb_pzb");
                                     RequestData("REQUEST_DSK_STATE", "zsg");
                                     break;
                                 case "LZB":
                                     b_Status.Value = "LZB-Betrieb";
+                                    FireButtonChangedEvent();
                                     RequestData("request_lzb_data_block", "lzb_pzb");
                                     RequestData("REQUEST_DSK_STATE", "zsg");
                                     break;
                                 case "CIR-ELKE":
                                     b_Status.Value = "LZB-Betrieb (CIR-ELKE)";
+                                    FireButtonChangedEvent();
                                     RequestData("request_lzb_data_block", "lzb_pzb");
                                     RequestData("REQUEST_DSK_STATE", "zsg");
                                     break;
