@@ -226,9 +226,8 @@ namespace GALRAVIO.MMIBR185.Modules {
 						return;
 					}
 					greaterZero = !greaterZero;
-					// st is only set once a fault has arrived; pressing this key before then would
-					// dereference null.
-					anweisung = st.Description_V_GR_0;
+					// st is only set once a fault has arrived; until then the instruction stays empty.
+					anweisung = st != null ? st.Description_V_GR_0 : "";
 
 					updateHeader();
 					this.Invalidate();
@@ -240,7 +239,7 @@ namespace GALRAVIO.MMIBR185.Modules {
 						return;
 					}
 					greaterZero = !greaterZero;
-					anweisung = st.Description_V_EQ_0;
+					anweisung = st != null ? st.Description_V_EQ_0 : "";
 
 					updateHeader();
 					this.Invalidate();
