@@ -141,10 +141,10 @@ namespace GALRAVIO.MMIBR185.Modules
                 b_E_BRA.Visible = visible;
                 b_E_BRH1.Visible = visible;
                 b_E_BRH2.Visible = visible;
-                b_E_VMZ1.Visible = visible;
-                b_E_VMZ2.Visible = visible;
-                b_E_ZL1.Visible = visible;
-                b_E_ZL2.Visible = visible;
+                b_E_VMZ1.Visible = visible && !pzbMode;
+                b_E_VMZ2.Visible = visible && !pzbMode;
+                b_E_ZL1.Visible = visible && !pzbMode;
+                b_E_ZL2.Visible = visible && !pzbMode;
             });
         }
 
