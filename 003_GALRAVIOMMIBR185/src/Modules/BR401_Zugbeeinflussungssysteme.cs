@@ -89,7 +89,7 @@ namespace GALRAVIO.MMIBR185.Modules
                 {
                     // The cast throws if Data is not a DateTime.
                     var time = (System.DateTime)package.Data;
-                    this.heading.SetDateTime(time.ToString("dd.MM.yy"), time.ToString("hh:mm:ss"));
+                    this.heading.SetDateTime(time.ToString("dd.MM.yy"), time.ToString("HH:mm:ss"));
                 }
             }
             else if (package.Target == "mfd" && package.Source == "zsg" && package.ID == "new_train_number")
