@@ -78,7 +78,10 @@ namespace GALRAVIO.MMIBR185.Modules
                 switch (package.ID.ToLower())
                 {
                     case "lzb_data_block":
-                        SetLZBDataBlock((string)package.Data);
+                        Utils.ExecuteThreadSafe(this, () =>
+                        {
+                            SetLZBDataBlock((string)package.Data);
+                        });
                         break;
                     case "lzb_at_work":
                         {
