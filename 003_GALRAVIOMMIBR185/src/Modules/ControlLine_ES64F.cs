@@ -84,7 +84,7 @@ namespace GALRAVIO.MMIBR185.Modules
             set
             {
                 description = value;
-                Invalidate();
+                Invalidate(true);
             }
         }
 
@@ -172,7 +172,7 @@ namespace GALRAVIO.MMIBR185.Modules
 
             // The label always uses ForeColor, which updateSelectedState already switches to
             // dimmed white when selected.
-            e.Graphics.DrawString(description, f, new SolidBrush(c), 4f, (Height / 2f / scaleX - dim.Height / 2f));
+            e.Graphics.DrawString(description, f, new SolidBrush(c), 4f, (Height / 2f / scaleY - dim.Height / 2f));
 
         }
         protected override void Dispose(bool disposing)
