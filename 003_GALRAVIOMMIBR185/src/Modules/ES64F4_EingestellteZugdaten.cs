@@ -128,9 +128,12 @@ namespace GALRAVIO.MMIBR185.Modules
 
         private void SetLZBDataBlock(string data)
         {
-            // Unlike the ETCS block there is no null or empty check here, so a null payload
-            // throws; four tokens are also required, and the first token is shown as is, without
+            // As with the ETCS block, a null or empty payload is ignored; four tokens are
+            // required, and the first token is shown as is, without
             // mapping.
+            if (string.IsNullOrEmpty(data))
+                return;
+
             string[] values = data.Split(' ');            
             
             ES64F4_Zugdaten_LZB_PZB.BRST = values[0];
