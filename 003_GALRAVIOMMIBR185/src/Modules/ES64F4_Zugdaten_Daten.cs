@@ -74,7 +74,7 @@ namespace GALRAVIO.MMIBR185.Modules
                     ((ValueBevel)c).SetScale(x, y);
                 }
             }
-            this.Invalidate();
+            this.Invalidate(true);
         }
 
         private void bevel1_Paint(object sender, PaintEventArgs e)
@@ -94,7 +94,7 @@ namespace GALRAVIO.MMIBR185.Modules
         {
             get { return bremsstellungText; }
             // Invalidate is needed because the text is only drawn in bevel1_Paint.
-            set { bremsstellungText = value; this.Invalidate(); }
+            set { bremsstellungText = value; this.Invalidate(true); }
         }
 
         private void CheckBoxes()
