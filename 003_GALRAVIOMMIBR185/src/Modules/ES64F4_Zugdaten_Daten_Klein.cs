@@ -175,7 +175,7 @@ namespace GALRAVIO.MMIBR185.Modules
             {
                 // Invalidate is needed because the text is painted by hand and not held by a child
                 // control.
-                bremsstellungText = value; Invalidate();
+                bremsstellungText = value; bevel1.Invalidate();
             }
         }
 
