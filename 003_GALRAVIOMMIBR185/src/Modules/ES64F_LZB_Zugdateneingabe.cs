@@ -123,10 +123,10 @@ namespace GALRAVIO.MMIBR185.Modules
                 b_E_BRA.Visible = visible;
                 b_E_BRH1.Visible = visible;
                 b_E_BRH2.Visible = visible;
-                b_E_VMZ1.Visible = visible;
-                b_E_VMZ2.Visible = visible;
-                b_E_ZL1.Visible = visible;
-                b_E_ZL2.Visible = visible;
+                b_E_VMZ1.Visible = visible && !pzbMode;
+                b_E_VMZ2.Visible = visible && !pzbMode;
+                b_E_ZL1.Visible = visible && !pzbMode;
+                b_E_ZL2.Visible = visible && !pzbMode;
                 if (!visible)
                 {
                     b_E_BRA.Selected = false;
