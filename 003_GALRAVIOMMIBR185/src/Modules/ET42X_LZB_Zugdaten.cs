@@ -96,8 +96,8 @@ namespace GALRAVIO.MMIBR185.Modules
                             case "Aus":
                                 b_Status.Value = "Abgeschaltet";
                                 // Switching off changes the softkey set, so the host is told to
-                                // fetch the key labels again; the other modes keep the same layout
-                                // and so skip this.
+                                // fetch the key labels again; the active modes are handled the
+                                // same way after this switch.
                                 FireButtonChangedEvent();
                                 break;
                             case "Indusi":
@@ -118,6 +118,7 @@ namespace GALRAVIO.MMIBR185.Modules
                                 RequestData("REQUEST_DSK_STATE", "zsg");
                                 break;
                         }
+                        if (b_Status.Value != "Abgeschaltet") FireButtonChangedEvent();
                         break;
                 }
             }
