@@ -174,14 +174,22 @@ namespace GALRAVIO.MMIBR185.Modules
                     // The payload is expected to hold four '|'-separated "True"/"False" fields.
                     // Fewer than four throws IndexOutOfRangeException, and other text makes
                     // bool.Parse throw; either one ends in the message box in m_mvb_MVBEvent.
-                    SetCar(bool.Parse(lockedCars[0]), vbZ1V);
-                    SetCar(bool.Parse(lockedCars[1]), vbZ2V);
-                    SetCar(bool.Parse(lockedCars[2]), vbZ3V);
-                    SetCar(bool.Parse(lockedCars[3]), vbZ4V);
+                    bool locked1 = bool.Parse(lockedCars[0]);
+                    bool locked2 = bool.Parse(lockedCars[1]);
+                    bool locked3 = bool.Parse(lockedCars[2]);
+                    bool locked4 = bool.Parse(lockedCars[3]);
 
-                    // Soft key labels depend on the lock fields, so they are refreshed after every
-                    // lock update.
-                    FireButtonChangedEvent();
+                    EBuLaTools.Utils.ExecuteThreadSafe(this, () =>
+                    {
+                        SetCar(locked1, vbZ1V);
+                        SetCar(locked2, vbZ2V);
+                        SetCar(locked3, vbZ3V);
+                        SetCar(locked4, vbZ4V);
+
+                        // Soft key labels depend on the lock fields, so they are refreshed after every
+                        // lock update.
+                        FireButtonChangedEvent();
+                    });
 
                     break;
             }            
