@@ -161,15 +161,18 @@ namespace GALRAVIO.MMIBR185.Modules
                                 // throws. param[1] is required too. Either failure ends up in the
                                 // message box in m_mvb_MVBEvent.
                                 tz1 = (DisplayType)DisplayType.Parse(typeof(DisplayType), param[0]);
-                                vBZ1.Value = "Zug 1" + '\n' +  param[1];
+                                string z1 = "Zug 1" + '\n' +  param[1];
+                                Utils.ExecuteThreadSafe(this, () => { vBZ1.Value = z1; });
                                 break;
                             case 2:
                                 tz2 = (DisplayType)DisplayType.Parse(typeof(DisplayType), param[0]);
-                                vBZ2.Value = "Zug 2" + '\n' +  param[1];
+                                string z2 = "Zug 2" + '\n' +  param[1];
+                                Utils.ExecuteThreadSafe(this, () => { vBZ2.Value = z2; });
                                 break;
                             case 3:
                                 tz3 = (DisplayType)DisplayType.Parse(typeof(DisplayType), param[0]);
-                                vBZ3.Value = "Zug 3" + '\n' + param[1];
+                                string z3 = "Zug 3" + '\n' + param[1];
+                                Utils.ExecuteThreadSafe(this, () => { vBZ3.Value = z3; });
                                 break;
                             default:
                                 break;
@@ -189,13 +192,16 @@ namespace GALRAVIO.MMIBR185.Modules
                 // aktuelle Zeit:
                 case "virtual_time":
                     DateTime time = (DateTime)package.Data;
-                    heading.SetDateTime(time.ToShortDateString(), time.ToLongTimeString());
+                    Utils.ExecuteThreadSafe(this, () =>
+                    {
+                        heading.SetDateTime(time.ToShortDateString(), time.ToLongTimeString());
 
-                    // The test-time cells are filled only once, from the first time message. All
-                    // three get the same text, with a leading space.
-                    if (string.IsNullOrEmpty(vBAuto1.Value)) {
-                        vBAuto1.Value = vBAuto2.Value = vBAuto3.Value = " " + time.ToShortDateString() + " " + time.ToShortTimeString();
-                    }
+                        // The test-time cells are filled only once, from the first time message. All
+                        // three get the same text, with a leading space.
+                        if (string.IsNullOrEmpty(vBAuto1.Value)) {
+                            vBAuto1.Value = vBAuto2.Value = vBAuto3.Value = " " + time.ToShortDateString() + " " + time.ToShortTimeString();
+                        }
+                    });
                     break;
             }
         }
