@@ -240,8 +240,11 @@ namespace GALRAVIO.MMIBR185.Modules
 					// The date is written only while unit 1's field is still empty, so the first
 					// time message sets it for all four units and later ones leave it unchanged.
 					// With the format dd.MM., 5 March shows as "05.03.".
-					if (string.IsNullOrEmpty(vBABP1.Value))
-						vBABP1.Value = vBABP2.Value = vBABP3.Value = vBABP4.Value = string.Format("{0:dd.MM.}", datetime);
+					EBuLaTools.Utils.ExecuteThreadSafe(this, (Action)(() =>
+						{
+							if (string.IsNullOrEmpty(vBABP1.Value))
+								vBABP1.Value = vBABP2.Value = vBABP3.Value = vBABP4.Value = string.Format("{0:dd.MM.}", datetime);
+						}));
 					break;
 
 				case ("units_list"):
@@ -281,9 +284,10 @@ namespace GALRAVIO.MMIBR185.Modules
 						}));
 
 					// Gold backgrounds are applied only outside ZUSI3 and only to units 1 to 3.
-					// These assignments run outside ExecuteThreadSafe, unlike the visibility
+					// These assignments run inside ExecuteThreadSafe, like the visibility
 					// changes above.
 					if (!SuperNetwork.ZUSI3)
+						EBuLaTools.Utils.ExecuteThreadSafe(this, (Action)(() =>
 					{
 						var okColor = Color.Gold;
 						vBGS11.BackColor = okColor;
@@ -301,7 +305,7 @@ namespace GALRAVIO.MMIBR185.Modules
 						vBGS33.BackColor = okColor;
 						vBGS34.BackColor = okColor;
 						vBGS35.BackColor = okColor;
-					}
+					}));
 					// Raised after the unit count changes, whether or not the visibility or colors
 					// changed.
 					FireButtonChangedEvent();
