@@ -162,7 +162,7 @@ namespace GALRAVIO.MMIBR185.Modules
                     // The data is cast directly to DateTime; any other payload type throws and
                     // lands in the caller's catch.
                     DateTime time = (DateTime) package.Data;
-                    heading.SetDateTime(time.ToShortDateString(), time.ToLongTimeString());
+                    this.ExecuteThreadSafe(() => heading.SetDateTime(time.ToShortDateString(), time.ToLongTimeString()));
                     break;
             }
         }
