@@ -178,12 +178,19 @@ namespace GALRAVIO.MMIBR185.Modules
                     // The payload is four "true"/"false" tokens separated by '|', one per train
                     // set in display order. bool.Parse throws on any other token and indexing
                     // throws when fewer than four are sent; the handler's catch then shows a
-                    // message box and the remaining rows keep their old state.
+                    // message box and all rows keep their old state.
                     string[] locked = ((string)package.Data).Split('|');
-                    SetCar(bool.Parse(locked[0]), this.vBAbgesperrtV1);
-                    SetCar(bool.Parse(locked[1]), this.vBAbgesperrtV2);
-                    SetCar(bool.Parse(locked[2]), this.vBAbgesperrtV3);
-                    SetCar(bool.Parse(locked[3]), this.vBAbgesperrtV4);
+                    bool locked1 = bool.Parse(locked[0]);
+                    bool locked2 = bool.Parse(locked[1]);
+                    bool locked3 = bool.Parse(locked[2]);
+                    bool locked4 = bool.Parse(locked[3]);
+                    Utils.ExecuteThreadSafe(this, () =>
+                    {
+                        SetCar(locked1, this.vBAbgesperrtV1);
+                        SetCar(locked2, this.vBAbgesperrtV2);
+                        SetCar(locked3, this.vBAbgesperrtV3);
+                        SetCar(locked4, this.vBAbgesperrtV4);
+                    });
                     break;
             }
         }
