@@ -210,10 +210,14 @@ namespace GALRAVIO.MMIBR185.Modules
                     // non-boolean part throws FormatException; both end in the message box of the
                     // event handler.
                     var values = ((string) package.Data).Split('|');
-                    SetCar(bool.Parse(values[0]), vBAB1V);
-                    SetCar(bool.Parse(values[1]), vBAB2V);
-                    SetCar(bool.Parse(values[2]), vBAB3V);
-                    SetCar(bool.Parse(values[3]), vBAB4V);
+                    var locked = new[] { bool.Parse(values[0]), bool.Parse(values[1]), bool.Parse(values[2]), bool.Parse(values[3]) };
+                    this.ExecuteThreadSafe(() =>
+                    {
+                        SetCar(locked[0], vBAB1V);
+                        SetCar(locked[1], vBAB2V);
+                        SetCar(locked[2], vBAB3V);
+                        SetCar(locked[3], vBAB4V);
+                    });
                     break;
                 default:
                     break;
