@@ -59,14 +59,15 @@ namespace GALRAVIO.MMIBR185.Modules
             ce.MVBEvent += new MVB.MVB.MVBEventHandler(m_mvb_MVBEvent);
             heading.SetCenterText("Spannungsanzeige");
 
-            // A unit count passed in skips the request round trip. It also blocks any later
-            // "units_list" packet, because that branch returns when unitCount > 0.
+            // A unit count passed in sets the box visibility at once. The unit list is still
+            // requested, because only it carries the type and vehicle numbers.
             if ((args != null) && (args is int))
             {
                 unitCount = (int)args;
                 // Only visibility is set here. Type and vehicle numbers stay at their designer
                 // values until a "units_list" packet arrives.
                 UpdateUnits();
+                RequestZSGData("REQUEST_UNITS");
             }
             else
             {
@@ -213,7 +214,7 @@ namespace GALRAVIO.MMIBR185.Modules
                 case "units_list":
                     // The unit list is taken only once. Later lists are ignored, even if the
                     // coupling changes.
-                    if (unitCount > 0)
+                    if (completed)
                         return;
 
                     // Entries are separated by '#' and each one has the form
@@ -224,6 +225,7 @@ namespace GALRAVIO.MMIBR185.Modules
                     // after this line, and every later list is then ignored. An empty payload also
                     // gives a count of 1.
                     unitCount = units.Length;
+                    completed = true;
 
                     int cnt = 1;
                     // Entries beyond the fourth are only counted, because there are just four
