@@ -102,6 +102,8 @@ namespace GALRAVIO.MMIBR185.Modules
                                 // and true shows "AUS", and UpdateSwitch colours the tiles orange
                                 // only when the switches are off.
                                 hs = (bool)bool.Parse((string)package.Data);
+                                EBuLaTools.Utils.ExecuteThreadSafe(this, () =>
+                                {
                                 if (!hs)
                                 {
                                     vBHS11.Value = vBHS21.Value = vBHS31.Value = vBHS41.Value = "HS1\nEIN";
@@ -113,6 +115,7 @@ namespace GALRAVIO.MMIBR185.Modules
                                     vBHS12.Value = vBHS22.Value = vBHS32.Value = vBHS42.Value = "HS2\nAUS";
                                 }
                                 UpdateSwitch();
+                                });
 
                                 break;
                             }
