@@ -149,34 +149,40 @@ namespace GALRAVIO.MMIBR185.Modules
             // length, top speed and a status code. Fewer fields throw, and a non-numeric status
             // makes int.Parse throw; the bus handler catches both and shows them in a message box.
             string[] infos = data.Split(' ');
-            vbBRA.Value = infos[0];                 // BRA
             // Each value is left-padded with zeros to three characters, so the three digit boxes
             // always get one character each. For example "95" becomes "095" and shows as 0, 9, 5.
             // Longer values are not cut, so only their first three characters appear.
             string vbh = AddLeedingZero(infos[1], 3);
             string fzl = AddLeedingZero(infos[2], 3);
             string zvmaxz = AddLeedingZero(infos[3], 3);
-            vbBRH1.Value = vbh[0] + "";
-            vbBRH2.Value = vbh[1] + "";
-            vbBRH3.Value = vbh[2] + "";
-
-            vbZL1.Value = fzl[0] + "";
-            vbZL2.Value = fzl[1] + "";
-            vbZL3.Value = fzl[2] + "";
-
-            vbVMZ1.Value = zvmaxz[0] + "";
-            vbVMZ2.Value = zvmaxz[1] + "";
-            vbVMZ3.Value = zvmaxz[2] + "";
-
             int i = int.Parse(infos[4]);
-            // Status codes outside 0 to 3 leave the status text as it was.
-            switch (i)
-            {
-                case 0: vbLZBState.Value = "Unbekannt"; break;
-                case 1: vbLZBState.Value = "gültige Zugdaten aus Eingabedaten"; break;
-                case 2: vbLZBState.Value = "gültige Zugdaten aus Grunddaten"; break;
-                case 3: vbLZBState.Value = "gültige Zugdaten aus Zusidaten"; break;
-            }
+
+            // The controls are set through ExecuteThreadSafe because bus events may arrive off
+            // the UI thread.
+            EBuLaTools.Utils.ExecuteThreadSafe(this, delegate()
+                {
+                    vbBRA.Value = infos[0];                 // BRA
+                    vbBRH1.Value = vbh[0] + "";
+                    vbBRH2.Value = vbh[1] + "";
+                    vbBRH3.Value = vbh[2] + "";
+
+                    vbZL1.Value = fzl[0] + "";
+                    vbZL2.Value = fzl[1] + "";
+                    vbZL3.Value = fzl[2] + "";
+
+                    vbVMZ1.Value = zvmaxz[0] + "";
+                    vbVMZ2.Value = zvmaxz[1] + "";
+                    vbVMZ3.Value = zvmaxz[2] + "";
+
+                    // Status codes outside 0 to 3 leave the status text as it was.
+                    switch (i)
+                    {
+                        case 0: vbLZBState.Value = "Unbekannt"; break;
+                        case 1: vbLZBState.Value = "gültige Zugdaten aus Eingabedaten"; break;
+                        case 2: vbLZBState.Value = "gültige Zugdaten aus Grunddaten"; break;
+                        case 3: vbLZBState.Value = "gültige Zugdaten aus Zusidaten"; break;
+                    }
+                });
         }
 
         /// <summary>
