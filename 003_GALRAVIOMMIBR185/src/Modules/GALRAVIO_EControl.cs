@@ -110,17 +110,9 @@ namespace GALRAVIO.MMIBR185.Modules
         /// </summary>
         public virtual void Dispose()
         {
-            // Sent before the events are cleared and the base disposed, while the bus reference is
-            // still usable.
-            this.RequestZSGData("DEREGISTER_DATA");
-            ButtonChangedEvent = null;
-            RemoveControlEvent = null;
-            FireButtonEvent = null;
-            PerformActionEvent = null;
-            ReturnToLastControlEvent = null;
             try
             {
-                base.Dispose(true);
+                Dispose(true);
             }
             catch (Exception)
             {
@@ -558,6 +550,17 @@ namespace GALRAVIO.MMIBR185.Modules
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                // Sent before the events are cleared and the base disposed, while the bus reference is
+                // still usable.
+                this.RequestZSGData("DEREGISTER_DATA");
+                ButtonChangedEvent = null;
+                RemoveControlEvent = null;
+                FireButtonEvent = null;
+                PerformActionEvent = null;
+                ReturnToLastControlEvent = null;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
