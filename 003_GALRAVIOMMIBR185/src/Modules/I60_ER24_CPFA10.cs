@@ -60,10 +60,10 @@ namespace GALRAVIO.MMIBR185.Modules
 
         void m_timer_Tick(object sender, EventArgs e)
         {
-            // The timer only redraws the helper display while the recorder is blocked. At other
-            // times the toggle flips without any effect on the display.
+            // The timer only redraws the helper display while the recorder is blocked and no
+            // entry is in progress. At other times the toggle flips without any effect on the display.
             m_toggle = !m_toggle;
-            if (m_dskGesperrt)
+            if (m_dskGesperrt && (m_mode == Mode.None || m_mode == Mode.Lock))
                 SetHilfsanzeige(GetDSKString());
         }
 
