@@ -158,9 +158,9 @@ namespace GALRAVIO.MMIBR185.Modules
         /// <param name="e">Event-Argumente</param>
         private void d_LZB_Nothalt_Click(object sender, EventArgs e)
         {
-            // Sends "True" when the knob is in the right position, then turns it straight away
+            // Sends "True" when the knob is not in the right position, then turns it straight away
             // without waiting for lzb_nothalt, which will set it again.
-            SendData("set_lzb_nothalt", (d_LZB_Nothalt.KnopfPosition == KnopfPosition.Rechts).ToString(), "lzb_pzb");
+            SendData("set_lzb_nothalt", (d_LZB_Nothalt.KnopfPosition != KnopfPosition.Rechts).ToString(), "lzb_pzb");
             if(d_LZB_Nothalt.KnopfPosition == KnopfPosition.Rechts)
             {
                 d_LZB_Nothalt.KnopfPosition = KnopfPosition.Oben;
