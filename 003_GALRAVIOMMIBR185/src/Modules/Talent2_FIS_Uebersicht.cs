@@ -231,12 +231,12 @@ namespace GALRAVIO.MMIBR185.Modules {
                     break;
                 case "fis_elaAus_status":
                     // Boolean.Parse accepts only "true" or "false" in any case and throws on
-                    // anything else; true shows FIS as AUS, false shows it as EIN.
+                    // anything else; true shows ELA as AUS, false shows it as EIN.
                     bool elaState = Boolean.Parse((string)package.Data);
                     if(elaState)
-                        this.ExecuteThreadSafe(() => vBFIS.Value = "AUS");
+                        this.ExecuteThreadSafe(() => vBELA.Value = "AUS");
                     else
-                        this.ExecuteThreadSafe(() => vBFIS.Value = "EIN");
+                        this.ExecuteThreadSafe(() => vBELA.Value = "EIN");
                     FireButtonChangedEvent();
                     break;
                 case "fis_et42x_zugnr_variante":
