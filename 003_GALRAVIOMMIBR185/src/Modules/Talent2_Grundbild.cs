@@ -228,22 +228,25 @@ namespace GALRAVIO.MMIBR185.Modules
             switch (package.ID)
             {
                 case "fis_station_et42x":
-                    // This assignment and the font changes run on the bus thread, unlike the same
-                    // message in OtherMessageReceived, which is marshalled to the UI thread.
-                    vbFISValue.Value = (String)package.Data;
-                    // The station name is measured on a throwaway bitmap and the bold font shrinks
-                    // one point per pass until it fits 148 pixels, stopping at 3 points; if that
-                    // limit is hit the method returns with the text still too wide.
-                    SizeF sizeF = Graphics.FromImage(new Bitmap(500, 500)).MeasureString(vbFISValue.Value, vbFISValue.Font);
-                    while (sizeF.Width > 148)
+                    // This assignment and the font changes are marshalled to the UI thread, like
+                    // the same message in OtherMessageReceived.
+                    Utils.ExecuteThreadSafe(this, () =>
                     {
-                        if (vbFISValue.Font.Size <= 3)
+                        vbFISValue.Value = (String)package.Data;
+                        // The station name is measured on a throwaway bitmap and the bold font shrinks
+                        // one point per pass until it fits 148 pixels, stopping at 3 points; if that
+                        // limit is hit the delegate returns with the text still too wide.
+                        SizeF sizeF = Graphics.FromImage(new Bitmap(500, 500)).MeasureString(vbFISValue.Value, vbFISValue.Font);
+                        while (sizeF.Width > 148)
                         {
-                            return;
+                            if (vbFISValue.Font.Size <= 3)
+                            {
+                                return;
+                            }
+                            vbFISValue.Font = new Font("Arial", vbFISValue.Font.Size - 1, FontStyle.Bold);
+                            sizeF = Graphics.FromImage(new Bitmap(500, 500)).MeasureString(vbFISValue.Value, vbFISValue.Font);
                         }
-                        vbFISValue.Font = new Font("Arial", vbFISValue.Font.Size - 1, FontStyle.Bold);
-                        sizeF = Graphics.FromImage(new Bitmap(500, 500)).MeasureString(vbFISValue.Value, vbFISValue.Font);
-                    }
+                    });
                     break;
                 case "fis_destination":
                     et442_Kasten1.ZugZiel = et442_Kasten2.ZugZiel = et442_Kasten3.ZugZiel = et442_Kasten4.ZugZiel = (String)package.Data;
