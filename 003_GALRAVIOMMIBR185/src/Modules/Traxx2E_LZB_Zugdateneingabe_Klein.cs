@@ -140,7 +140,7 @@ namespace GALRAVIO.MMIBR185.Modules
 
                     case "lzb_v_gr_0":
                         SetLZBDataBlock((string)package.Data);
-                        if (wasGrunddaten)
+                        if (!wasGrunddaten)
                             SetTextLine("Eingabe nicht möglich - Vist > 0");
                         else
                             SetTextLine("Eingabe nicht möglich - Vist > 0,\nGrunddaten");
