@@ -296,12 +296,12 @@ namespace GALRAVIO.MMIBR185.Modules {
         private void SelectControlLine(bool next) {
             // This assumes one line is always selected (the constructor selects cL_ETCS); if none
             // is, oldSelected is null and the Y comparisons throw. Hidden lines (Integra, Zub 122)
-            // are still ControlLine_Traxx, so they can be stepped onto.
+            // are skipped, so they cannot be stepped onto.
             ControlLine_Traxx oldSelected = GetSelectedControl();
             ControlLine_Traxx newSelected = null;
 
             foreach (Control c in Controls) {
-                if (c is ControlLine_Traxx && c != oldSelected) {
+                if (c is ControlLine_Traxx && c != oldSelected && c.Visible) {
                     ControlLine_Traxx checkControl = (ControlLine_Traxx)c;
                     if (newSelected == null) {
                         // The first line found in the requested direction becomes the candidate.
