@@ -280,7 +280,7 @@ namespace GALRAVIO.MMIBR185.Modules
                     if (this.greaterZero != false)
                     {
                         this.greaterZero = !this.greaterZero;
-                        anweisung = this.st.Description_V_EQ_0;
+                        anweisung = this.st != null ? this.st.Description_V_EQ_0 : "";
                         updateHeader();
                         this.Invalidate();
                     }
@@ -289,7 +289,7 @@ namespace GALRAVIO.MMIBR185.Modules
                     if (this.greaterZero != true)
                     {
                         this.greaterZero = !this.greaterZero;
-                        anweisung = this.st.Description_V_GR_0;
+                        anweisung = this.st != null ? this.st.Description_V_GR_0 : "";
                         updateHeader();
                         this.Invalidate();
                     }          
