@@ -100,7 +100,7 @@ namespace GALRAVIO.MMIBR185.Modules
         /// </summary>
         public void CursorDown()
         {
-            if (selectedLine >= (stoerungen.Count - 1))
+            if (selectedLine >= (stoerungen.Count + stoerungenP.Count - 1))
                 return;
 
             selectedLine++;
