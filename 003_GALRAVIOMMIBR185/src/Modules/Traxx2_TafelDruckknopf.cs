@@ -128,18 +128,18 @@ namespace GALRAVIO.MMIBR185.Modules
 			e.Graphics.DrawRectangle(new Pen(System.Drawing.Brushes.Black, 2), 0, 0, this.Width - 1, this.Height - 1);
 
 			float c;
-			// The three circles are sized from the shorter side of the clip rectangle, so on a
+			// The three circles are sized from the shorter side of the client rectangle, so on a
 			// 100x60 control the insets are 3, 4 and 7.5 pixels. Each later circle is drawn over
 			// the earlier one, so this order makes the rings.
-			float sizeEllipse = Math.Min(e.ClipRectangle.Width, e.ClipRectangle.Height);
+			float sizeEllipse = Math.Min(this.ClientRectangle.Width, this.ClientRectangle.Height);
 
 			//Ring 1
 			c = sizeEllipse / 20;
-			e.Graphics.FillEllipse(new SolidBrush(m_RingColor), e.ClipRectangle.X + c, e.ClipRectangle.Y + c, e.ClipRectangle.Width - 2 * c, e.ClipRectangle.Height - 2 * c);
+			e.Graphics.FillEllipse(new SolidBrush(m_RingColor), this.ClientRectangle.X + c, this.ClientRectangle.Y + c, this.ClientRectangle.Width - 2 * c, this.ClientRectangle.Height - 2 * c);
 
 			//Ring2
 			c = sizeEllipse / 15;
-			e.Graphics.FillEllipse(new SolidBrush(m_RingColor2), e.ClipRectangle.X + c, e.ClipRectangle.Y + c, e.ClipRectangle.Width - 2 * c, e.ClipRectangle.Height - 2 * c);
+			e.Graphics.FillEllipse(new SolidBrush(m_RingColor2), this.ClientRectangle.X + c, this.ClientRectangle.Y + c, this.ClientRectangle.Width - 2 * c, this.ClientRectangle.Height - 2 * c);
 
 			//Knopf
 			c = sizeEllipse / 8;
@@ -147,8 +147,8 @@ namespace GALRAVIO.MMIBR185.Modules
             // The rings keep their colours either way.
             using (SolidBrush eBrush = new SolidBrush(m_isLight ? m_ButtonColorLight : m_ButtonColor))
             {
-                e.Graphics.FillEllipse(eBrush, e.ClipRectangle.X + c, e.ClipRectangle.Y + c,
-                    e.ClipRectangle.Width - 2 * c, e.ClipRectangle.Height - 2 * c);
+                e.Graphics.FillEllipse(eBrush, this.ClientRectangle.X + c, this.ClientRectangle.Y + c,
+                    this.ClientRectangle.Width - 2 * c, this.ClientRectangle.Height - 2 * c);
             }
 
 			// The label font is the control font multiplied by Scale, so a 9 pt font with Scale 2
@@ -161,8 +161,8 @@ namespace GALRAVIO.MMIBR185.Modules
 				SizeF textDim = e.Graphics.MeasureString(m_text, f);
 				using (SolidBrush sBrush = new SolidBrush(ForeColor))
 					e.Graphics.DrawString(m_text, f, sBrush,
-						e.ClipRectangle.X + e.ClipRectangle.Width / 2f - textDim.Width / 2 + 1,
-						e.ClipRectangle.Y + e.ClipRectangle.Height / 2f - textDim.Height / 2 + 1);
+						this.ClientRectangle.X + this.ClientRectangle.Width / 2f - textDim.Width / 2 + 1,
+						this.ClientRectangle.Y + this.ClientRectangle.Height / 2f - textDim.Height / 2 + 1);
 			}
 		}
 
