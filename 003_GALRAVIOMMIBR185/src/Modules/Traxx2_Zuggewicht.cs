@@ -43,10 +43,10 @@ namespace GALRAVIO.MMIBR185.Modules {
         void m_mvb_MVBEvent(MVBPackage package) {
             if (package.Source == "zsg" && package.ID == "new_train_mass") {
                 this.mass = int.Parse((string)package.Data);
-                char[] chars = this.mass.ToString().ToCharArray();
+                char[] chars = this.mass.ToString().PadLeft(4, '0').ToCharArray();
                 // Writes the received mass right-aligned into the four digit fields, so vb_Gew4
-                // always gets the units digit. For 725 the chars are "725": i=4 takes chars[2]
-                // '5', i=3 takes '2', i=2 takes '7', and vb_Gew1 keeps its old value.
+                // always gets the units digit. For 725 the chars are "0725": i=4 takes chars[3]
+                // '5', i=3 takes '2', i=2 takes '7', and vb_Gew1 gets '0'.
                 for (int i = 4; i > 4 - chars.Length; i--)
                     ((ValueBevel)(this.Controls.Find("vb_Gew" + i, false)[0])).Value = chars[chars.Length - 4 + i - 1].ToString();
             }
