@@ -120,6 +120,7 @@ namespace GALRAVIO.MMIBR185.Modules
                   foreach (var part in value)
                   {
                     var parts = part.Split('|');
+                    string fzgLabel = "00" + cnt + "/50" + cnt;
                     switch(cnt)
                     {
                       case 1:
@@ -129,19 +130,19 @@ namespace GALRAVIO.MMIBR185.Modules
                         // The label comes from the slot index, not from the data: slot 1 shows
                         // "001/501", slot 3 "003/503". Past slot 9 the padding would break, but
                         // the switch stops at 4.
-                        vbFzg1.Value = "00" + cnt + "/50" + cnt;
+                        Utils.ExecuteThreadSafe(this, () => vbFzg1.Value = fzgLabel);
                         break;
                       case 2:
                         tz2 = (GALRAVIO.MVBDevice.DisplayType)Enum.Parse(typeof(GALRAVIO.MVBDevice.DisplayType), parts[0]);
-                        vbFzg2.Value = "00" + cnt + "/50" + cnt;
+                        Utils.ExecuteThreadSafe(this, () => vbFzg2.Value = fzgLabel);
                         break;
                       case 3:
                         tz3 = (GALRAVIO.MVBDevice.DisplayType)Enum.Parse(typeof(GALRAVIO.MVBDevice.DisplayType), parts[0]);
-                        vbFzg3.Value = "00" + cnt + "/50" + cnt;
+                        Utils.ExecuteThreadSafe(this, () => vbFzg3.Value = fzgLabel);
                         break;
                       case 4:
                         tz4 = (GALRAVIO.MVBDevice.DisplayType)Enum.Parse(typeof(GALRAVIO.MVBDevice.DisplayType), parts[0]);
-                        vbFzg4.Value = "00" + cnt + "/50" + cnt;
+                        Utils.ExecuteThreadSafe(this, () => vbFzg4.Value = fzgLabel);
                         break;
                     }
                     cnt++;
