@@ -221,6 +221,10 @@ namespace GALRAVIO.MMIBR185.Modules
 
         private void ZSGMessageReceived(GALRAVIO.MVB.MVBPackage package)
         {
+            // Bus events may arrive off the UI thread, so control changes are marshalled
+            // through ExecuteThreadSafe.
+            this.ExecuteThreadSafe(delegate
+            {
             switch (package.ID)
             {
                 case "connected":
@@ -356,6 +360,7 @@ namespace GALRAVIO.MMIBR185.Modules
                     }
                     break;
             }
+            });
         }
 
         private void BroadcastReceived(GALRAVIO.MVB.MVBPackage package)
