@@ -140,7 +140,7 @@ namespace GALRAVIO.MMIBR185.Modules
             e.Graphics.TextRenderingHint = TextRenderingHint.AntiAliasGridFit;
             e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;           
             // The drawing coordinates below are fixed design coordinates scaled by cf/cg. The
-            // DrawBorder3D calls scale by hand, which multiplies again on top of this transform.
+            // DrawBorder3D call in DrawKasten scales by hand, which multiplies again on top of this transform.
             e.Graphics.ScaleTransform(this.cf, this.cg);
 
             // unitCount is read once so that all four columns are painted against the same value
@@ -487,8 +487,8 @@ namespace GALRAVIO.MMIBR185.Modules
             {
                 // The bar fills are drawn first in FillKasten so these borders are painted on top
                 // of them.
-                ControlPaint.DrawBorder3D(pg, (int)((70 + (i - 1) * Kasten_diff) * cf), (int)(60 * cg), (int)(23 * cf), (int)(200 * cg), Border3DStyle.Sunken);
-                ControlPaint.DrawBorder3D(pg, (int)((103 + (i - 1) * Kasten_diff) * cf), (int)(60 * cg), (int)(23 * cf), (int)(200 * cg), Border3DStyle.Sunken);
+                ControlPaint.DrawBorder3D(pg, 70 + (i - 1) * Kasten_diff, 60, 23, 200, Border3DStyle.Sunken);
+                ControlPaint.DrawBorder3D(pg, 103 + (i - 1) * Kasten_diff, 60, 23, 200, Border3DStyle.Sunken);
                 if (localstate.Sch_Schleuder || localstate.LM_Gleiten)
                 {
                     Color color = BRAKE_COLOR;
@@ -499,11 +499,11 @@ namespace GALRAVIO.MMIBR185.Modules
                     pg.FillRectangle(new SolidBrush(color), 103 + (i - 1) * Kasten_diff, 280, 22, 22);
                 }
 
-                ControlPaint.DrawBorder3D(pg, (int)((70 + (i - 1) * Kasten_diff) * cf), (int)(280 * cg), (int)(23 * cf), (int)(23 * cg), Border3DStyle.Sunken);
-                ControlPaint.DrawBorder3D(pg, (int)((103 + (i - 1) * Kasten_diff) * cf), (int)(280 * cg), (int)(23 * cf), (int)(23 * cg), Border3DStyle.Sunken);
+                ControlPaint.DrawBorder3D(pg, 70 + (i - 1) * Kasten_diff, 280, 23, 23, Border3DStyle.Sunken);
+                ControlPaint.DrawBorder3D(pg, 103 + (i - 1) * Kasten_diff, 280, 23, 23, Border3DStyle.Sunken);
             }
 
-            ControlPaint.DrawBorder3D(pg, (int)(191 * cf), (int)(20 * cg), (int)(69 * cf), (int)(23 * cg), Border3DStyle.Sunken);
+            ControlPaint.DrawBorder3D(pg, 191, 20, 69, 23, Border3DStyle.Sunken);
         }
 
         /// <summary>
