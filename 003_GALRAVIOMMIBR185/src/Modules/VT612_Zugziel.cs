@@ -205,25 +205,26 @@ namespace GALRAVIO.MMIBR185.Modules
                         // Each entry is '|'-separated; only the first field, a DisplayType name,
                         // is read.
                         var split = s.Split('|');
+                        var fzgNr = "00" + i + "/50" + i;
                         switch (i)
                         {
                             case 1:
                                 tz1 = (DisplayType)Enum.Parse(typeof(DisplayType), split[0]);
                                 // The vehicle number is built from the position alone, e.g. unit 2
                                 // shows "002/502".
-                                vBFzgNr1.Value = "00" + i + "/50" + i;
+                                Utils.ExecuteThreadSafe(this, () => { vBFzgNr1.Value = fzgNr; });
                                 break;
                             case 2:
                                 tz2 = (DisplayType)Enum.Parse(typeof(DisplayType), split[0]);
-                                vBFzgNr2.Value = "00" + i + "/50" + i;
+                                Utils.ExecuteThreadSafe(this, () => { vBFzgNr2.Value = fzgNr; });
                                 break;
                             case 3:
                                 tz3 = (DisplayType)Enum.Parse(typeof(DisplayType), split[0]);
-                                vBFzgNr3.Value = "00" + i + "/50" + i;
+                                Utils.ExecuteThreadSafe(this, () => { vBFzgNr3.Value = fzgNr; });
                                 break;
                             case 4:
                                 tz4 = (DisplayType)Enum.Parse(typeof(DisplayType), split[0]);
-                                vBFzgNr4.Value = "00" + i + "/50" + i;
+                                Utils.ExecuteThreadSafe(this, () => { vBFzgNr4.Value = fzgNr; });
                                 break;
                         }
                         i++;
@@ -303,8 +304,8 @@ namespace GALRAVIO.MMIBR185.Modules
         }
 
         /// <summary>
-        /// Each key does two jobs: in entry mode B0–B9 type digits and C deletes; otherwise B0, B5,
-        /// B6 and C switch screens or modes. GetSoftkeyText must label the keys to match.
+        /// Each key does two jobs: in entry mode B0–B9 type digits and C deletes; otherwise B0, B1 (V),
+        /// B5, B6 and C switch screens or modes. GetSoftkeyText must label the keys to match.
         /// </summary>
         public override void Button_Pressed(ButtonType type)
         {
@@ -320,6 +321,8 @@ namespace GALRAVIO.MMIBR185.Modules
                 case ButtonType.B1:
                     if (eingabeModus)
                         Eingabe("1");
+                    else
+                        FireReturnToLastControl();
                     break;
 
                 case ButtonType.B2:
