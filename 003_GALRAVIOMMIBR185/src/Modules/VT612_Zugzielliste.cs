@@ -154,8 +154,7 @@ namespace GALRAVIO.MMIBR185.Modules
                     string data = (string)package.Data;
                     dataArr = data.Split('§');
                     // Each message replaces the whole data set. Regions missing from the new data
-                    // vanish from m_data, but their labels keep showing old text because
-                    // UpdateData only writes rows it has data for.
+                    // vanish from m_data, and UpdateData clears the rows it has no data for.
                     m_data = new Dictionary<string, List<Tuple<string, string>>>(dataArr.Length);
                     foreach (string regData in dataArr)
                     {
@@ -204,11 +203,18 @@ namespace GALRAVIO.MMIBR185.Modules
                 GetRegioBevel(pos).Value = regionName;
                 pos++;
             }
+            for (; pos < 12; pos++)
+                GetRegioBevel(pos).Value = "";
             
             // Ziele aktualisieren
+            for (pos = 0; pos < 12; pos++)
+            {
+                GetZiel(pos).Value = "";
+                GetZielNr(pos).Value = "";
+            }
             pos = 0;
             // If the region marker points past the received regions, the destination rows are left
-            // unchanged rather than cleared.
+            // empty.
             if (markerPosRegio >= m_data.Count)
                 return;
             // ElementAt relies on Dictionary enumeration order, which matches insertion order only
