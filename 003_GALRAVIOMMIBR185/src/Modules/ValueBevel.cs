@@ -18,7 +18,7 @@ namespace GALRAVIO.MMIBR185.Modules
 
 			// The timer always runs; ticks only take effect while the box is both blinking and
 			// selected.
-			t = new Timer();
+			t = new Timer(components);
 			t.Tick +=new System.EventHandler(this.t_Tick);
 			t.Interval = interval;
 			t.Start();
