@@ -274,9 +274,9 @@ namespace GALRAVIO.MMIBR185
 				toUpper = Math.Max(0, arrayEngine.Count - numberOfEngineLines);
 				// At most three engine entries are drawn: those just before toUpper.
 				Int32 toUpperMax = Math.Max(0, toUpper - 3);
-				// Engine rows start at the top of the vehicle area. Overflow lines drawn before
-				// this point use those same positions.
-				counter = 0;
+				// Engine rows start in the vehicle area below the overflow lines drawn before
+				// this point.
+				counter = numberOfEngineLines;
 				for (Int32 i = toUpperMax; i < toUpper; i++)
 				{
 					MVB.TextType? item = arrayEngine[i];
@@ -412,8 +412,8 @@ namespace GALRAVIO.MMIBR185
 		/// <returns>Gibt die Nutzbare Höhe an.</returns>
 		private int GetHeight(int pos)
 		{
-			// Maps a row number to its y offset in steps of 29 pixels: 0, 29, 58, 87. Any other
-			// value yields 0.
+			// Maps a row number to its y offset in steps of 29 pixels: 0, 29, 58, 87, and so on
+			// for higher rows.
 			int height = pos;
 			switch (height)
 			{
@@ -426,7 +426,7 @@ namespace GALRAVIO.MMIBR185
 				case 3:
 					return (int)(87);
 				default:
-					return (int)0;
+					return (int)(pos * 29);
 			}
 		}
 
