@@ -15,6 +15,7 @@ namespace GALRAVIO.IBIS
         private Brush brush;
         private bool timerRunning = false;
         private float timerXPos = 0;
+        private float textWidth = 0;
         private Timer timer;
         private IContainer components;
         private string text = "";
@@ -74,6 +75,7 @@ namespace GALRAVIO.IBIS
             String localText = FIS_Inside_Large.GetUmlautText(text, font);
 
             SizeF textSize = g.MeasureString(localText, font);//Größe des Textes in Pixel
+            textWidth = textSize.Width;
 
             //Schreib- bzw Aktualisierungsanpassung
             if (textSize.Width >= this.Width)//passt nicht
@@ -115,10 +117,10 @@ namespace GALRAVIO.IBIS
         /// </summary>
         private void timer_Tick(object sender, EventArgs e)
         {
-            // The text wraps back to the right edge once its start is more than 100 px left of the
-            // panel, even when the text is wider than that.
+            // The text wraps back to the right edge once it has scrolled fully past the left edge
+            // of the panel.
             timerXPos--;
-            if (timerXPos < -100)
+            if (timerXPos < -textWidth)
                 timerXPos = this.Width;
 
             this.Invalidate();
