@@ -43,9 +43,9 @@ namespace GALRAVIO.IBIS
 
         ~FISDisplay()
         {
-            // The finalizer runs Dispose(true), which touches managed child controls from the
-            // finalizer thread.
-            Dispose(true);
+            // The finalizer runs Dispose(false), which leaves managed child controls untouched on
+            // the finalizer thread.
+            Dispose(false);
         }
 
         public new void Dispose()
@@ -79,14 +79,15 @@ namespace GALRAVIO.IBIS
             {
                 components.Dispose();
             }
-            if (fisInside != null)
+            if (disposing && fisInside != null)
             {
                 fisInside.Dispose();
             }
             // Clearing the reference and Controls keeps a second Dispose call from disposing the
             // inner display again.
             fisInside = null;
-            this.Controls.Clear();
+            if (disposing)
+                this.Controls.Clear();
             base.Dispose(disposing);
         }
 
