@@ -141,10 +141,10 @@ namespace GALRAVIO.IBIS
                                 var splittedItem = item.Split(new[] { "|||" }, StringSplitOptions.None);
                                 if (splittedItem.Length > 1)
                                 {
-                                    // Reading index 2 requires at least three parts; an item with
-                                    // exactly two "|||" parts passes the Length > 1 check and
-                                    // throws here. That exception escapes the event handler.
-                                    nextStopsList.Add(new ListClass { Name = splittedItem[0], EstTime = splittedItem[1], TTTime = splittedItem[2] });
+                                    // Index 2 is read only when there are at least three parts; an
+                                    // item with exactly two "|||" parts gets an empty timetable
+                                    // time.
+                                    nextStopsList.Add(new ListClass { Name = splittedItem[0], EstTime = splittedItem[1], TTTime = splittedItem.Length > 2 ? splittedItem[2] : "" });
                                 }
                                 else
                                 {
