@@ -99,7 +99,7 @@ namespace GALRAVIO.FIS_CLIENT
         {
             //HACK if witdget ft is null , we assume it to be mdt
             if (m_widget_FT95 == null)
-                return m_widget_MDT.WidgetMVB;
+                return m_widget_MDT != null ? m_widget_MDT.WidgetMVB : null;
             else
                 return m_widget_FT95.WidgetMVB;
         }
