@@ -440,6 +440,8 @@ namespace GALRAVIO.FIS_CLIENT
             float height = this.Height / 267f;
 
             float min = Math.Min(width, height);
+            if (min <= 0f)
+                return;
             scaleFactor = min;
 
             if (this.m_widget_FT95 != null)
