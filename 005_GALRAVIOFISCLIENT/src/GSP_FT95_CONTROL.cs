@@ -947,9 +947,9 @@ namespace GALRAVIO.FIS_CLIENT
 
       // A newly created display takes the type of the last one (disptype). Its layout flags are
       // read off the old display, so with no display both are false.
-      bool VT64x = fisDisplay != null ? fisDisplay.fisInside.VT64xFIS : false;
-      bool VT628 = fisDisplay != null ? fisDisplay.fisInside.VT628FIS : false;
-      if (localstate.ShowFISDisplay && fisDisplay == null)
+      bool VT64x = fisDisplay != null && fisDisplay.fisInside != null ? fisDisplay.fisInside.VT64xFIS : false;
+      bool VT628 = fisDisplay != null && fisDisplay.fisInside != null ? fisDisplay.fisInside.VT628FIS : false;
+      if (localstate.ShowFISDisplay && (fisDisplay == null || fisDisplay.IsDisposed))
       {
         fisDisplay = new FISDisplay(m_mvb);
         
@@ -971,7 +971,7 @@ namespace GALRAVIO.FIS_CLIENT
         catch (Exception) { }
       }
 
-      if (localstate.ShowFISTFT && fisTFT == null)
+      if (localstate.ShowFISTFT && (fisTFT == null || fisTFT.IsDisposed))
       {
         fisTFT = new FIS_Inside_TFT(m_mvb);
         fisTFT.Show();
@@ -986,7 +986,7 @@ namespace GALRAVIO.FIS_CLIENT
         catch (Exception) { }
       }
 
-      if (localstate.ShowFISIBIS && fisIBIS_MFD == null)
+      if (localstate.ShowFISIBIS && (fisIBIS_MFD == null || fisIBIS_MFD.IsDisposed))
       {
         fisIBIS_MFD = new IBIS_MFD(m_mvb);
         fisIBIS_MFD.Show();
@@ -1086,10 +1086,11 @@ namespace GALRAVIO.FIS_CLIENT
           localstate.fis.SwitchNaechsterHalt();
           localstate.fis.PreSelectionTodo = true;
           localstate.fis.OnTravel = false;
-          fisDisplay.fisInside.ResetET481();
+          if (fisDisplay != null)
+            fisDisplay.fisInside.ResetET481();
         }
 
-        if (localstate.GefahreneMeter > 300 && !localstate.fis.OnTravel && fisDisplay.fisInside.VT64xFIS)
+        if (localstate.GefahreneMeter > 300 && !localstate.fis.OnTravel && fisDisplay != null && fisDisplay.fisInside.VT64xFIS)
         {
           localstate.fis.OnTravel = true;
           fisDisplay.fisInside.ShowNextStop();
@@ -1137,18 +1138,21 @@ namespace GALRAVIO.FIS_CLIENT
 
           /* Display eine Station weiterschalten */
           localstate.fis.PlayNaechsterHalt();
-          if (!fisDisplay.fisInside.VT64xFIS)
+          if (fisDisplay == null || !fisDisplay.fisInside.VT64xFIS)
             localstate.fis.OnTravel = true;
-          fisDisplay.fisInside.NextStop();
+          if (fisDisplay != null)
+            fisDisplay.fisInside.NextStop();
           // The exit side is read at AktuellerHalt, after NextStop has moved the display on.
           if ((Side)ziel.Exit[localstate.fis.AktuellerHalt] == Side.Links)
           {
-            fisDisplay.fisInside.AUSSTIEG_LINKS = true;
+            if (fisDisplay != null)
+              fisDisplay.fisInside.AUSSTIEG_LINKS = true;
             localstate.fis.PreSelectionDone = true;
           }
           else if ((Side)ziel.Exit[localstate.fis.AktuellerHalt] == Side.Rechts)
           {
-            fisDisplay.fisInside.AUSSTIEG_RECHTS = true;
+            if (fisDisplay != null)
+              fisDisplay.fisInside.AUSSTIEG_RECHTS = true;
             localstate.fis.PreSelectionDone = true;
           }
 
