@@ -51,7 +51,9 @@ namespace GALRAVIO.MVB_WCF_Gateway {
 
         public void Register(string clientName, IPHostEntry hostEntry, IPAddress[] ipAddresses) {
             RegisteredClientData cb = new RegisteredClientData(OperationContext.Current.GetCallbackChannel<IReceiverCallback>(), clientName, hostEntry, ipAddresses);
-            callBacks.Add(cb);
+            lock (callBacks) {
+                callBacks.Add(cb);
+            }
             if (isZusi3 != null) {
                 cb.CallBack.SignalIsZusi3((bool)isZusi3);
             }
@@ -100,13 +102,21 @@ namespace GALRAVIO.MVB_WCF_Gateway {
             return callBacks.Count;
         }
 
+        private static List<RegisteredClientData> SnapshotCallBacks() {
+            lock (callBacks) {
+                return new List<RegisteredClientData>(callBacks);
+            }
+        }
+
         public void Disconnect(bool isMaster) {
             if (callBacks.Count < 2) {
-                callBacks.Clear();
+                lock (callBacks) {
+                    callBacks.Clear();
+                }
             } else {
                 IReceiverCallback iCb = OperationContext.Current.GetCallbackChannel<IReceiverCallback>();
                 var copy = new List<RegisteredClientData>();
-                foreach (var cb in callBacks) {
+                foreach (var cb in SnapshotCallBacks()) {
                     if (cb.SessionId == OperationContext.Current.SessionId) { // Mono: Callback-Proxy bei jedem Aufruf neu
                         copy.Add(cb);
                     } else if (isMaster) {
@@ -116,8 +126,10 @@ namespace GALRAVIO.MVB_WCF_Gateway {
                         catch (Exception) { }
                     }
                 }
-                foreach (var toRemove in copy) {
-                    callBacks.Remove(toRemove);
+                lock (callBacks) {
+                    foreach (var toRemove in copy) {
+                        callBacks.Remove(toRemove);
+                    }
                 }
             }
             if (isMaster) {
@@ -127,17 +139,18 @@ namespace GALRAVIO.MVB_WCF_Gateway {
         }
 
         private void DoIt(string clientName, string target, byte[] mvbPackageArray) {
-            if (callBacks.Count < 1) { return; }
+            var clients = SnapshotCallBacks();
+            if (clients.Count < 1) { return; }
             var deadClients = new List<RegisteredClientData>();
-            if (target != null && target == MVB_MASTER_TARGET && callBacks.Count > 0) {
+            if (target != null && target == MVB_MASTER_TARGET && clients.Count > 0) {
                 try {
-                    callBacks[0].CallBack.SignalNewData(mvbPackageArray);
+                    clients[0].CallBack.SignalNewData(mvbPackageArray);
                 }
                 catch (Exception) {
-                    deadClients.Add(callBacks[0]);
+                    deadClients.Add(clients[0]);
                 }
             } else {
-                Parallel.ForEach(callBacks, (RegisteredClientData cb, ParallelLoopState loopstate) => {
+                Parallel.ForEach(clients, (RegisteredClientData cb, ParallelLoopState loopstate) => {
                     try {
                         if (cb.ClientName == clientName) { return; }
                         if (target == null) {
@@ -155,8 +168,10 @@ namespace GALRAVIO.MVB_WCF_Gateway {
                 });
             }
 
-            foreach (var deadClient in deadClients) {
-                callBacks.Remove(deadClient);
+            lock (callBacks) {
+                foreach (var deadClient in deadClients) {
+                    callBacks.Remove(deadClient);
+                }
             }
         }
     }
