@@ -202,14 +202,15 @@ namespace GALRAVIO.Zugfunk
         /// </summary>
         void timerAlive_Tick(object sender, EventArgs e)
         {
-            if (m_client == null)
+            DuplexChannelFactory<IZugfunkService> factory = m_factory;
+            if (m_client == null || factory == null)
             {
                 return;
             }
 
             // A faulted factory cannot recover, so the connection is torn down here without
             // sending a probe.
-            if (m_factory.State == CommunicationState.Faulted)
+            if (factory.State == CommunicationState.Faulted)
             {
                 WCFConnectionLost();
                 return;
@@ -367,12 +368,21 @@ namespace GALRAVIO.Zugfunk
                         // Dispose reads this flag to wait out a running discovery before it
                         // deregisters.
                         m_discoveryInProgress = true;
-                        FindResponse response = CreateDiscoverClientAndDiscoverGSM_R();
+                        FindResponse response = null;
+                        try
+                        {
+                            response = CreateDiscoverClientAndDiscoverGSM_R();
+                        }
+                        catch (Exception e)
+                        {
+                            LOGGER.Error(() => "Suche nach Funk-Gegenstelle fehlgeschlagen. " + e.Message);
+                        }
                         m_discoveryInProgress = false;
 
                         // Only net.tcp endpoints are accepted. If several match, the last one
                         // wins, although MaxResults = 1 limits the response to one candidate. With
                         // no candidate, address stays null and the pass only sleeps and retries.
+                        if (response != null)
                         foreach (EndpointDiscoveryMetadata edm in response.Endpoints)
                         {
                             LOGGER.Info(() => "Funk-Gegenstellen-Kandidat ist '" + edm.Address + "'.");
@@ -668,8 +678,17 @@ namespace GALRAVIO.Zugfunk
             crit.MaxResults = 1;
             crit.Duration = new TimeSpan(0, 0, 3);
 
-            FindResponse discoveryResult = discoveryClient.Find(crit);
-            discoveryClient.Close();
+            FindResponse discoveryResult;
+            try
+            {
+                discoveryResult = discoveryClient.Find(crit);
+                discoveryClient.Close();
+            }
+            catch (Exception)
+            {
+                ((ICommunicationObject)discoveryClient).Abort();
+                throw;
+            }
 
             return discoveryResult;
         }
@@ -1403,6 +1422,7 @@ namespace GALRAVIO.Zugfunk
                     }
                     else if (m_state == SystemState.IncommingCall)
                     {
+                        StopRing();
                         m_client.CancelIncommingCall(IncommingNumber);
                     }
                     else if (m_state == SystemState.OutgoingSOSConnection ||
@@ -2004,7 +2024,7 @@ namespace GALRAVIO.Zugfunk
             // Contains() matches any phone number that includes the train number. For train
             // "12345", both "21234508" and "21234501" clear the registration. An empty train
             // number matches every phone number.
-            if (phoneNumer.Contains(m_trainData.TrainNumer))
+            if (m_trainData.TrainNumer != null && phoneNumer.Contains(m_trainData.TrainNumer))
             {
                 m_state = SystemState.Init;
                 m_traindataRegistered = false;
@@ -2151,7 +2171,7 @@ namespace GALRAVIO.Zugfunk
         {
             // Switching between talk and listen applies only to SOS connections and local radio.
             // In every other state the call is ignored and m_talk is left unchanged.
-            if (m_state != SystemState.IncomingSOSConnection && m_state != SystemState.OutgoingSOSConnection && !m_ortsFunkAktiv)
+            if (m_state != SystemState.IncomingSOSConnection && m_state != SystemState.OutgoingSOSConnection && m_state != SystemState.OutgoingSOSConnectionAnalog && !m_ortsFunkAktiv)
             {
                 return;
             }
