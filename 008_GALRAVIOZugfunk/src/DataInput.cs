@@ -28,6 +28,8 @@ namespace GALRAVIO.Zugfunk
             else
             {
                 m_number = defaultValue;
+                if (maxLength < 0 || defaultValue.Length < maxLength)
+                    cursorPos = defaultValue.Length;
             }
             this.maxLength = maxLength;
             this.maxKeyValue = maxKeyValue;
