@@ -140,8 +140,10 @@ namespace GALRAVIO.Zugfunk
             {
 
                 // Removing the old screen before assigning the new one keeps only one child
-                // control; the removed control is not disposed.
+                // control; the removed control is disposed.
                 this.Controls.Remove(activeControl);
+                if (activeControl != null)
+                    activeControl.Dispose();
 
                 activeControl = new MainScreenForm(symbol, blinkingSymbol, text);
 
@@ -165,6 +167,8 @@ namespace GALRAVIO.Zugfunk
             {
 
                 this.Controls.Remove(activeControl);
+                if (activeControl != null)
+                    activeControl.Dispose();
 
                 // Channel state is set once here; later changes go through Update.
                 activeControl = new MainScreenForm(symbol, blinkingSymbol, text){Kanal = kanal,
@@ -207,6 +211,8 @@ namespace GALRAVIO.Zugfunk
         public void SetSimpleTextScreen(List<StringLine> text)
         {
             this.Controls.Remove(activeControl);
+            if (activeControl != null)
+                activeControl.Dispose();
 
             activeControl = new MainScreenForm(Symbol.KEIN, false, text);
 
@@ -224,6 +230,8 @@ namespace GALRAVIO.Zugfunk
         public void SetMenuScreen(List<StringLine> text)
         {
             this.Controls.Remove(activeControl);
+            if (activeControl != null)
+                activeControl.Dispose();
 
             activeControl = new MenuForm(text);
 
@@ -256,6 +264,8 @@ namespace GALRAVIO.Zugfunk
         public void SetDataInput(string header, string defaultValue = null, int maxLegnth = -1, int maxKeyValue = -1 )
         {
             this.Controls.Remove(activeControl);
+            if (activeControl != null)
+                activeControl.Dispose();
 
             activeControl = new DataInput(header, defaultValue, maxLegnth, maxKeyValue);
 
@@ -273,6 +283,8 @@ namespace GALRAVIO.Zugfunk
         public void SetAnalogChannelInput(BG21S parent, String initValue)
         {
             this.Controls.Remove(activeControl);
+            if (activeControl != null)
+                activeControl.Dispose();
 
             activeControl = new AnalogChannelInput(parent, initValue, false);
 
@@ -293,6 +305,8 @@ namespace GALRAVIO.Zugfunk
         public void SetAnalogChanllelInputOrtsfunk(BG21S parent, String initValue)
         {
             this.Controls.Remove(activeControl);
+            if (activeControl != null)
+                activeControl.Dispose();
 
             activeControl = new AnalogChannelInput(parent, initValue, true);
 
@@ -355,6 +369,8 @@ namespace GALRAVIO.Zugfunk
         public void SetBlankScreen()
         {
             this.Controls.Remove(activeControl);
+            if (activeControl != null)
+                activeControl.Dispose();
             this.type = DisplayType.TextAndSymbol;
             activeControl = null;
         }
