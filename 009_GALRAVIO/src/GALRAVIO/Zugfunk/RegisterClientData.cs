@@ -44,11 +44,13 @@ namespace GALRAVIO.Zugfunk
         }
 
         /// <summary>
-        /// Uses the default object hash, so equal registrations do not get equal hash codes.
+        /// Hashes the address text and port, so equal registrations get equal hash codes.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            if (this.AudioSocketEP == null)
+                return 0;
+            return this.AudioSocketEP.Address.ToString().GetHashCode() ^ this.AudioSocketEP.Port;
         }
     }
 
