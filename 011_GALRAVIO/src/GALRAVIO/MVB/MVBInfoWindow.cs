@@ -43,6 +43,8 @@ namespace GALRAVIO.MVB
       timer.Tick += this.timer_Tick;
       timer.Interval = 2000;
       timer.Start();
+      this.VisibleChanged += (s, e) => timer.Enabled = this.Visible;
+      this.Disposed += (s, e) => timer.Dispose();
       m_mvb_MVBStateChangedEvent();
     }
     private void timer_Tick(object sender, EventArgs e)
