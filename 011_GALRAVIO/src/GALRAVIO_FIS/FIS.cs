@@ -167,9 +167,10 @@ namespace GALRAVIO_FIS
                         int oldMinute = m_vtime.Minute;
                         int newMinute = virtTime.Minute;
                         m_vtime = virtTime;
-                        // Displays are refreshed only when at least a full minute has passed since
-                        // the previous time stamp, which keeps the per-tick traffic low.
-                        if (realtimeDifference.TotalMinutes >= 1)
+                        // Displays are refreshed only when the minute changes or at least a full
+                        // minute has passed since the previous time stamp, which keeps the per-tick
+                        // traffic low.
+                        if (oldMinute != newMinute || realtimeDifference.TotalMinutes >= 1)
                         {
                             UpdateAnzeige();
                         }
@@ -661,12 +662,11 @@ namespace GALRAVIO_FIS
                 }
             }
 
-            // Sorts by first departure, latest first. The tick difference is cast to int, so large
-            // differences can overflow and turn the sign around.
+            // Sorts by first departure, latest first.
             finding.Sort(delegate(Route r1, Route r2) {
                 if (r1 == null || r2 == null || r1.Stationen == null || r2.Stationen == null || r1.Stationen.Count == 0 || r2.Stationen.Count == 0)
                     return 0;
-                return (int)(r2.Stationen[0].Abfahrt.Ticks - r1.Stationen[0].Abfahrt.Ticks);
+                return r2.Stationen[0].Abfahrt.Ticks.CompareTo(r1.Stationen[0].Abfahrt.Ticks);
             });
 
             StringBuilder sb = new StringBuilder();
