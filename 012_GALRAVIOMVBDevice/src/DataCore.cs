@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Runtime.Serialization;
 
 namespace GALRAVIO.MVBDevice
 {
@@ -21,11 +22,18 @@ namespace GALRAVIO.MVBDevice
         /// with no subscribers.
         /// </summary>
         [field: NonSerialized]
-        public event DataCoreStringEventHandler DataCoreStringEvent;
+        public event DataCoreStringEventHandler DataCoreStringEvent = delegate { };
 
         public delegate void DataCoreBufferEventHandler(int id, byte[] data);
         [field: NonSerialized]
-        public event DataCoreBufferEventHandler DataCoreBufferEvent;
+        public event DataCoreBufferEventHandler DataCoreBufferEvent = delegate { };
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            DataCoreStringEvent = delegate { };
+            DataCoreBufferEvent = delegate { };
+        }
 
         #endregion events
 
@@ -1368,12 +1376,12 @@ namespace GALRAVIO.MVBDevice
         /// <returns></returns>
         public object Clone()
         {
-            // MemberwiseClone copies the event backing fields too, so they are set to null below.
+            // MemberwiseClone copies the event backing fields too, so they are reset to empty handlers below.
             // Without this, the copy would raise events to the original's subscribers.
             DataCore copy = (DataCore)this.MemberwiseClone();
 
-            copy.DataCoreStringEvent = null;
-            copy.DataCoreBufferEvent = null;
+            copy.DataCoreStringEvent = delegate { };
+            copy.DataCoreBufferEvent = delegate { };
 
             // Buchfahrplan is the only reference-type field given its own copy, so later writes
             // into the copy's array do not reach the original. The string fields stay shared,
