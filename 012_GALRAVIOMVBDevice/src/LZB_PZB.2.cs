@@ -135,7 +135,7 @@ namespace GALRAVIO.MVBDevice {
                         // The entry goes only into the temporary store until it is confirmed, and
                         // it keeps the data source of the active train data rather than marking
                         // itself as entered.
-                        m_data.LZBZugDatenHilfsspeicher = new LZB_Zugdaten { BRA = bra, BRH = brh, ZL = zl, VMZ = vmz, DatenQuelle = m_data.LZBZugDaten.DatenQuelle };
+                        m_data.LZBZugDatenHilfsspeicher = new LZB_Zugdaten { BRA = bra, BRH = brh, ZL = zl, VMZ = vmz, DatenQuelle = m_data.LZBZugDaten != null ? m_data.LZBZugDaten.DatenQuelle : DatenQuelle.ZusiDaten };
 
                         SendLZBConfirmedData(package.Source);
                     }
