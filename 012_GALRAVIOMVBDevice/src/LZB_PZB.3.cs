@@ -204,19 +204,20 @@ namespace GALRAVIO.MVBDevice
                                     package.Data = true;
                                     this.sendPackage(package);
 
-                                    package = new MVBPackage();
-                                    package.ID = "lzb_sollgeschwindigkeit";
-                                    package.Source = "lzb_pzb";
-                                    package.Target = "etcs";
-                                    package.Type = MVBPackageType.Telegram;
-                                    package.Data = data.Sollgeschwindigkeit.Value * 3.6f;
-                                    this.sendPackage(package);
+                                    if (data.Sollgeschwindigkeit.HasValue)
+                                    {
+                                        package = new MVBPackage();
+                                        package.ID = "lzb_sollgeschwindigkeit";
+                                        package.Source = "lzb_pzb";
+                                        package.Target = "etcs";
+                                        package.Type = MVBPackageType.Telegram;
+                                        package.Data = data.Sollgeschwindigkeit.Value * 3.6f;
+                                        this.sendPackage(package);
+                                    }
 
-                                    // The presence check is on
-                                    // UebertragungsausfallZielgeschwindigkeit while the value sent
-                                    // is Zielgeschwindigkeit, so both are expected to be set
-                                    // together here.
-                                    if (data.UebertragungsausfallZielgeschwindigkeit.HasValue)
+                                    // The target speed is sent only when Zielgeschwindigkeit is
+                                    // present.
+                                    if (data.Zielgeschwindigkeit.HasValue)
                                     {
                                         package = new MVBPackage();
                                         package.ID = "lzb_zielgeschwindigkeit";
@@ -572,9 +573,13 @@ namespace GALRAVIO.MVBDevice
 
                             if (data.Zielweg_CIR_ELKE.HasValue)
                             {
-                                // The presence check is on Zielweg_CIR_ELKE while Zielweg.Value is
-                                // stored, so both are expected to be set together here.
-                                this.m_data.LZB_Zielweg = data.Zielweg.Value;
+                                // The presence check is on Zielweg_CIR_ELKE; Zielweg.Value is
+                                // stored only when Zielweg is present.
+                                if (data.Zielweg.HasValue)
+                                {
+                                    this.m_data.LZB_Zielweg = data.Zielweg.Value;
+                                }
+
                                 package = new MVBPackage();
                                 package.ID = "lzb_zielentfernung";
                                 package.Source = "lzb_pzb";
