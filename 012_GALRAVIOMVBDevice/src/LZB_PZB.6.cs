@@ -159,6 +159,7 @@ namespace GALRAVIO.MVBDevice
             textArray.Add(TextType.LZB_CCD_Start);
             SendLineList(textArray, true);
 
+            m_TEST_RUNNING = false;
             SetupNewData(m_LZBstatePruefenBackup, m_PZBstatePruefenBackup);
 
             // Tells the requester stored in m_testTimerMVBTarget that the self-test has finished.
@@ -170,7 +171,7 @@ namespace GALRAVIO.MVBDevice
                         
             sendPackage(attrib);
 
-            // The flag is cleared only after the completion message has been sent. The timer is
+            // The flag was already cleared before the saved states were restored. The timer is
             // closed and set to null, so a later test starts with a new timer.
             m_TEST_RUNNING = false;
             m_testTimer.Stop();
