@@ -135,6 +135,8 @@ namespace GALRAVIO.MVBDevice
 				case 50:
 					break;
 				case 77:
+				case 92:
+				case 93:
 				case 96:
 				case 104:
 				case 105:
