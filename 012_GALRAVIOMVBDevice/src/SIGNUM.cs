@@ -37,7 +37,7 @@ namespace GALRAVIO.MVBDevice
             // match. A literal containing capitals, such as "TrainControlType", never matches.
             string tar = package.Target.ToLower();
             string source = package.Source.ToLower();
-            if ((tar != "broadcast") && (tar != "signum") && (tar != "TrainControlType"))
+            if ((tar != "broadcast") && (tar != "signum") && (tar != "traincontroltype"))
                 return;
             // Sources other than "tcp", "etcs" and "mfd" are ignored without any response.
             switch (source)
@@ -282,9 +282,9 @@ namespace GALRAVIO.MVBDevice
         {
             if (data == null)
                 return;
-            // The loop variable is declared as LMType while the list holds TextType, so each
-            // element is converted and Data carries an LMType value.
-            foreach (LMType l in data)
+            // The loop variable is declared as TextType to match the list, so Data carries a
+            // TextType value.
+            foreach (TextType l in data)
             {
                 MVBPackage pk = new MVBPackage();
                 if (remove)
