@@ -131,15 +131,16 @@ namespace GALRAVIO.MVBDevice
           set { added = value; }
         }
         /// <summary>
-        /// Faults are equal when type, name and header match; priority, description and read state
-        /// are ignored. A non-Stoerung argument fails the cast and returns false.
+        /// Faults are equal when type, name, header and both descriptions match; priority and read
+        /// state are ignored. A non-Stoerung argument fails the cast and returns false.
         /// </summary>
         public override bool Equals(Object other)
         {
             try
             {
                 Stoerung test = (Stoerung)other;
-                return this.enum_st == test.enum_st && this.name == test.name && this.header == test.header;
+                return this.enum_st == test.enum_st && this.name == test.name && this.header == test.header
+                    && this.description_v_gr_0 == test.description_v_gr_0 && this.description_v_eq_0 == test.description_v_eq_0;
             }
             catch (Exception)
             {
@@ -148,12 +149,18 @@ namespace GALRAVIO.MVBDevice
         }
 
         /// <summary>
-        /// The hash is derived from the object's identity, so two instances that Equals calls equal
-        /// may still hash differently in a hash-based collection.
+        /// The hash is derived from type, name and header, so two instances that Equals calls equal
+        /// hash alike in a hash-based collection.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode() + (int)enum_st;
+            unchecked
+            {
+                int h = (int)enum_st;
+                h = h * 31 + (name == null ? 0 : name.GetHashCode());
+                h = h * 31 + (header == null ? 0 : header.GetHashCode());
+                return h;
+            }
         }
     }
 
