@@ -133,11 +133,15 @@ namespace GALRAVIO.MVBDevice
                 }
                 else
                 {
-                    geändert = true;
-                    // Parses the label text, so this throws if the PZB label still shows "?" or
-                    // anything else that is not a PZBState name.
-                    UpdateLZBStateEvent((LZBState)Enum.Parse(typeof(LZBState), cB_LZB_State.Text),
-                        (PZBState)Enum.Parse(typeof(PZBState), l_PZB_State.Text));
+                    // Parses the label text; if the PZB label still shows "?" or anything else that
+                    // is not a PZBState name, no LZB change is raised.
+                    PZBState aktuellerPZBState;
+                    if (Enum.TryParse(l_PZB_State.Text, out aktuellerPZBState))
+                    {
+                        geändert = true;
+                        UpdateLZBStateEvent((LZBState)Enum.Parse(typeof(LZBState), cB_LZB_State.Text),
+                            aktuellerPZBState);
+                    }
                 }
             }
             else if (cB_PZB_State.SelectedIndex > -1 && cB_PZB_State.Text != l_PZB_State.Text)
