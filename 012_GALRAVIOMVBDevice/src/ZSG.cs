@@ -53,6 +53,7 @@ namespace GALRAVIO.MVBDevice
         private bool m_schleudern = false;
         private bool m_gleiten = false;
         private DateTime vtime = DateTime.Now;
+        private bool m_vtimeReceived = false;
 
         private int negativeForceCounter = 0;
         private long m_laufleistungFahrzeug = 0;
@@ -454,11 +455,11 @@ namespace GALRAVIO.MVBDevice
                         // DateTime.Parse throws on text it cannot read, which leaves vtime and
                         // both counters unchanged.
                         DateTime vNow = DateTime.Parse((string)p.Data);
-                        // vtime starts at construction time, so the first time message yields a
-                        // difference spanning the whole wait since start-up. This value feeds the
+                        // vtime starts at construction time, so the first time message only sets
+                        // the start of the interval and adds nothing. This value feeds the
                         // energy and distance counters.
                         TimeSpan ts = new TimeSpan(vNow.Ticks - this.vtime.Ticks);
-                        int timeDiff = (int)ts.TotalMilliseconds;
+                        int timeDiff = m_vtimeReceived ? (int)ts.TotalMilliseconds : 0;
 
                         calcEngeryConsumption(timeDiff);
                         calcKilometrage(timeDiff);
@@ -468,6 +469,7 @@ namespace GALRAVIO.MVBDevice
                         lock(VTIME_LOCK)
                         {
                             vtime = vNow;
+                            m_vtimeReceived = true;
                         }
 
                         SendVTime(true);
@@ -2814,6 +2816,10 @@ namespace GALRAVIO.MVBDevice
                 if (IsET42x)
                 {
                     type = GALRAVIO.MVB.LMType.NBU_ET42x;
+                }
+                else if (this.m_trainType == DisplayType.BR401)
+                {
+                    type = GALRAVIO.MVB.LMType.NBU;
                 }
                 else
                 {
