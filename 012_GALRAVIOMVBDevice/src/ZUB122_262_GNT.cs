@@ -38,7 +38,7 @@ namespace GALRAVIO.MVBDevice
             // Packages addressed to any other device are dropped before their source is looked at.
             if (target != "broadcast"
                 && target != "gnt"
-                && target != "TrainControlType")
+                && target != "traincontroltype")
                 return;
 
             // Sources other than tcp, etcs and mfd are ignored without any message.
@@ -265,7 +265,7 @@ namespace GALRAVIO.MVBDevice
             if (data == null)
                 return;
 
-            foreach (LMType type in data)
+            foreach (TextType type in data)
             {
                 MVBPackage p = new MVBPackage()
                 {
