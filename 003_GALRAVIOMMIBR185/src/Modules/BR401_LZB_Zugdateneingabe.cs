@@ -174,7 +174,7 @@ namespace GALRAVIO.MMIBR185.Modules
             if (package.Target == "broadcast" && package.ID == "virtual_time")
             {
                 vtime = (System.DateTime)package.Data;
-                heading.SetDateTime(vtime.ToString("dd.MM.yy"), vtime.ToString("hh:mm:ss"));
+                heading.SetDateTime(vtime.ToString("dd.MM.yy"), vtime.ToString("HH:mm:ss"));
             }
             else if (package.Target == this.GetType().ToString() && package.Source == "lzb_pzb")
             {
