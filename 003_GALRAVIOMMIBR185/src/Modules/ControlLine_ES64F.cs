@@ -157,7 +157,7 @@ namespace GALRAVIO.MMIBR185.Modules
         {
             scaleX = x;
             scaleY = y;
-            Invalidate();
+            Invalidate(true);
             bevel_Value.SetScale(x, y);
         }
         #endregion

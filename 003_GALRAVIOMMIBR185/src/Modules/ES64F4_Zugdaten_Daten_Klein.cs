@@ -140,7 +140,7 @@ namespace GALRAVIO.MMIBR185.Modules
             }
             // Invalidate forces a repaint, so the painted labels pick up the new scale even when
             // no child control changes.
-            Invalidate();
+            Invalidate(true);
         }
 
         /// <summary>
