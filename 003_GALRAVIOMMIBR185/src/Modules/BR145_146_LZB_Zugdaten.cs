@@ -126,7 +126,7 @@ namespace GALRAVIO.MMIBR185.Modules
                     switch (package.ID.ToLower())
                     {
                         case "lzb_data_block":
-                            SetLZBDataBlock((string)package.Data);
+                            EBuLaTools.Utils.ExecuteThreadSafe(this, () => { SetLZBDataBlock((string)package.Data); });
                             break;
                         case "lzb_at_work":
                             // Only the operating modes with active train control ask for the data

@@ -85,7 +85,7 @@ namespace GALRAVIO.MMIBR185.Modules
                     switch (package.ID.ToLower())
                     {
                         case "lzb_data_block":
-                            SetLZBDataBlock((string)package.Data);
+                            EBuLaTools.Utils.ExecuteThreadSafe(this, () => { SetLZBDataBlock((string)package.Data); });
                             break;
                         case "lzb_at_work":
                             // Each known mode is accepted but changes nothing on this screen;
