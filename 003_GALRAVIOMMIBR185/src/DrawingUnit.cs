@@ -99,10 +99,12 @@ namespace GALRAVIO.MMIBR185
             if (m_twoLines)
             {
                 pg.DrawString(m_text_line, f, text, new RectangleF(r.X, r.Y, r.Width, r.Height * 0.6f), sf);
-                pg.DrawString(m_subText, new Font("Arial", 9, FontStyle.Bold), text, new RectangleF(r.X, r.Y + r.Height * 0.55f, r.Width, r.Height * 0.45f), sf);
+                using (Font sub = new Font("Arial", 9, FontStyle.Bold))
+                    pg.DrawString(m_subText, sub, text, new RectangleF(r.X, r.Y + r.Height * 0.55f, r.Width, r.Height * 0.45f), sf);
             }
             else
                 pg.DrawString(m_text_line, f, text, r, sf);
+            f.Dispose();
         }
     }
 
