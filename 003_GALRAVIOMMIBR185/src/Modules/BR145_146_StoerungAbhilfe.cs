@@ -113,6 +113,7 @@ namespace GALRAVIO.MMIBR185.Modules {
 				case "error_dataObj":
 
 					st = (MVBDevice.Stoerung)package.Data;
+					if (st == null) break;
 					textLang = st.Header;
 					textKurz = st.Name;
 					if (greaterZero) {

@@ -136,6 +136,7 @@ namespace GALRAVIO.MMIBR185.Modules
                 case "error_dataObj":
                     // Data must be a Stoerung for this ID, or the cast throws.
                     st = (Stoerung)package.Data;
+                    if (st == null) break;
 
                     textLang = st.Header;
                     textKurz = st.Name;
