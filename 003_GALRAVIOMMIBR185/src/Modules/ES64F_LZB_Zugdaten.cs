@@ -116,10 +116,10 @@ namespace GALRAVIO.MMIBR185.Modules
                         switch ((string)package.Data)
                         {
                             
-                            // Only this state fires a button-changed event, so the softkey row is
+                            // This state fires a button-changed event, so the softkey row is
                             // rebuilt from GetSoftkeyText with the reduced layout. The other
-                            // states request the data block and the DSK state instead, which
-                            // refreshes the displayed values.
+                            // states request the data block and the DSK state, and fire it after
+                            // this switch.
                             case "Aus":
                                 b_Status.Value = "Abgeschaltet";
                                 FireButtonChangedEvent();
@@ -140,6 +140,7 @@ namespace GALRAVIO.MMIBR185.Modules
                                 RequestData("REQUEST_DSK_STATE", "zsg");
                                 break;
                         }
+                        if (b_Status.Value != "Abgeschaltet") FireButtonChangedEvent();
                         break;
                     default:
                         break;
