@@ -155,8 +155,8 @@ namespace GALRAVIO.MMIBR185.Modules
                 SizeF sizeT = e.Graphics.MeasureString(zugnummer, myFont13Bold);
 
                 // Linien über die gesamte Anzeige
-                e.Graphics.DrawLine(new Pen(textColor), 0, 0, (Width - 1) * cf, 0);
-                e.Graphics.DrawLine(new Pen(textColor), (Width - 1) * cf, 0, (Width - 1) * cf, (Height) * cg);
+                e.Graphics.DrawLine(new Pen(textColor), 0, 0, (Width - 1) / cf, 0);
+                e.Graphics.DrawLine(new Pen(textColor), (Width - 1) / cf, 0, (Width - 1) / cf, (Height) / cg);
         }
 
         /// <summary>

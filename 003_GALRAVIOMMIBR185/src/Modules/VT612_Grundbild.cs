@@ -139,8 +139,7 @@ namespace GALRAVIO.MMIBR185.Modules
 
             e.Graphics.TextRenderingHint = TextRenderingHint.AntiAliasGridFit;
             e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;           
-            // The drawing coordinates below are fixed design coordinates scaled by cf/cg. The
-            // DrawBorder3D call in DrawKasten scales by hand, which multiplies again on top of this transform.
+            // The drawing coordinates below are fixed design coordinates scaled by cf/cg.
             e.Graphics.ScaleTransform(this.cf, this.cg);
 
             // unitCount is read once so that all four columns are painted against the same value
@@ -291,7 +290,7 @@ namespace GALRAVIO.MMIBR185.Modules
 
         public void DrawKasten(Graphics pg)
         {
-            ControlPaint.DrawBorder3D(pg, (int)(10 * cf), (int)(10 * cg), (int)(440 * cf), (int)(339 * cg), Border3DStyle.Sunken);
+            ControlPaint.DrawBorder3D(pg, 10, 10, 440, 339, Border3DStyle.Sunken);
 
 
             // differ is computed but not used below.
