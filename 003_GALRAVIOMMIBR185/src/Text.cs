@@ -253,9 +253,9 @@ namespace GALRAVIO.MMIBR185
 				//Wenn die liste länger als 3 ist müssen die anderen Meldungen unten angezeigt werden.
 				if (length > 3)
 				{
-					// Same overflow rule as above, applied to the special lines. It resets the
-					// shared row counter again.
-					counter = 0;
+					// Same overflow rule as above, applied to the special lines, below the
+					// overflow lines drawn before.
+					counter = numberOfEngineLines;
 					// Die Meldungen auf der "Lokseite" beginnen am Ende der liste und gehen TOP zu BOT
 					// Aber nur die die im TOP-Bereich der Lokseite nicht überschrieben werden.
 					for (Int32 i = length - 4; i >= 0; i--)
