@@ -157,7 +157,7 @@ namespace GALRAVIO.IBIS
 
         ~FIS_Inside_Large()
         {
-            Dispose(true);
+            Dispose(false);
         }
 
         #region Timer
