@@ -263,7 +263,7 @@ namespace GALRAVIO.FIS_CLIENT
             m_state.ShowFISDisplay = cb_ShowFISDisplay.Checked;
             m_state.ShowFISTFT = cb_ShowFISTFT.Checked;
             m_state.ShowFISIBIS = cb_ShowFISIBIS.Checked;
-            if (m_fis != null)
+            if (m_fis != null && m_fis.fisInside != null)
             {
                 // "sonstig" is stored as both flags false and as type B75.
                 m_fis.fisInside.VT64xFIS = rb_VT64x.Checked;
