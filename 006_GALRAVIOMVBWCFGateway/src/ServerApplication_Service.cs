@@ -71,7 +71,7 @@ namespace GALRAVIO.MVB_WCF_Gateway {
         public void SetZusi3(bool isZusi3) {
             this.isZusi3 = isZusi3;
             var deadClients = new List<RegisteredClientData>();
-            foreach (var cb in callBacks) {
+            foreach (var cb in SnapshotCallBacks()) {
                 try {
                     cb.CallBack.SignalIsZusi3(isZusi3);
                 }
@@ -80,8 +80,10 @@ namespace GALRAVIO.MVB_WCF_Gateway {
                 }
             }
 
-            foreach (var deadClient in deadClients) {
-                callBacks.Remove(deadClient);
+            lock (callBacks) {
+                foreach (var deadClient in deadClients) {
+                    callBacks.Remove(deadClient);
+                }
             }
         }
 
