@@ -755,7 +755,7 @@ namespace GALRAVIO.MVBDevice
             String target = package.Target.ToLower();
             String source = package.Source.ToLower();
 
-            if (target != "broadcast" && target != "lzb_pzb" && target != "TrainControlType")
+            if (target != "broadcast" && target != "lzb_pzb" && target != "traincontroltype")
                 return;
 
             switch (source)
