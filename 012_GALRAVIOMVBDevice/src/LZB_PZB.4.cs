@@ -762,7 +762,7 @@ namespace GALRAVIO.MVBDevice
                 BRH = brh,
                 ZL = zl,
                 VMZ = vmz,
-                DatenQuelle = m_data.LZBZugDaten.DatenQuelle,
+                DatenQuelle = m_data.LZBZugDaten != null ? m_data.LZBZugDaten.DatenQuelle : DatenQuelle.ZusiDaten,
             };
             string dataString = m_data.LZBZugDatenHilfsspeicher.GetLZBZugdatenString(IsEasyData);
             {
@@ -794,7 +794,7 @@ namespace GALRAVIO.MVBDevice
             int zl = int.Parse(parts[2]);
             int vmz = int.Parse(parts[3]);
             m_data.LZBZugDatenHilfsspeicher = new LZB_Zugdaten(receivedData);
-            m_data.LZBZugDatenHilfsspeicher.DatenQuelle = m_data.LZBZugDaten.DatenQuelle;
+            m_data.LZBZugDatenHilfsspeicher.DatenQuelle = m_data.LZBZugDaten != null ? m_data.LZBZugDaten.DatenQuelle : DatenQuelle.ZusiDaten;
             string dataString = m_data.LZBZugDatenHilfsspeicher.GetLZBZugdatenString(IsEasyData);
             {
                 MVBPackage package = new MVBPackage();
