@@ -19,15 +19,15 @@ namespace GALRAVIO.MVBDevice
         /// </summary>
         private void DoPZB_LZB_Test()
         {
-            // Both SetupNewData overloads return at once while this flag is set, so state changes
-            // from the simulator cannot mix their lamps and lines into the test sequence.
-            m_TEST_RUNNING = true;
             // Both states are saved before anything changes, so the sequence can hand them back at
             // the end.
             m_LZBstatePruefenBackup = m_LZBstate;
             m_PZBstatePruefenBackup = m_PZBstate;
 
             SetupNewData(LZBState.NoPower, PZBState.NoPower);
+            // Both SetupNewData overloads return at once while this flag is set, so state changes
+            // from the simulator cannot mix their lamps and lines into the test sequence.
+            m_TEST_RUNNING = true;
 
             List<TextType> textArray = new List<TextType>();
             List<LMType> lmArray = new List<LMType>();
