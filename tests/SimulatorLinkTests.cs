@@ -112,5 +112,53 @@ namespace CabDisplays.Tests
                 Assert.True(link.WaitFor(() => link.Count("tcp", "broadcast", "1", "80") == 1));
             }
         }
+
+        /// <summary>A simulator that quits within a frame's length is lost like any other: the link connects again.</summary>
+        [Fact]
+        public void LinkReconnectsWhenTheSimulatorQuitsWithinALength()
+        {
+            using (Link link = new Link("1 50\n"))
+            {
+                Assert.True(link.WaitFor(() => link.Count("tcp", "broadcast", "1", "50") == 1));
+                link.Simulator.Kill();
+                link.Simulator.WaitForExit();
+                TcpListener quitting = new TcpListener(IPAddress.Loopback, link.Port);
+                quitting.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+                quitting.Start();
+                Assert.True(link.WaitFor(() => quitting.Pending()));
+                Socket client = quitting.AcceptSocket();
+                client.Receive(new byte[4096]);
+                client.Send(new byte[] { 3, 0 });
+                client.Shutdown(SocketShutdown.Both);
+                client.Close();
+                quitting.Stop();
+                link.StartSimulator("1 80\n");
+                Assert.True(link.WaitFor(() => link.Count("tcp", "broadcast", "1", "80") == 1));
+            }
+        }
+
+        /// <summary>The simulator's first clock value only starts the count: it adds no distance for the time
+        /// since the program started.</summary>
+        [Fact]
+        public void FirstClockValueAddsNoKilometrage()
+        {
+            using (Link link = new Link("1 100\n50 45413.5\n"))
+            {
+                Func<MVBPackage> first = () => link.Got.SkipWhile(p => p.ID != "50").FirstOrDefault(p => p.ID == "kilometrage");
+                Assert.True(link.WaitFor(() => first() != null));
+                Assert.Equal("0", "" + first().Data);
+            }
+        }
+
+        /// <summary>SIGNUM's red state (switch 74 at 4) shows its text line: the text goes to the display as a text, not a lamp.</summary>
+        [Fact]
+        public void SignumRedStateSendsItsTextLine()
+        {
+            using (Link link = new Link("74 4\n"))
+            {
+                Assert.True(link.WaitFor(() => link.Got.Any(p => p.Source == "signum" && p.Target == "mfd" && p.ID == "textmessage")));
+                Assert.Equal(TextType.Tut_18, link.Got.First(p => p.Source == "signum" && p.Target == "mfd" && p.ID == "textmessage").Data);
+            }
+        }
     }
 }
