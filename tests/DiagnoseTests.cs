@@ -112,6 +112,36 @@ namespace CabDisplays.Tests
             Assert.Empty(host.History);
         }
 
+        /// <summary>V=0 on the main screen opens the family's remedy page (145/146, Traxx2); its V>0 switches the view also
+        /// while no fault has come yet (no bus here), and C goes back to the main screen.</summary>
+        [Fact]
+        public void RemedyPageSwitchesItsViewBeforeAFaultHasCome()
+        {
+            foreach (DisplayType type in new[] { DisplayType.BR145_146, DisplayType.F140AC })
+            {
+                BR185Control host = Host(type);
+                host.Key(ButtonType.V_EQ_0);
+                host.Key(ButtonType.V_GR_0);
+                Assert.Contains("StoerungAbhilfe", Pages(host).Single().GetType().Name);
+                host.Key(ButtonType.C);
+                Assert.Empty(Pages(host));
+            }
+        }
+
+        /// <summary>A lamp that goes out leaves no gap in the indicator row: the lamps behind it move up.</summary>
+        [Fact]
+        public void LampThatGoesOutLeavesNoGapInTheRow()
+        {
+            LM lm = (LM)typeof(BR185Control).GetField("lm", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Host(DisplayType.BR145_146));
+            lm.RemoveAllTrainControlLMs();
+            lm.AddLM(LMType.MagnetschieneOben);
+            lm.AddLM(LMType.PZB_1000);
+            lm.AddLM(LMType.PZB_500);
+            lm.RemoveLM(LMType.PZB_1000);
+            Assert.Equal(new LMType?[] { LMType.MagnetschieneOben, LMType.PZB_500, null }, lm.LMsDirectAccess.Take(3));
+            lm.RemoveAllTrainControlLMs();
+        }
+
         /// <summary>An info page lies over the page that opened it and uncovers it when it closes.</summary>
         [Fact]
         public void InfoPageCoversThePageAndUncoversItWhenClosed()
@@ -141,6 +171,28 @@ namespace CabDisplays.Tests
                 Assert.Subset(new HashSet<string>(items), new HashSet<string> { "Update verteilen (-> 1.0.1)", "Beenden und alle Display-PCs herunterfahren", "Zu anderem Modul wechseln...", "Neustarten..." });
                 Assert.DoesNotContain("Fahrzeug wählen ...", items);
             }
+        }
+
+        /// <summary>The I60 panel takes train data while the recorder (DSK) is blocked: the blinking of the helper display
+        /// leaves the entry step (BRA) in place, so ZD with 01 goes on to BRH.</summary>
+        [Fact]
+        public void I60TrainDataEntryGoesOnWhileTheRecorderIsBlocked()
+        {
+            BR185Control host = Host(DisplayType.BR145_146);
+            host.PerformAction("SWITCH_TO_MODULE_" + typeof(I60_ER24_CPFA10), false, null, null);
+            I60_ER24_CPFA10 panel = Pages(host).OfType<I60_ER24_CPFA10>().Single();
+            GALRAVIO.MVB.MVB mvb = (GALRAVIO.MVB.MVB)typeof(BR185Control).GetField("mvb", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(host);
+            ((GALRAVIO.MVB.MVB.MVBEventHandler)typeof(GALRAVIO.MVB.MVB).GetField("MVBEvent", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(mvb))
+                (new MVBPackage { Source = "zsg", Target = "mfd", ID = "new_dsk_state", Data = true });
+            Func<string, SmallButton> key = name => (SmallButton)panel.Controls.Find(name, true).Single();
+            MethodInfo click = typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (string name in new[] { "sb_ZE", "sb_0", "sb_1" })
+                click.Invoke(key(name), new object[] { EventArgs.Empty });
+            for (DateTime end = DateTime.Now.AddSeconds(2.5); DateTime.Now < end; Thread.Sleep(20))
+                Application.DoEvents();
+            click.Invoke(key("sb_ZD"), new object[] { EventArgs.Empty });
+            Assert.Equal("  B R H ", key("sb_Hilfsanzeige").ButtonText);
+            host.PerformAction("SWITCH_TO_MAIN", false, null, null);
         }
 
         /// <summary>ST on the main screen opens the fault list of the vehicle's family (the 185's is the Traxx 2 one):
