@@ -188,6 +188,28 @@ namespace CabDisplays.Tests
             }
         }
 
+        /// <summary>FT95: standing at the first stop, the passenger display's clock turns with the
+        /// simulator's minute (clock steps of a second).</summary>
+        [Fact]
+        public void FT95ClockFollowsTheMinute()
+        {
+            using (Module m = new Module(FIS_MANUFACTURER.URE423))
+            {
+                GSP_FT95_CONTROL ft95 = m.Terminal.m_widget_FT95;
+                ft95.Button_E_Pressed(null, null);
+                Assert.True(m.WaitFor(() => ft95.localstate.DISPLAY == CURRENT_DISPLAY.G));
+                ft95.Button_Inverse_Pressed(null, null);
+                foreach (char c in "900101")
+                    typeof(GSP_FT95_CONTROL).GetMethod("Button_" + c + "_Pressed").Invoke(ft95, new object[] { null, null });
+                ft95.Button_E_Pressed(null, null);
+                Assert.True(m.Shows("fis_station", "Hbf re"));
+                DateTime time = new DateTime(2026, 12, 14, 8, 0, 58);
+                for (int i = 0; i < 3; i++, m.WaitFor(() => false, 300))
+                    m.Simulator("1 0\n50 " + (time = time.AddSeconds(1)).ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture));
+                Assert.True(m.Shows("fis_alt_centered_text", time.ToShortDateString() + " " + time.ToShortTimeString()));
+            }
+        }
+
         /// <summary>FT95 Switcher: the sign goes and comes back, its type is set and kept.</summary>
         [Fact]
         public void SwitcherHidesAndShowsTheSignAndSetsItsType()
@@ -210,6 +232,9 @@ namespace CabDisplays.Tests
                 choose("cb_ShowFISDisplay", false);
                 choose("cb_ShowFISDisplay", true); // a sign made again keeps the type
                 Assert.Equal(FISDisplayType.VT64x, ((FISDisplay)Module.Field(ft95, "fisDisplay")).DisplayType);
+                ((FISDisplay)Module.Field(ft95, "fisDisplay")).Close(); // the user closes the sign: SW opens it again
+                choose("cb_ShowFISDisplay", true);
+                Assert.True(((FISDisplay)Module.Field(ft95, "fisDisplay")).Visible);
             }
         }
 
