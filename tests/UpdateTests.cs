@@ -194,7 +194,7 @@ namespace CabDisplays.Tests
             string window = null;
             Assert.True(Wait(() => (window = X("search --name \"zusidisplay - fahrgastinformation\"").Trim()) != ""));
             Thread.Sleep(3000);
-            X("mousemove --window " + window + " 100 20 click 1 sleep 1 mousemove --window " + window + " 165 212 click 1 sleep 2 search --name ^Neustarten windowfocus key Return");
+            X("mousemove --window " + window + " 100 20 click 1 sleep 1 mousemove --window " + window + " 165 212 click 1 sleep 2 search --name ^Neustarten key --window %1 Return");
             Assert.True(display.WaitForExit(10000));
             Process back = null;
             Assert.True(Wait(() => (back = Process.GetProcesses().FirstOrDefault(p => CommandLine(p).Contains(Path.Combine(dir, "ZusiDisplay.exe")))) != null));
