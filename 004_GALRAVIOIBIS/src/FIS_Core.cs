@@ -151,11 +151,11 @@ namespace GALRAVIO.IBIS
                 string ankunft = this.Uhrzeit;
                 string abfahrt = s.Uhrzeit;
 
-                int ah = (int)Convert.ToInt32(ankunft[0] + "" + ankunft[1]);
-                int am = (int)Convert.ToInt32(ankunft[3] + "" + ankunft[4]);
+                int ah = Convert.ToInt32(ankunft[0] + "" + ankunft[1]);
+                int am = Convert.ToInt32(ankunft[3] + "" + ankunft[4]);
                 
-                int aH = (int)Convert.ToInt32(abfahrt[0] + "" + abfahrt[1]);
-                int aM = (int)Convert.ToInt32(abfahrt[3] + "" + abfahrt[4]);
+                int aH = Convert.ToInt32(abfahrt[0] + "" + abfahrt[1]);
+                int aM = Convert.ToInt32(abfahrt[3] + "" + abfahrt[4]);
 
                 // Hours are compared as numbers, so "23:00" sorts after "00:30". Times after
                 // midnight therefore come first in the sort.
@@ -230,11 +230,11 @@ namespace GALRAVIO.IBIS
                 string uhrzeit = "";
                 int AA_HH, AA_MM, AB_HH, AB_MM;
 
-                AA_HH = (int)Convert.ToInt32(Ankunft[0] + "" + Ankunft[1]);
-                AA_MM = (int)Convert.ToInt32(Ankunft[3] + "" + Ankunft[4]);
+                AA_HH = Convert.ToInt32(Ankunft[0] + "" + Ankunft[1]);
+                AA_MM = Convert.ToInt32(Ankunft[3] + "" + Ankunft[4]);
 
-                AB_HH = (int)Convert.ToInt32(Abfahrt[0] + "" + Abfahrt[1]);
-                AB_MM = (int)Convert.ToInt32(Abfahrt[3] + "" + Abfahrt[4]);
+                AB_HH = Convert.ToInt32(Abfahrt[0] + "" + Abfahrt[1]);
+                AB_MM = Convert.ToInt32(Abfahrt[3] + "" + Abfahrt[4]);
 
                 // Compares hours first, then minutes. Example: Ankunft "08:15" and Abfahrt "08:10"
                 // give "08:10". If the minutes are equal, the last branch returns Abfahrt.

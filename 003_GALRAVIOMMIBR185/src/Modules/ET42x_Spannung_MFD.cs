@@ -101,7 +101,7 @@ namespace GALRAVIO.MMIBR185.Modules
                                 // A true value means the main switches are off. False shows "EIN"
                                 // and true shows "AUS", and UpdateSwitch colours the tiles orange
                                 // only when the switches are off.
-                                hs = (bool)bool.Parse((string)package.Data);
+                                hs = bool.Parse((string)package.Data);
                                 EBuLaTools.Utils.ExecuteThreadSafe(this, () =>
                                 {
                                 if (!hs)
