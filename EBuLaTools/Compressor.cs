@@ -4,7 +4,7 @@ using System.IO.Compression;
 namespace EBuLaTools
 {
     /// <summary>
-    /// Packs data sent over the radio exchange (009 compresses its WAV files, 008 unpacks them).
+    /// Packs data sent over the radio exchange (ZugfunkService compresses its WAV files, the radio unpacks them).
     /// </summary>
     public static class Compressor
     {

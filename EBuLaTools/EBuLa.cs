@@ -64,7 +64,7 @@ namespace EBuLaTools
         Durchsage = 39,
         SOS = 40,
         R = 41,
-        // used by 003 (MMIBR185): the eleven softkeys of the vehicle displays, L1..L6, R1..R5 in slot order
+        // used by MMIBR185: the eleven softkeys of the vehicle displays, L1..L6, R1..R5 in slot order
         // 1..11 (ButtonsTextDictionary numbers 1..10), then the names each vehicle family gives them
         L1 = 42,
         L2 = 43,
@@ -88,13 +88,13 @@ namespace EBuLaTools
         Unbenutzt26 = R3, Display_Text_Unten_Rechts = R3, A15 = R3, e9 = R3, Z1218 = R3,
         QuitMake = R4, Display_Text_Oben_Rechts = R4, A16 = R4, e10 = R4, Z1318 = R4,
         Display_Text_Unten_Links = R5,
-        // IBIS-MDT-Tastenfeld (005): Ziffern, rechte (N11-N14) und untere Tasten (N21-N25)
+        // IBIS-MDT-Tastenfeld (FIS_CLIENT): Ziffern, rechte (N11-N14) und untere Tasten (N21-N25)
         Key_1 = N1, Key_2 = N2, Key_3 = N3, Key_4 = N4, Key_5 = N5,
         Key_6 = N6, Key_7 = N7, Key_8 = N8, Key_9 = N9, Key_0 = N0,
         Button_Right1 = N11, Button_Right2 = N12, Button_Right3 = N13, Button_Right4 = N14,
         Button_Lower1 = N21, Button_Lower2 = N22, Button_Lower3 = N23, Button_Lower4 = N24, Button_Lower5 = N25,
 
-        // names of the radio (008)
+        // names of the radio (Zugfunk)
         ArrowUp = UP,
         ArrowDown = DOWN,
     }
@@ -128,7 +128,7 @@ namespace EBuLaTools
         IBIS_MDT = 13,
         FIS_wm = IBIS_MDT,
 
-        // the radio (008) has the MESA_23 keys
+        // the radio (Zugfunk) has the MESA_23 keys
         ZusiDisplay = MESA_23,
     }
 

@@ -15,7 +15,7 @@ namespace GALRAVIO_FIS
         S_Bahn,
         U_Bahn,
         Bus,
-        // Schreibweisen der Anzeigen (004); serialisiert wird unter den Namen oben
+        // Schreibweisen der Anzeigen (IBIS); serialisiert wird unter den Namen oben
         [XmlIgnore] BUS = Bus,
         [XmlIgnore] SBAHN = S_Bahn,
         [XmlIgnore] UBAHN = U_Bahn

@@ -41,7 +41,7 @@ namespace GALRAVIO.IBIS
         VT628,
         IBIS,
         ET481,
-        // Namen des Fahrgastinformations-Terminals (005)
+        // Namen des Fahrgastinformations-Terminals (FIS_CLIENT)
         FIS_DT7_NORMAL = DoSto,
         FIS_DT7_NORMAL_VT64X = VT64x,
         BEV = IBIS,
@@ -60,7 +60,7 @@ namespace GALRAVIO.IBIS
         GSP_FT95,
         IBIS_MDT,
         RAILVOX,
-        // Namen des Fahrgastinformations-Terminals (005)
+        // Namen des Fahrgastinformations-Terminals (FIS_CLIENT)
         URE423 = GSP_FT95,
         IFIS = IBIS_MDT
     }

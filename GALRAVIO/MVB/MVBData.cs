@@ -133,7 +133,7 @@ namespace GALRAVIO.MVB
         SifaMFA,
         STOE_ET42x,
         LZB_Stoer,
-        // used by 012 (MVBDevice) and 003 (MMIBR185): new members first, aliases last
+        // used by MVBDevice and MMIBR185: new members first, aliases last
         AnfangEinesAbschnittesMitStreckenNeigung,
         Aufheben,
         BerechnetVomZielabgang,
@@ -344,7 +344,7 @@ namespace GALRAVIO.MVB
         BRH_KL_60_EINGEGEBEN,
         PZB_LZB_LUFTABSPERRHAHN_ZU,
         PZB_MIT_STOERSCHALTER_ABGESCHALTET_VLIM_100,
-        // used by 012 (MVBDevice) and 003 (MMIBR185): new members first, aliases last
+        // used by MVBDevice and MMIBR185: new members first, aliases last
         Befehl_Meldung,
         Geben_Sie_den_FDL_ein,
         LZB_Anzeiger_Gruppe,
@@ -521,7 +521,7 @@ namespace GALRAVIO.MVB
         PUSH,
         GET,
         DUMMY,
-        // used by 012 (MVBDevice) and 003 (MMIBR185): new members first, aliases last
+        // used by MVBDevice and MMIBR185: new members first, aliases last
         Event,
         FloatValue,
         MSG_DATA_EVENT,

@@ -68,7 +68,7 @@ namespace GALRAVIO.MVBDevice
         VT611,
         VT612,
         Undefined,
-        // used by 003 (MMIBR185)
+        // used by MMIBR185
         AUSSCHLAG425,
         BR101_AFB,
         BR101_Client,
@@ -436,7 +436,7 @@ namespace GALRAVIO.MVBDevice
         OpenACYellow,
         NonStoppingAreaYellow,
         Empty,
-        // used by 003 (MMIBR185)
+        // used by MMIBR185
         AcknowDistance,
         Brake,
         DecelerationCurve,

@@ -378,7 +378,7 @@ namespace GALRAVIO.MVBDevice
 					break;
 				case 72:
 					DataCore.SetLM_Fahrtrichtung_vor (boolValue);
-					// the same lamps give the driving direction (10037) the radio (008) reads
+					// the same lamps give the driving direction (10037) the radio (Zugfunk) reads
 					DataCore.SetLMFahrtrichtungVor (boolValue);
 					break;
 				case 73:

@@ -257,7 +257,7 @@ namespace GALRAVIO.Zugfunk
         [System.Runtime.Serialization.EnumMemberAttribute()]
         NotRegistered = 4,
 
-        // names of the radio (008); without EnumMember, so they travel under the names above
+        // names of the radio (Zugfunk); without EnumMember, so they travel under the names above
         Failed = Error,
     }
 

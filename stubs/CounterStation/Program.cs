@@ -1,5 +1,5 @@
 // Stand-in for the radio counter-station (the dispatcher's fixed radio, the exchange's
-// "Stationary" endpoint): registers with the exchange (009 ZugfunkService) under the speed-dial
+// "Stationary" endpoint): registers with the exchange (ZugfunkService) under the speed-dial
 // numbers FDL, BZ, ZES and TP, accepts every incoming call, and prints what it receives.
 // Usage: mono CounterStation.exe [exchange host, default 127.0.0.1]
 using System;

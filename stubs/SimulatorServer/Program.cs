@@ -1,5 +1,5 @@
 // Stand-in for the train simulator: the server side of its binary TCP protocol (protocol 2) as
-// 002 SuperNetwork speaks it. It answers HELLO with ACK_HELLO and the data request (NEEDED_DATA)
+// SuperNetwork speaks it. It answers HELLO with ACK_HELLO and the data request (NEEDED_DATA)
 // with ACK_NEEDED_DATA, then sends the values it is given as data frames
 // [LE32 length][00 0A][id][value]. Values come as lines "id value" from a file or standard input.
 //

@@ -115,7 +115,7 @@ namespace GALRAVIO.EBuLa.Tools
         SAT = 4,
         /// <summary>TAV</summary>
         TAV = 5,
-        // used by 012 (MVBDevice)
+        // used by MVBDevice
         TÜRSCHLIESSUNG_TAV = TAV,
         TÜRSCHLIESSUNG_SELBSTFERTIGUNG_SAT = SAT,
         TÜRSCHLIESSUNG_ELEKTRONISCH = 6
@@ -155,7 +155,7 @@ namespace GALRAVIO.EBuLa.Tools
         R_Mg = 5,
         /// <summary>Bremsstellung P-Mg</summary>
         P_Mg = 6,
-        // used by 012 (MVBDevice)
+        // used by MVBDevice
         Ue = 7,
         Z = 8,
         Ge_GP = 9,
@@ -163,7 +163,7 @@ namespace GALRAVIO.EBuLa.Tools
         Bremse = 11,
         RANGIERBREMSEINSTELLUNG = 12,
         SCHNELLBREMSEINSTELLUNG = 13,
-        // used by 003 (MMIBR185)
+        // used by MMIBR185
         Betriebsstellung__Fahrstellung = 14,
         Bremsstellung_of_P_und_R_nicht_vorhanden = 15,
         Löse = 16,
@@ -222,7 +222,7 @@ namespace GALRAVIO.EBuLa.Tools
         MasterOnly = 2,
         /// <summary>Starrer Client-Only-Modus</summary>
         FixedClient = 3,
-        // Namen der Aufrufer (005, 008, 011)
+        // Namen der Aufrufer (FIS_CLIENT, Zugfunk, GALRAVIO_FIS)
         Auto = Automatic,
         Client = ClientOnly,
         SERVER = MasterOnly,

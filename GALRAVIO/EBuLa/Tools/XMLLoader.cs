@@ -65,7 +65,7 @@ namespace GALRAVIO.EBuLa.Tools
         public bool FocusToZusi { get { return GetBool("FocusToZusi", false); } }
         public bool ShowFISDisplays { get { return GetBool("ShowFISDisplays", true); } }
         public bool TrainRadioFunctionCode { get { return GetBool("TrainRadioFunctionCode", false); } }
-        /// <summary>Train radio (008) without the exchange (009): it then only simulates calls.</summary>
+        /// <summary>Train radio (Zugfunk) without the exchange (ZugfunkService): it then only simulates calls.</summary>
         public bool TrainRadioSimulation { get { return GetBool("TrainRadioSimulation", true); } }
 
         /// <summary>

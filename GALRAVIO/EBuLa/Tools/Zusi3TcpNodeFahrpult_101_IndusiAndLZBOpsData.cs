@@ -101,7 +101,7 @@ namespace GALRAVIO.EBuLa.Tools
 			ZugdateneingabeErwartet = 4,
 			Normalbetrieb = 5,
 			Funktionsprüfung = 6,
-			// used by 012 (MVBDevice)
+			// used by MVBDevice
 			Alles_i_O = Ausgeschaltet,
 			Quittierung = Gestoert,
 			GeschwZuHoch = HL_unter_2bar,
@@ -145,7 +145,7 @@ namespace GALRAVIO.EBuLa.Tools
 			ZB_LZB_Rechnerausfall = 10,
 			ZB_LZB_Nothalt_ueberfahren = 11,
 			ZB_LZB_Ue_Aufall_verdeckte_Aufnahme = 12,
-			// used by 012 (MVBDevice)
+			// used by MVBDevice
 			Keine = KeineZwangsbremsung,
 			Zielgeschwindigkeit_überschritten = 13,
 			Grenzgeschwindigkeit_überschritten = 14,
@@ -420,7 +420,7 @@ namespace GALRAVIO.EBuLa.Tools
 			LZB_Halt_Ueberfahren = 3,
 			Rechnerausfall = 4,
 			Nachfahrauftrag = 5,
-			// used by 012 (MVBDevice)
+			// used by MVBDevice
 			Aus = KeineLZBFuehrung,
 			LZB_Fuehrung = NormaleFahrt,
 			LZB_Nothalt = Nothalt,
@@ -454,7 +454,7 @@ namespace GALRAVIO.EBuLa.Tools
 			NA = 0,
 			Quittiert = 1,
 			Eingeleitet = 2,
-			// used by 012 (MVBDevice)
+			// used by MVBDevice
 			Ende_Aktiv = Quittiert,
 			Fuehrung_Aktiv = Eingeleitet
 		}
@@ -501,7 +501,7 @@ namespace GALRAVIO.EBuLa.Tools
 			Eingeleitet = 1,
 			Quittiert = 2,
 			Dunkelschaltung = 3,
-			// used by 012 (MVBDevice)
+			// used by MVBDevice
 			Aus = NA,
 			Anfang = Eingeleitet,
 			Ende = Quittiert
@@ -586,7 +586,7 @@ namespace GALRAVIO.EBuLa.Tools
 			Zweite_Quittierung_erfolgt = 5,
 			Ausfall_bei_verdeckter_Uebertragung_ZB = 6,
 			Ausfall_bei_verdeckter_Uebertragung_Befehl = 7,
-			// used by 012 (MVBDevice)
+			// used by MVBDevice
 			PZB_Uebertragungsausfall = 8,
 			LZB_Uebertragungsausfall_mit_FDL = 9,
 			LZB_Uebertragungsausfall_mit_Fuehrerstandsabschaltung = 10,
@@ -642,7 +642,7 @@ namespace GALRAVIO.EBuLa.Tools
 			NothaltEmpfangen = 1,
 			NothaltUeberfahren = 2,
 			NothaltAufgehoben = 3,
-			// used by 012 (MVBDevice)
+			// used by MVBDevice
 			Initiierter_Nothalt = NothaltEmpfangen,
 			Nothalt_ohne_Bremsung = NothaltUeberfahren,
 			Nothalt_Aktiv = 4
@@ -690,7 +690,7 @@ namespace GALRAVIO.EBuLa.Tools
 			Unbekannt = 0,
 			AllesAus = 1,
 			BefehlBlinkt = 2,
-			// used by 012 (MVBDevice)
+			// used by MVBDevice
 			FührerstandA_Aus = AllesAus,
 			FührerstandA_Abgeschlossen = BefehlBlinkt
 		}
@@ -718,7 +718,7 @@ namespace GALRAVIO.EBuLa.Tools
 			Aus = 0,
 			An = 1,
 			Blinkt = 2,
-			// used by 012 (MVBDevice)
+			// used by MVBDevice
 			Anfang = An,
 			Ende = Blinkt
 		}
@@ -956,7 +956,7 @@ namespace GALRAVIO.EBuLa.Tools
 		{
 			L72 = 0,
 			CE = 1,
-			// used by 012 (MVBDevice)
+			// used by MVBDevice
 			W = CE
 		}
 

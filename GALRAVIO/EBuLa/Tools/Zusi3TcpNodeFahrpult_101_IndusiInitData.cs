@@ -84,7 +84,7 @@ namespace GALRAVIO.EBuLa.Tools
 			U = 2,
 			M = 3,
 			O = 4,
-			// used by 012 (MVBDevice)
+			// used by MVBDevice
 			NONE = NULL
 		}
 
@@ -104,7 +104,7 @@ namespace GALRAVIO.EBuLa.Tools
 			Grunddaten = 4,
 			Ersatzdaten = 5,
 			Normalbetrieb = 6,
-			// used by 012 (MVBDevice)
+			// used by MVBDevice
 			EbulaZugdatenEingabe = Normalbetrieb,
 			TfGrunddatenEinlesung = Grunddaten,
 			TfErsatzdaten = Ersatzdaten
@@ -254,7 +254,7 @@ namespace GALRAVIO.EBuLa.Tools
 			NULL = 0,
 			Aus = 1,
 			Ein = 2,
-			// used by 012 (MVBDevice)
+			// used by MVBDevice
 			pos1 = Aus,
 			pos2 = Ein,
 			Stellung1 = Aus,

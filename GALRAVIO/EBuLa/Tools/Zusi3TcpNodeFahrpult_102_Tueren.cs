@@ -95,7 +95,7 @@ namespace GALRAVIO.EBuLa.Tools
             /// Türen schliessend
             /// </summary>
             Schliessend = 4,
-            // used by 012 (MVBDevice)
+            // used by MVBDevice
             ZU = Zu,
             OEFFNET_EINSEITIG = Oeffnend,
             OEFFNET_ZWEISEITIG = Offen,
@@ -142,7 +142,7 @@ namespace GALRAVIO.EBuLa.Tools
             /// Blinkend
             /// </summary>
             Blinked = 2,
-            // used by 012 (MVBDevice)
+            // used by MVBDevice
             RUHE = Aus,
             AKTIV = An,
             UNBEKANNT = 3

@@ -16,7 +16,7 @@ using GALRAVIO.MVBDevice;
 namespace GALRAVIO.MMIBR185.Modules
 {
     /// <summary>
-    /// The window of the cab display: the key frame of the chosen vehicle's family (002 PictureBox2) with
+    /// The window of the cab display: the key frame of the chosen vehicle's family (EBuLaTools.PictureBox2) with
     /// the display inside it, which shows the main screen (MFD parts, LM row, text lines, soft-key labels)
     /// and the pages it opens by the PerformActionEvent strings of GALRAVIO_EControl. The device panels
     /// (modules Bedientafel, LZB, I60, I60R) draw their own keys and fill the window without a frame.
