@@ -134,7 +134,7 @@ namespace CabDisplays.Tests
             Thread user = new Thread(() =>
             {
                 UpdateControl dialog = null;
-                listed = Wait(() => (dialog = OpenForm<UpdateControl>()) != null && (int)dialog.Invoke((Func<int>)dialog.GetGUIDList) == 2);
+                listed = Wait(() => (dialog = OpenForm<UpdateControl>()) != null && (int)dialog.Invoke((Func<int>)dialog.GetGUIDCount) == 2);
                 dialog?.BeginInvoke((Action)(() => dialog.DialogResult = DialogResult.OK));
                 Form local = null;
                 asked = Wait(() => (local = MessageBoxForm("Lokales Update starten?")) != null);

@@ -547,7 +547,7 @@ namespace GALRAVIO.MVB
             {
                 String[] files = Directory.GetFiles(@".\update");
 
-                var count = this.updateControlDialog.GetGUIDList();
+                var count = this.updateControlDialog.GetGUIDCount();
 
                 for (int i = 0; i < count; i++)
                 {

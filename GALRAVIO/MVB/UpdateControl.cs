@@ -41,7 +41,7 @@ namespace GALRAVIO.MVB
     }
 
     /// <summary>Anzahl der angehakten Displays (Index für GetGUID und SetState).</summary>
-    public int GetGUIDList()
+    public int GetGUIDCount()
     {
       return listView.CheckedItems.Count;
     }
