@@ -160,5 +160,17 @@ namespace CabDisplays.Tests
                 Assert.Equal(TextType.Tut_18, link.Got.First(p => p.Source == "signum" && p.Target == "mfd" && p.ID == "textmessage").Data);
             }
         }
+
+        /// <summary>The next passenger stop's name (104) and its planned time (105) reach the bus under their own ids.</summary>
+        [Fact]
+        public void NextStopNameAndPlannedTimeKeepTheirIds()
+        {
+            using (Link link = new Link("104 Hbf\n105 12:30\n"))
+            {
+                Assert.True(link.WaitFor(() => link.Count("tcp", "broadcast", "105", "12:30") == 1));
+                Assert.Equal(1, link.Count("tcp", "broadcast", "104", "Hbf"));
+                Assert.Equal(0, link.Count("tcp", "broadcast", "105", "Hbf"));
+            }
+        }
     }
 }

@@ -290,7 +290,7 @@ namespace GALRAVIO.MVBDevice
         public void SetName_nächster_Reisezughalt(string value)
         {
             this.Name_nächster_Reisezughalt = value;
-            DataCoreStringEvent(105, value);
+            DataCoreStringEvent(104, value);
         }
         #endregion setter strings
 
