@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -36,6 +37,8 @@ namespace CabDisplays.Tests
             public readonly int Port;
             public Process Simulator;
             public readonly ConcurrentQueue<MVBPackage> Got = new ConcurrentQueue<MVBPackage>();
+            /// <summary>The bus, for what other displays put on it.</summary>
+            public readonly MVB Bus;
             readonly Form form = new Form();
             ZSG zsg;
 
@@ -50,7 +53,7 @@ namespace CabDisplays.Tests
                 File.WriteAllText(config, "<Config><Host>127.0.0.1</Host><Port>" + Port + "</Port><MVBMode>SERVER</MVBMode><Sound>1</Sound></Config>");
                 XMLLoader conf = new XMLLoader(config);
                 form.Show();
-                MVB mvb = new MVB(conf) { ShowProgressDialog = false };
+                MVB mvb = Bus = new MVB(conf) { ShowProgressDialog = false };
                 mvb.MVBEvent += Got.Enqueue;
                 mvb.MVBInitializationCompleted += () =>
                 {
@@ -170,6 +173,30 @@ namespace CabDisplays.Tests
                 Assert.True(link.WaitFor(() => link.Count("tcp", "broadcast", "105", "12:30") == 1));
                 Assert.Equal(1, link.Count("tcp", "broadcast", "104", "Hbf"));
                 Assert.Equal(0, link.Count("tcp", "broadcast", "105", "Hbf"));
+            }
+        }
+
+        /// <summary>The simulator's PZB state (Zusi 3 operating data, attribute 2) as ZSG puts it on the bus.</summary>
+        static MVBPackage PzbOpsData(ushort state)
+        {
+            Zusi3TcpNode node = new Zusi3TcpNode { ID = 101, Nodes = new List<Zusi3TcpNode>(),
+                Attributes = new List<Zusi3TcpAttribute> { new Zusi3TcpAttribute { ID = 2, Value = BitConverter.GetBytes(state) } } };
+            return new MVBPackage { Source = "zsg", Target = "lzb_pzb", ID = "zusi3_lzb_pzb_ops_data", Data = node.ToArray() };
+        }
+
+        /// <summary>PZB90 1.6 (system 6 in the float's bits) switched off, then its function test (state 6) with the brake
+        /// pipe charged (5 bar, the default): the test's next telegram shows the lamp test pattern.</summary>
+        [Fact]
+        public void PzbFunctionTestShowsTheLampPattern()
+        {
+            using (Link link = new Link("89 8.407791E-45\n"))
+            {
+                Assert.True(link.WaitFor(() => link.Count("tcp", "broadcast", "89", "8.407791E-45") == 1));
+                link.Bus.TransferPackage(new MVBPackage { Source = "zsg", Target = "lzb_pzb", ID = "zusi3_lzb_pzb_init_data",
+                    Data = new Zusi3TcpNode { ID = 101, Nodes = new List<Zusi3TcpNode>(), Attributes = new List<Zusi3TcpAttribute>() }.ToArray() });
+                foreach (ushort state in new ushort[] { 1, 6, 6 })
+                    link.Bus.TransferPackage(PzbOpsData(state));
+                Assert.True(link.WaitFor(() => link.Got.Any(p => p.Source == "lzb_pzb" && p.ID == "lm" && LMType.LM_1000HZ_400HZ.Equals(p.Data))));
             }
         }
     }

@@ -358,9 +358,9 @@ namespace GALRAVIO.MVBDevice
                                         {
                                             lmList.Add(LMType.LM_LZB_STOER);
                                         }
-
-                                        this.pzbPruefen = PruefenMode.LM_Pruefen;
                                     }
+
+                                    this.pzbPruefen = PruefenMode.LM_Pruefen;
                                 }
 
                                 lineList.Insert(0, TextType.SB_TEXT_LM_PZB_PRUEFUNG);
