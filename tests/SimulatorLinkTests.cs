@@ -199,5 +199,26 @@ namespace CabDisplays.Tests
                 Assert.True(link.WaitFor(() => link.Got.Any(p => p.Source == "lzb_pzb" && p.ID == "lm" && LMType.LM_1000HZ_400HZ.Equals(p.Data))));
             }
         }
+
+        /// <summary>LZB80/I80 whose LZB ended (Ü lamp on, off) before a train type lamp lit, the display showing braking
+        /// curves, then the 1000 Hz lamp: the 1000 Hz curve speed stays a number when the simulator's clock moves.</summary>
+        [Fact]
+        public void Curve1000WithoutTrainTypeSendsNoNaN()
+        {
+            using (Link link = new Link("89 1.2611686E-44\n34 1\n34 0\n"))
+            {
+                Assert.True(link.WaitFor(() => link.Count("tcp", "broadcast", "34", "False") == 1));
+                link.Bus.TransferPackage(new MVBPackage { Source = "mfd", Target = "lzb_pzb", ID = "showBrakingCurves", Data = true });
+                link.Bus.TransferPackage(new MVBPackage { Source = "tcp", Target = "broadcast", ID = "20", Data = "True" });
+                Func<MVBPackage[]> curve = () => link.Got.Where(p => p.Source == "lzb_pzb" && p.ID == "trainControlCurveSpeed" && p.Type == MVBPackageType.ServiceData).ToArray();
+                DateTime time = new DateTime(2024, 5, 1, 12, 0, 0);
+                Assert.True(link.WaitFor(() =>
+                {
+                    link.Bus.TransferPackage(new MVBPackage { Source = "zsg", Target = "broadcast", ID = "virtual_time", Data = time = time.AddMilliseconds(100) });
+                    return curve().Length > 0;
+                }));
+                Assert.DoesNotContain(curve(), p => float.IsNaN((float)p.Data));
+            }
+        }
     }
 }

@@ -414,8 +414,8 @@ namespace GALRAVIO.MVBDevice
             // - 85) / 3.6 = 22.2 m/s over 19.8 s gives 1.12 m/s², which is about 4.04 km/h per
             // second. A 10 ms step of virtual time therefore lowers oldV by about 0.04 km/h.
             double Vdiff = (this.ZugartVmax - this.ZugartVziel1000) / 3.6;
-            // For an unknown Zugart this is 0, so v2 becomes infinite or NaN. The IsInfinity
-            // checks below then keep oldV unchanged.
+            // For an unknown Zugart this is 0, so v2 becomes infinite or NaN. The IsInfinity and
+            // IsNaN checks below then keep oldV unchanged.
             double sek = this.ZugartPZB1000Time;
             double v2 = Vdiff / sek;
 
@@ -426,7 +426,7 @@ namespace GALRAVIO.MVBDevice
             if (!double.IsInfinity(msDiff))
                 v = v2 * (msDiff / 1000) * 3.6;
 
-            if (!double.IsInfinity(v))
+            if (!double.IsInfinity(v) && !double.IsNaN(v))
                 oldV -= v;
 
             MVBPackage package = new MVBPackage();
