@@ -288,6 +288,36 @@ namespace CabDisplays.Tests
                 Assert.Equal("5", mdt.localstate.fis.KursID);
             }
         }
+
+        /// <summary>IBIS MDT: the run lists another terminal asks for reach this one too, before its
+        /// route form was ever open and while a run of its own list is marked (E then loads nothing).</summary>
+        [Fact]
+        public void MDTTakesTheRunListsOfAnotherTerminal()
+        {
+            using (Module m = new Module(FIS_MANUFACTURER.IFIS))
+            {
+                IBIS_MDT_CONTROL mdt = m.Terminal.m_widget_MDT;
+                Action<string> other = lineKurs => m.Terminal.GetMVB().TransferPackage(new MVBPackage { Source = "gsp_ft95", Target = "fis", ID = "fis_send_linie_kurs_selection_data", Data = lineKurs });
+                other("1#5"); // the route form was never open (a throw in the terminal's handler keeps the list from the recorder after it)
+                Assert.True(m.WaitFor(() => m.Got.Any(p => p.ID == "fis_linie_kurs_selection_data")));
+
+                mdt.Button_Lower1();
+                mdt.Button_Right1();
+                mdt.Button_1_Pressed(null, null);
+                mdt.Button_Right2();
+                mdt.Button_5_Pressed(null, null);
+                mdt.Button_E_Pressed(null, null);
+                Assert.True(m.WaitFor(() => m.Got.Count(p => p.ID == "fis_linie_kurs_selection_data") == 2));
+                mdt.Button_Right1();
+                mdt.Button_E_Pressed(null, null);
+                mdt.Button_Right1(); // the first run is marked
+                other("9#9");
+                Assert.True(m.WaitFor(() => m.Got.Count(p => p.ID == "fis_linie_kurs_selection_data") == 3));
+                mdt.Button_E_Pressed(null, null);
+                Assert.Equal(CURRENT_DISPLAY.G, mdt.localstate.DISPLAY);
+                Assert.False(m.WaitFor(() => m.Got.Any(p => p.ID == "fis_load_train"), 1000));
+            }
+        }
         class Recorder : SoundInterface
         {
             public readonly BlockingCollection<string> Played = new BlockingCollection<string>();

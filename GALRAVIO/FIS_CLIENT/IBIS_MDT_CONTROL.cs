@@ -409,8 +409,10 @@ namespace GALRAVIO.FIS_CLIENT
                                     // records from separators at the ends are skipped. A record
                                     // with fewer than four fields throws.
                                     string[] split = data.Split(new string[] { "|||" }, StringSplitOptions.None);
-                                    // The list is replaced, not appended to. tempFIS must already
-                                    // exist, which is set when the route form opens.
+                                    // The list is replaced, not appended to. tempFIS is set when the
+                                    // route form opens; a list that comes before (asked for by another
+                                    // terminal) is dropped.
+                                    if (tempFIS == null) return;
                                     tempFIS.tempKurse = new List<Kurs>();
                                     foreach (string str in split)
                                     {
@@ -1171,9 +1173,9 @@ namespace GALRAVIO.FIS_CLIENT
                     break;
 
                 case CURRENT_DISPLAY.FIS_HK:
-                    if (selectedIndex < 0) return;
-                    // selectedIndex must be less than tempKurse.Count. The Right buttons only set
-                    // an index when enough trips exist.
+                    // The Right buttons only set an index when enough trips exist, but a list asked
+                    // for by another terminal can replace this one afterwards: nothing is loaded then.
+                    if (selectedIndex < 0 || selectedIndex >= tempFIS.tempKurse.Count) return;
                     Kurs selectedKurs = tempFIS.tempKurse[selectedIndex];
                     TransferPackageToFIS("fis_load_train", selectedKurs.KursName);
                     break;
