@@ -1,7 +1,12 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
+using System.Linq;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
+using GALRAVIO.MVBDevice;
 
 namespace GALRAVIO.MVB
 {
@@ -52,4 +57,31 @@ namespace GALRAVIO.MVB
       return null;
     }
 	}
+
+  /// <summary>
+  /// Liest nur die Typen, die der Bus trägt: das Paket, die Enums des Programms, die Störungen, die Textzeilen,
+  /// die ETCS-Planungsdaten, Color und Listen/Dictionaries davon (dazu Zahlen, Texte, Zeitpunkte, byte[]).
+  /// Jeder andere Typ wird abgelehnt; gesucht wird nur in schon geladenen Assemblies, ohne auf die Version zu achten.
+  /// </summary>
+  public class MVBPackageBinder : SerializationBinder
+  {
+    static readonly Type[] TYPES = { typeof(MVBPackage), typeof(SpecialTextLine), typeof(ETCSTextLine), typeof(ETCSPlanningAreaData), typeof(Color), typeof(string), typeof(DateTime) };
+    static readonly Type[] GENERIC = { typeof(List<>), typeof(Dictionary<,>), typeof(KeyValuePair<,>), EqualityComparer<int>.Default.GetType().GetGenericTypeDefinition() };
+
+    public override Type BindToType(string assemblyName, string typeName)
+    {
+      Type type = Type.GetType(typeName + ", " + assemblyName, name => AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => a.GetName().Name == name.Name), null, false);
+      if (type == null || !Carried(type))
+        throw new SerializationException("Typ wird über den ZusiDisplay-Bus nicht übertragen: " + typeName);
+      return type;
+    }
+
+    static bool Carried(Type type)
+    {
+      if (type.IsArray) return Carried(type.GetElementType());
+      if (type.IsGenericType) return Array.IndexOf(GENERIC, type.GetGenericTypeDefinition()) >= 0 && type.GetGenericArguments().All(Carried);
+      if (type.Assembly == typeof(MVBPackage).Assembly && (type.IsEnum || typeof(Stoerung).IsAssignableFrom(type))) return true;
+      return type.IsPrimitive || Array.IndexOf(TYPES, type) >= 0;
+    }
+  }
 }
