@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -10,6 +12,7 @@ using System.Windows.Forms;
 using GALRAVIO.EBuLa.Tools;
 using GALRAVIO.MVB;
 using GALRAVIO.MVB_WCF_Gateway;
+using GALRAVIO.MVBDevice;
 using Xunit;
 
 namespace CabDisplays.Tests
@@ -82,6 +85,48 @@ namespace CabDisplays.Tests
 
                 client.Disconnect(false);
                 WaitForDisplay(mvb, false);
+            }
+            finally
+            {
+                MVB.Disconnect();
+                form.Close();
+            }
+        }
+
+        /// <summary>The bus reads only the types its packages carry: a package whose data is of another type (here a
+        /// Version) is refused, the next one (a fault list, as ZSG sends it) still arrives.</summary>
+        [Fact]
+        public void PackageOfATypeTheBusDoesNotCarryIsRefused()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "<Config><MVBMode>SERVER</MVBMode><Sound>1</Sound></Config>");
+            Form form = new Form();
+            form.Show();
+            MVB mvb = new MVB(new XMLLoader(file)) { ShowProgressDialog = false };
+            BlockingCollection<MVBPackage> got = new BlockingCollection<MVBPackage>();
+            mvb.MVBEvent += p => got.Add(p);
+            ManualResetEventSlim ready = new ManualResetEventSlim();
+            mvb.MVBInitializationCompleted += ready.Set;
+            new Thread(mvb.InitializeMVB) { IsBackground = true }.Start();
+            try
+            {
+                Assert.True(ready.Wait(20000));
+                IMVBSenderService client = null;
+                Thread join = new Thread(() =>
+                {
+                    client = new DuplexChannelFactory<IMVBSenderService>(new InstanceContext(new Display()), MVB.CreateNetTcpBinding(),
+                        new EndpointAddress("net.tcp://" + Dns.GetHostName() + ":63477/zusidisplay")).CreateChannel();
+                    client.Register("other", Dns.GetHostEntry(Dns.GetHostName()), Dns.GetHostAddresses(Dns.GetHostName()));
+                });
+                join.Start();
+                join.Join();
+
+                client.SendDataToTarget("other", null, new MVBPackage { Source = "zsg", Target = "mfd", ID = "u", Data = new Version(1, 0) }.Serialize());
+                client.SendDataToTarget("other", null, new MVBPackage { Source = "zsg", Target = "mfd", ID = "w", Data = new List<Stoerung> { LZB_Rechnerausfall.GetStatic() } }.Serialize());
+                MVBPackage package;
+                do Assert.True(got.TryTake(out package, 10000)); while (package.ID != "u" && package.ID != "w");
+                Assert.Equal("w", package.ID);
+                Assert.Equal("LZB-Rechnerausfall", ((List<Stoerung>)package.Data).Single().Header);
             }
             finally
             {

@@ -60,7 +60,7 @@ namespace GALRAVIO.MVB
         public event MVBEventHandler MVBEvent;
         public event MVBInitializationCompletedHandler MVBInitializationCompleted;
         public event MVBStateChanged MVBStateChangedEvent;
-        static BinaryFormatter binForm = new BinaryFormatter();
+        static BinaryFormatter binForm = new BinaryFormatter() { Binder = new MVBPackageBinder() }; // liest nur die Typen, die der Bus trägt
         private static CancellationTokenSource cts = new CancellationTokenSource();
 
         public MVB(XMLLoader config)
@@ -798,7 +798,8 @@ namespace GALRAVIO.MVB
                         MVB.LOGGER.Info(() => "Update-Verzeichnis ist noch nicht vorhanden -> wird angelegt.");
                         Directory.CreateDirectory(@".\update");
                     }
-                    string fileName = package.ID.Replace("UPDATE_FILE___", "");
+                    // nur der Dateiname (der Sender schickt die Dateien von update\ ohne Ordner): die Datei bleibt im Update-Ordner
+                    string fileName = Path.GetFileName(package.ID.Replace("UPDATE_FILE___", "").Replace('\\', '/'));
 
                     MVB.LOGGER.Info(() => "Schreibe empfangene Datei '" + fileName + "'.");
                     File.WriteAllBytes(@".\update\" + fileName, (byte[])package.Data);
