@@ -289,5 +289,49 @@ namespace CabDisplays.Tests
                 MVB.Disconnect();
             }
         }
+
+        /// <summary>The I60R panel (its pages by Auswahl, the digits sb_1..sb_6) with the keys clicked.</summary>
+        static Func<string, SmallButton> I60RKeys(BR185Control host)
+        {
+            host.PerformAction("SWITCH_TO_MODULE_" + typeof(I60R_ZDE), false, null, null);
+            I60R_ZDE panel = Pages(host).OfType<I60R_ZDE>().Single();
+            return name => (SmallButton)panel.Controls.Find(name, true).Single();
+        }
+
+        static void ClickKey(SmallButton key, int times = 1)
+        {
+            for (int i = 0; i < times; i++)
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(key, new object[] { EventArgs.Empty });
+        }
+
+        static string I60RDigits(Func<string, SmallButton> key)
+        {
+            return string.Concat(Enumerable.Range(1, 6).Select(i => key("sb_" + i).ButtonText));
+        }
+
+        /// <summary>Page 2 of the I60R (train protection data) opens before the protection module has sent its
+        /// data block, with zeros.</summary>
+        [Fact]
+        public void I60RProtectionPageOpensBeforeTheDataBlockHasCome()
+        {
+            BR185Control host = Host(DisplayType.BR145_146);
+            Func<string, SmallButton> key = I60RKeys(host);
+            ClickKey(key("sB_Auswahl"), 2);
+            Assert.Equal("000000", I60RDigits(key));
+            host.PerformAction("SWITCH_TO_MAIN", false, null, null);
+        }
+
+        /// <summary>Plus and minus on the I60R lock page, whose first letter blinks, leave "SPERRE" as it is.</summary>
+        [Fact]
+        public void I60RPlusAndMinusLeaveTheLockPage()
+        {
+            BR185Control host = Host(DisplayType.BR145_146);
+            Func<string, SmallButton> key = I60RKeys(host);
+            ClickKey(key("sB_Auswahl"), 6);
+            ClickKey(key("sB_Plus"));
+            ClickKey(key("sB_Minus"));
+            Assert.Equal("SPERRE", I60RDigits(key));
+            host.PerformAction("SWITCH_TO_MAIN", false, null, null);
+        }
     }
 }

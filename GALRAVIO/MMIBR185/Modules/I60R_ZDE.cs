@@ -54,7 +54,8 @@ namespace GALRAVIO.MMIBR185.Modules
 		private string tfNummer = "";
 
 		/// <summary>Enthält die LZB-Datenblock-Infos vom Modul LZB.</summary>
-		private string m_lzbData = "";
+		/// <remarks>Until a data block has come it holds a block of zeros in the same layout.</remarks>
+		private string m_lzbData = "0 000 000 000 0";
 
 		public I60R_ZDE()
 		{
@@ -328,11 +329,11 @@ namespace GALRAVIO.MMIBR185.Modules
 		{
 			// Erhöht den Wert in Bevel um eins             
 			var bsb = GetBlinkingSB();
-			if (bsb == null)
+			int digit;
+			// A blank or non-digit character, such as the letters of "SPERRE", stays as it is.
+			if (bsb == null || !int.TryParse(bsb.ButtonText, out digit))
 				return;
-			// int.Parse throws on a blank or non-digit character, such as the leading space on
-			// page 3 or the letters of "SPERRE".
-			bsb.ButtonText = (((int.Parse(bsb.ButtonText) + 1) % 10)) + "";
+			bsb.ButtonText = (((digit + 1) % 10)) + "";
 
 
 		}
@@ -342,10 +343,11 @@ namespace GALRAVIO.MMIBR185.Modules
 			// Verringert den Wert in Bevel um eins                
 
 			var bsb = GetBlinkingSB();
-			if (bsb == null)
+			int digit;
+			if (bsb == null || !int.TryParse(bsb.ButtonText, out digit))
 				return;
 			// Same wrap as Decrease: 0 goes to 9.
-			var newValue = int.Parse(bsb.ButtonText) - 1;
+			var newValue = digit - 1;
 			if (newValue < 0)
 				newValue += 10;
 
@@ -546,8 +548,8 @@ namespace GALRAVIO.MMIBR185.Modules
 					sb_1.Blink = true;
 					break;
 				case 2:
-					// m_lzbData needs at least five characters; the initial empty string makes
-					// Substring throw until a data block has arrived from lzb_pzb.
+					// m_lzbData needs at least five characters; until a data block has arrived
+					// from lzb_pzb its initial zeros are shown.
 					var s = m_lzbData.Substring(0, 1);
 					var i = m_lzbData.Substring(2, 3);
 					// Builds six characters from position 0 and positions 2..4 of the block, e.g.
