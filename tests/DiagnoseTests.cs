@@ -333,5 +333,20 @@ namespace CabDisplays.Tests
             Assert.Equal("SPERRE", I60RDigits(key));
             host.PerformAction("SWITCH_TO_MAIN", false, null, null);
         }
+
+        /// <summary>A B lamp added while slot 0 holds another lamp moves the lamps of slots 0 to 3 on; the lamps of the
+        /// fixed slots (4 ETCS end, 5 active system, 7 to 12) stay, the one pushed out of slot 3 takes the next free slot.</summary>
+        [Fact]
+        public void BLampMovesTheRowButNotTheLampsOfFixedSlots()
+        {
+            LM lm = (LM)typeof(BR185Control).GetField("lm", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Host(DisplayType.BR145_146));
+            lm.RemoveAllTrainControlLMs();
+            foreach (LMType type in new[] { LMType.MagnetschieneOben, LMType.PZB_1000, LMType.PZB_500, LMType.PZB_Bremse, LMType.ETCS_ENDE, LMType.LZB_AKTIV,
+                LMType.ZS, LMType.HS, LMType.HABB, LMType.T, LMType.GST, LMType.ETCS_BREMSE_TYP_UNBEKANNT, LMType.LZB_B })
+                lm.AddLM(type);
+            Assert.Equal(new LMType?[] { LMType.LZB_B, LMType.MagnetschieneOben, LMType.PZB_1000, LMType.PZB_500, LMType.ETCS_ENDE, LMType.LZB_AKTIV, LMType.PZB_Bremse,
+                LMType.ZS, LMType.HS, LMType.HABB, LMType.T, LMType.GST, LMType.ETCS_BREMSE_TYP_UNBEKANNT }, lm.LMsDirectAccess);
+            Array.Clear(lm.LMsDirectAccess, 0, lm.LMsDirectAccess.Length);
+        }
     }
 }

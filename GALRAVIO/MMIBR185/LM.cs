@@ -601,11 +601,14 @@ namespace GALRAVIO.MMIBR185
 			{
 				// Recursion frees the next slot before this one moves into it. A chain of filled
 				// slots therefore shifts right as a block until it reaches an empty or LM_UNSED_82
-				// slot.
-				if (array[pos + 1] != null && (LMType?)array[pos + 1] != LMType.LM_UNSED_82)
-					FreeField(pos + 1);
+				// slot. The shift stays in slots 0 to 3, because slot 4 onward hold the messages
+				// with fixed slots: the message pushed out of slot 3 takes the next free slot, as
+				// in the default branch of AddLM, and is not stored if there is none.
+				int next = pos < 3 ? pos + 1 : GetNextFreeField();
+				if (pos < 3 && array[next] != null && (LMType?)array[next] != LMType.LM_UNSED_82)
+					FreeField(next);
 
-				array[pos + 1] = array[pos];
+				if (next < array.Length) array[next] = array[pos];
 				array[pos] = null;
 			}
 		}
