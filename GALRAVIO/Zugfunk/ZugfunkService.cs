@@ -991,7 +991,7 @@ namespace GALRAVIO.Zugfunk
                     }
                     catch (Exception)
                     {
-                        this.RemoveDeadEndpoint(calleeRCD);
+                        this.RemoveDeadEndpoint(callerRCD);
                     }
                 });
 
@@ -1039,7 +1039,7 @@ namespace GALRAVIO.Zugfunk
                         }
                     }
 
-                    foreach (RegisterClientData rcd in this.registeredClientsDigital)
+                    foreach (RegisterClientData rcd in new List<RegisterClientData>(this.registeredClientsDigital))
                     {
                         if (!RegisterClientData.SameClient(rcd.ZugfunkServiceCallBack, callerCB))
                         {
@@ -1103,7 +1103,7 @@ namespace GALRAVIO.Zugfunk
                         catch (Exception)
                         {
                             this.StopRingBackTone(callerRCD);
-                            this.RemoveDeadEndpoint(calleeRCD);
+                            this.RemoveDeadEndpoint(callerRCD);
                         }
                     });
 
@@ -1154,7 +1154,7 @@ namespace GALRAVIO.Zugfunk
                         catch (Exception)
                         {
                             this.StopRingBackTone(callerRCD);
-                            this.RemoveDeadEndpoint(calleeRCD);
+                            this.RemoveDeadEndpoint(callerRCD);
                         }
                         this.StopRingBackTone(callerRCD);
                     });
@@ -1556,7 +1556,7 @@ namespace GALRAVIO.Zugfunk
                 return null;
             }
 
-            foreach (RegisterClientData rcd in this.registeredClientsDigital)
+            foreach (RegisterClientData rcd in new List<RegisterClientData>(this.registeredClientsDigital))
             {
                 if (rcd != callerRCD)
                 {
@@ -1574,7 +1574,7 @@ namespace GALRAVIO.Zugfunk
                         }
                         catch (Exception)
                         {
-                            this.RemoveDeadEndpoint(target);
+                            this.RemoveDeadEndpoint(rcd);
                         }
                     }
                 }
@@ -1765,6 +1765,13 @@ namespace GALRAVIO.Zugfunk
 
             foreach (string callerNumber in callerNumbers)
             {
+                // a call the dead client made itself: its own ringback tone
+                if (this.callRequestPending.ContainsKey(callerNumber))
+                {
+                    keysToDelete.Add(callerNumber);
+                    this.StopRingBackTone(deadRCD);
+                }
+
                 foreach (string key in this.callRequestPending.Keys)
                 {
                     if (this.callRequestPending[key] == callerNumber)
@@ -2344,7 +2351,7 @@ namespace GALRAVIO.Zugfunk
                     oldTelephone = pair.Key;
                     int index = pair.Key.IndexOf("::");
                     oldChannel = pair.Key.Substring(index - 2, 2);
-                    cN = "@@ANALOG@@" + newChannelType.ToString() + newChannel + "::" + pair.Key.Substring(index + 2) + (isVZF95 ? "VZF95" : "");
+                    cN = "@@ANALOG@@" + newChannelType.ToString() + newChannel + "::" + pair.Key.Substring(index + 2).Replace("VZF95", "") + (isVZF95 ? "VZF95" : "");
                     break;
                 }
             }
