@@ -227,8 +227,8 @@ namespace GALRAVIO.EBuLa.Tools
                     s = TimeoutSocket.Connect(ip_Zusi3, 1500);
 
                     ZUSI3 = true;
-                    // The suffix is added to client_id on every successful connect and is never
-                    // removed, so each reconnect makes the hello id longer.
+                    // The suffix is added on a successful connect; Connect sets client_id back to
+                    // the id first, so a reconnect gives the same hello id.
                     client_id += " (Zusi3)";
                     CONNECTED_TO_ZUSI = true;
                 }
