@@ -38,8 +38,8 @@ namespace CabDisplays.Tests
         static bool Listed(MVB mvb) => mvb.GetRegisteredClients().Values.Any(c => c.Item3 == "Zugfunk");
 
         /// <summary>An MVB that finds no master (discovery answers nobody) becomes master; a second display joins
-        /// over net.tcp: packages pass both ways through MVBService, the master lists the display, and
-        /// forgets it when it leaves.</summary>
+        /// over net.tcp: packages pass both ways through MVBService (of the types the bus carries), the
+        /// master lists the display, and forgets it when it leaves.</summary>
         [Fact]
         public void MasterRelaysPackagesBothWaysAndForgetsADisplayThatLeaves()
         {
@@ -83,50 +83,15 @@ namespace CabDisplays.Tests
                 do Assert.True(got.TryTake(out package, 10000)); while (package.ID != "w");
                 Assert.Equal("x", package.Data);
 
+                // the bus reads only the types its packages carry: a Version is refused, a fault list (as ZSG sends it) arrives
+                client.SendDataToTarget("other", null, new MVBPackage { Source = "zsg", Target = "mfd", ID = "u", Data = new Version(1, 0) }.Serialize());
+                client.SendDataToTarget("other", null, new MVBPackage { Source = "zsg", Target = "mfd", ID = "y", Data = new List<Stoerung> { LZB_Rechnerausfall.GetStatic() } }.Serialize());
+                do Assert.True(got.TryTake(out package, 10000)); while (package.ID != "u" && package.ID != "y");
+                Assert.Equal("y", package.ID);
+                Assert.Equal("LZB-Rechnerausfall", ((List<Stoerung>)package.Data).Single().Header);
+
                 client.Disconnect(false);
                 WaitForDisplay(mvb, false);
-            }
-            finally
-            {
-                MVB.Disconnect();
-                form.Close();
-            }
-        }
-
-        /// <summary>The bus reads only the types its packages carry: a package whose data is of another type (here a
-        /// Version) is refused, the next one (a fault list, as ZSG sends it) still arrives.</summary>
-        [Fact]
-        public void PackageOfATypeTheBusDoesNotCarryIsRefused()
-        {
-            string file = Path.GetTempFileName();
-            File.WriteAllText(file, "<Config><MVBMode>SERVER</MVBMode><Sound>1</Sound></Config>");
-            Form form = new Form();
-            form.Show();
-            MVB mvb = new MVB(new XMLLoader(file)) { ShowProgressDialog = false };
-            BlockingCollection<MVBPackage> got = new BlockingCollection<MVBPackage>();
-            mvb.MVBEvent += p => got.Add(p);
-            ManualResetEventSlim ready = new ManualResetEventSlim();
-            mvb.MVBInitializationCompleted += ready.Set;
-            new Thread(mvb.InitializeMVB) { IsBackground = true }.Start();
-            try
-            {
-                Assert.True(ready.Wait(20000));
-                IMVBSenderService client = null;
-                Thread join = new Thread(() =>
-                {
-                    client = new DuplexChannelFactory<IMVBSenderService>(new InstanceContext(new Display()), MVB.CreateNetTcpBinding(),
-                        new EndpointAddress("net.tcp://" + Dns.GetHostName() + ":63477/zusidisplay")).CreateChannel();
-                    client.Register("other", Dns.GetHostEntry(Dns.GetHostName()), Dns.GetHostAddresses(Dns.GetHostName()));
-                });
-                join.Start();
-                join.Join();
-
-                client.SendDataToTarget("other", null, new MVBPackage { Source = "zsg", Target = "mfd", ID = "u", Data = new Version(1, 0) }.Serialize());
-                client.SendDataToTarget("other", null, new MVBPackage { Source = "zsg", Target = "mfd", ID = "w", Data = new List<Stoerung> { LZB_Rechnerausfall.GetStatic() } }.Serialize());
-                MVBPackage package;
-                do Assert.True(got.TryTake(out package, 10000)); while (package.ID != "u" && package.ID != "w");
-                Assert.Equal("w", package.ID);
-                Assert.Equal("LZB-Rechnerausfall", ((List<Stoerung>)package.Data).Single().Header);
             }
             finally
             {

@@ -238,6 +238,17 @@ namespace CabDisplays.Tests
             }
         }
 
+        /// <summary>IBIS MDT: L/K, right key 1 and a digit for the line, right key 2 and a digit for the Kurs, E.</summary>
+        static void TypeLineAndKurs(IBIS_MDT_CONTROL mdt, EventHandler line, EventHandler kurs)
+        {
+            mdt.Button_Lower1();
+            mdt.Button_Right1();
+            line(null, null);
+            mdt.Button_Right2();
+            kurs(null, null);
+            mdt.Button_E_Pressed(null, null);
+        }
+
         /// <summary>IBIS MDT: line and Kurs are typed in, the run found for them is loaded; the mute key
         /// switches announcements off and blanks the passenger displays; a line/Kurs without runs leaves
         /// nothing to load; the bottom left key opens the DialogBox for Fahrziel-ID and Kurs.</summary>
@@ -247,12 +258,7 @@ namespace CabDisplays.Tests
             using (Module m = new Module(FIS_MANUFACTURER.IFIS))
             {
                 IBIS_MDT_CONTROL mdt = m.Terminal.m_widget_MDT;
-                mdt.Button_Lower1();
-                mdt.Button_Right1();
-                mdt.Button_1_Pressed(null, null);
-                mdt.Button_Right2();
-                mdt.Button_5_Pressed(null, null);
-                mdt.Button_E_Pressed(null, null);
+                TypeLineAndKurs(mdt, mdt.Button_1_Pressed, mdt.Button_5_Pressed);
                 Assert.True(m.WaitFor(() => m.Got.Any(p => p.ID == "fis_linie_kurs_selection_data")));
                 mdt.Button_Right1();
                 mdt.Button_E_Pressed(null, null); // confirm: the list of runs
@@ -266,12 +272,7 @@ namespace CabDisplays.Tests
                 Assert.True(m.Shows("fis_ibis_text", ""));
 
                 // no run for line 9 / Kurs 9: the empty list offers nothing to load
-                mdt.Button_Lower1();
-                mdt.Button_Right1();
-                mdt.Button_9_Pressed(null, null);
-                mdt.Button_Right2();
-                mdt.Button_9_Pressed(null, null);
-                mdt.Button_E_Pressed(null, null);
+                TypeLineAndKurs(mdt, mdt.Button_9_Pressed, mdt.Button_9_Pressed);
                 Assert.True(m.WaitFor(() => m.Got.Count(p => p.ID == "fis_linie_kurs_selection_data") == 2));
                 mdt.Button_Right1();
                 mdt.Button_E_Pressed(null, null);
@@ -301,12 +302,7 @@ namespace CabDisplays.Tests
                 other("1#5"); // the route form was never open (a throw in the terminal's handler keeps the list from the recorder after it)
                 Assert.True(m.WaitFor(() => m.Got.Any(p => p.ID == "fis_linie_kurs_selection_data")));
 
-                mdt.Button_Lower1();
-                mdt.Button_Right1();
-                mdt.Button_1_Pressed(null, null);
-                mdt.Button_Right2();
-                mdt.Button_5_Pressed(null, null);
-                mdt.Button_E_Pressed(null, null);
+                TypeLineAndKurs(mdt, mdt.Button_1_Pressed, mdt.Button_5_Pressed);
                 Assert.True(m.WaitFor(() => m.Got.Count(p => p.ID == "fis_linie_kurs_selection_data") == 2));
                 mdt.Button_Right1();
                 mdt.Button_E_Pressed(null, null);

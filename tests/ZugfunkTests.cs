@@ -71,6 +71,19 @@ namespace CabDisplays.Tests
             return host;
         }
 
+        /// <summary>Train 21111101 calls 22222201 and is lost while the call rings. A station answers every call at once:
+        /// the callee's answers over another radio's channel, where it is not the callee's; its own channel is returned.</summary>
+        private static IZugfunkService CallThenLoseTheCaller()
+        {
+            Station caller = Train(14431, "11111"), callee = Train(14432, "22222");
+            IZugfunkService answer = callee.Exchange;
+            callee.Exchange = Train(14433, null).Exchange;
+            Assert.Equal(ActionResult.OK, caller.Exchange.CallWithCallerNumber("22222201", "21111101"));
+            Assert.True(WaitFor(() => Logged(callee.Log, "Anruf von 21111101")));
+            ((ICommunicationObject)caller.Exchange).Abort();
+            return answer;
+        }
+
         /// <summary>Clicks keys of the radio's keypad (digits, E, SOS; layout 800 wide, scaled to the window).</summary>
         private static void Press(string window, string keys)
         {
@@ -155,8 +168,7 @@ namespace CabDisplays.Tests
         }
 
         /// <summary>A caller lost while its call rings, before the alive round notices it: the callee's answer cannot
-        /// reach the caller, so the caller is dropped, not the callee. (The station answers every call at once: its
-        /// answer goes over another radio's channel, where it is not the callee's.)</summary>
+        /// reach the caller, so the caller is dropped, not the callee.</summary>
         [Fact]
         public void AnswerToALostCallerDropsTheCallerNotTheCallee()
         {
@@ -164,12 +176,7 @@ namespace CabDisplays.Tests
             try
             {
                 Station counter = Station.Connect("127.0.0.1");
-                Station caller = Train(14431, "11111"), callee = Train(14432, "22222");
-                IZugfunkService answer = callee.Exchange;
-                callee.Exchange = Train(14433, null).Exchange;
-                Assert.Equal(ActionResult.OK, caller.Exchange.CallWithCallerNumber("22222201", "21111101"));
-                Assert.True(WaitFor(() => Logged(callee.Log, "Anruf von 21111101")));
-                ((ICommunicationObject)caller.Exchange).Abort();
+                IZugfunkService answer = CallThenLoseTheCaller();
                 Thread.Sleep(1000);
                 answer.AcceptIncommingCall("21111101", false);
                 Assert.True(WaitFor(() => Logged(counter.Log, "Abgemeldet: 2")));
@@ -239,12 +246,7 @@ namespace CabDisplays.Tests
             {
                 Assert.True(WaitFor(() => Logged(log, "Vermittlung")));
                 Station counter = Station.Connect("127.0.0.1");
-                Station caller = Train(14431, "11111"), callee = Train(14432, "22222");
-                IZugfunkService answer = callee.Exchange;
-                callee.Exchange = Train(14433, null).Exchange;
-                Assert.Equal(ActionResult.OK, caller.Exchange.CallWithCallerNumber("22222201", "21111101"));
-                Assert.True(WaitFor(() => Logged(callee.Log, "Anruf von 21111101")));
-                ((ICommunicationObject)caller.Exchange).Abort();
+                IZugfunkService answer = CallThenLoseTheCaller();
                 Assert.True(WaitFor(() => Logged(counter.Log, "Abgemeldet: 21111101")));
                 answer.AcceptIncommingCall("21111101", false);
                 Thread.Sleep(2000);
